@@ -1,0 +1,42 @@
+using System;
+using System.ComponentModel;
+using ILOG.Concert.Cppimpl;
+
+namespace ILOG.CP.Cppimpl {
+using System;
+using System.ComponentModel;
+
+[EditorBrowsable(EditorBrowsableState.Never)]
+public class IloIntValueChooserI : IDisposable {
+  private IntPtr swigCPtr;
+  protected bool swigCMemOwn;
+
+  public IloIntValueChooserI(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = cPtr;
+  }
+
+  public void setOwn(bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+  }
+
+  public static IntPtr getCPtr(IloIntValueChooserI obj) {
+    return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
+  }
+
+  ~IloIntValueChooserI() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    if(swigCPtr != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      cp_wrapPINVOKE.delete_IloIntValueChooserI(swigCPtr);
+    }
+    swigCPtr = IntPtr.Zero;
+    GC.SuppressFinalize(this);
+  }
+
+}
+
+}

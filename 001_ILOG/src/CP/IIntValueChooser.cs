@@ -1,0 +1,9 @@
+using ILOG.Concert;
+
+namespace ILOG.CP
+{
+  public interface IIntValueChooser
+  {
+    void End();
+  }
+}

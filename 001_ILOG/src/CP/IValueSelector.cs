@@ -1,0 +1,7 @@
+namespace ILOG.CP
+{
+  public interface IValueSelector
+  {
+    void End();
+  }
+}

@@ -1,0 +1,7 @@
+namespace ILOG.CP
+{
+  public interface IVarSelector
+  {
+    void End();
+  }
+}

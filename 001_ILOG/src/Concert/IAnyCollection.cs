@@ -1,0 +1,7 @@
+namespace ILOG.Concert
+{
+  public interface IAnyCollection : IDiscreteDataCollection
+  {
+    string GetValue(int index);
+  }
+}

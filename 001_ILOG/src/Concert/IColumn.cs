@@ -1,0 +1,7 @@
+namespace ILOG.Concert
+{
+  public interface IColumn
+  {
+    IColumn And(IColumn column);
+  }
+}

@@ -1,0 +1,7 @@
+namespace ILOG.Concert
+{
+  public interface IConversion : IAddable
+  {
+    NumVarType GetType(INumVar @var);
+  }
+}

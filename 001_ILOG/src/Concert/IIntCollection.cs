@@ -1,0 +1,7 @@
+namespace ILOG.Concert
+{
+  public interface IIntCollection: IDiscreteDataCollection
+  {
+    int GetValue(int index);
+  }
+}

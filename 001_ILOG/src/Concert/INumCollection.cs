@@ -1,0 +1,7 @@
+namespace ILOG.Concert
+{
+  public interface INumCollection: IDiscreteDataCollection
+  {
+    double GetValue(int index);
+  }
+}

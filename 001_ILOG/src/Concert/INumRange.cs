@@ -1,0 +1,8 @@
+namespace ILOG.Concert
+{
+  public interface INumRange
+  {
+    double LB { get; }
+    double UB { get; }
+  }
+}

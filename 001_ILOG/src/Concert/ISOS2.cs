@@ -1,0 +1,17 @@
+#pragma warning disable 1591
+
+namespace ILOG.Concert {
+  public interface ISOS2 : IConstraint, IIntExpr, INumExpr, ICopyable, IAddable {
+    /// <summary>
+    /// Returns the set of weighted numeric variables.
+    /// </summary>
+    INumVar[] NumVars { get; }
+
+    /// <summary>
+    /// Returns the values of the weights of the numeric variables.
+    /// </summary>
+    double[] Values { get; }
+  }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,5 @@
+namespace ILOG.Concert {
+  public interface IAddable : ICopyable {
+    string Name { get; set; }
+  }
+}

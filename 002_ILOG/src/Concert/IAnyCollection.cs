@@ -1,0 +1,5 @@
+namespace ILOG.Concert {
+  public interface IAnyCollection :IDiscreteDataCollection{
+    string GetValue(int index);
+  }
+}

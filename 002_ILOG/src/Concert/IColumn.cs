@@ -1,0 +1,5 @@
+namespace ILOG.Concert {
+  public interface IColumn {
+    IColumn And(IColumn column);
+  }
+}

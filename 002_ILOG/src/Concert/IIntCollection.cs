@@ -1,0 +1,5 @@
+namespace ILOG.Concert {
+  public interface IIntCollection : IDiscreteDataCollection {
+    int GetValue(int index);
+  }
+}

@@ -1,0 +1,18 @@
+namespace ILOG.Concert {
+  using System;
+  using System.ComponentModel;
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public interface IIntExprArray {
+    void Add(IIntExpr x);
+    void Add(IIntExprArray ax);
+    void Add(int more, IIntExpr x);
+    void Clear();
+    object Get(int index);
+    IIntExpr GetIntExpr(int index);
+    void Remove(int first, int nb);
+    void Set(int index, Object v);
+    void SetIntExpr(int index, IIntExpr v);
+    int Size { get; }
+   }
+}

@@ -1,0 +1,13 @@
+namespace ILOG.Concert {
+  using System.ComponentModel;
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public interface IIntVarArray : IIntExprArray {
+    void Add(IIntVar x);
+    void Add(IIntVarArray x);
+    void Add(int more, IIntVar x);
+    IIntVar GetIntVar(int index);
+
+    void SetIntVar(int index, IIntVar v);
+  }
+}

@@ -1,0 +1,7 @@
+using ILOG.Concert;
+
+namespace ILOG.Concert {
+  public interface INumCollection : IDiscreteDataCollection {
+    double GetValue(int index);
+  }
+}

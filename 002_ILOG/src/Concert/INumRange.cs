@@ -1,0 +1,8 @@
+using ILOG.Concert;
+
+namespace ILOG.Concert {
+  public interface INumRange {
+    double LB         { get; }
+    double UB         { get; }
+  }
+}

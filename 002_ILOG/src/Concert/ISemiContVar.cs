@@ -1,0 +1,7 @@
+using ILOG.Concert;
+
+namespace ILOG.Concert {
+  public interface ISemiContVar : INumVar {
+    double SemiContLB { get; set; }    
+  }
+}

@@ -1,0 +1,202 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ILOG.SELVATO.Cppimpl {
+
+[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+public abstract class FlowMIRCutInfoCallbackWrapper : IloSelvato__FlowMIRCutInfoCallbackI, ILOG.SELVATO.Cppimpl.MIPInfoCallbackCppInterface, ILOG.SELVATO.Cppimpl.CallbackCppInterface, ILOG.SELVATO.Cppimpl.FlowMIRCutInfoCallbackCppInterface {
+  private IntPtr swigCPtr;
+  private GCHandle _thisHandle;
+
+  public abstract void callbackImpl();
+
+  public FlowMIRCutInfoCallbackWrapper(IntPtr cPtr, bool cMemoryOwn) : base(selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapperUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = cPtr;
+    selvato_wrap.initDirector_FlowMIRCutInfoCallbackWrapper.ToString();
+    initCppCallback();
+  }
+
+  public static IntPtr getCPtr(FlowMIRCutInfoCallbackWrapper obj) {
+    return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
+  }
+
+  ~FlowMIRCutInfoCallbackWrapper() {
+    Dispose();
+  }
+
+  public override void Dispose() {
+    if(swigCPtr != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+    }
+    swigCPtr = IntPtr.Zero;
+    GC.SuppressFinalize(this);
+    base.Dispose();
+  }
+
+  private void initCppCallback() {
+    _thisHandle = GCHandle.Alloc(this);
+    IntPtr dotnetObjectPtr = GCHandle.ToIntPtr(_thisHandle);
+    long val = dotnetObjectPtr.ToInt64();
+    setDotnetObjectPtr(val);
+  }
+
+  public void free() {
+    _thisHandle.Free();
+  }
+
+  public void delete() {
+    Dispose();
+  }
+
+  public void setDotnetObjectPtr(Int64 dotnetObjectPtr) {
+    selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_setDotnetObjectPtr(swigCPtr, dotnetObjectPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public FlowMIRCutInfoCallbackWrapper(ILOG.Concert.Cppimpl.IloEnv env) : this(selvato_wrapPINVOKE.new_FlowMIRCutInfoCallbackWrapper(ILOG.Concert.Cppimpl.IloEnv.getCPtr(env)), true) {
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void abort() {
+    selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_abort(swigCPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public ILOG.Concert.Cppimpl.IloEnv getEnv() {
+    ILOG.Concert.Cppimpl.IloEnv ret = new ILOG.Concert.Cppimpl.IloEnv(selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getEnv(swigCPtr), true);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public ILOG.Concert.Cppimpl.IloModel getModel() {
+    ILOG.Concert.Cppimpl.IloModel ret = new ILOG.Concert.Cppimpl.IloModel(selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getModel(swigCPtr), true);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int getNcols() {
+    int ret = (int)selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getNcols(swigCPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int getNrows() {
+    int ret = (int)selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getNrows(swigCPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int getNQCs() {
+    int ret = (int)selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getNQCs(swigCPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double getBestObjValue() {
+    double ret = selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getBestObjValue(swigCPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double getIncumbentObjValue() {
+    double ret = selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getIncumbentObjValue(swigCPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double getIncumbentValue(ILOG.Concert.Cppimpl.IloNumVar var) {
+    double ret = selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getIncumbentValue__SWIG_0(swigCPtr, ILOG.Concert.Cppimpl.IloNumVar.getCPtr(var));
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double getIncumbentValue(ILOG.Concert.Cppimpl.IloIntVar var) {
+    double ret = selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getIncumbentValue__SWIG_1(swigCPtr, ILOG.Concert.Cppimpl.IloIntVar.getCPtr(var));
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double getIncumbentValue(ILOG.Concert.Cppimpl.IloNumExprArg ex) {
+    double ret = selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getIncumbentValue__SWIG_2(swigCPtr, ILOG.Concert.Cppimpl.IloNumExprArg.getCPtr(ex));
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void getIncumbentValues(ILOG.Concert.Cppimpl.IloNumArray val, ILOG.Concert.Cppimpl.IloNumVarArray vars) {
+    selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getIncumbentValues__SWIG_0(swigCPtr, ILOG.Concert.Cppimpl.IloNumArray.getCPtr(val), ILOG.Concert.Cppimpl.IloNumVarArray.getCPtr(vars));
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void getIncumbentValues(ILOG.Concert.Cppimpl.IloNumArray val, ILOG.Concert.Cppimpl.IloIntVarArray vars) {
+    selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getIncumbentValues__SWIG_1(swigCPtr, ILOG.Concert.Cppimpl.IloNumArray.getCPtr(val), ILOG.Concert.Cppimpl.IloIntVarArray.getCPtr(vars));
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public int getMyThreadNum() {
+    int ret = (int)selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getMyThreadNum(swigCPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool hasIncumbent() {
+    bool ret = selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_hasIncumbent(swigCPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int getNnodes() {
+    int ret = (int)selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getNnodes(swigCPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int getNremainingNodes() {
+    int ret = (int)selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getNremainingNodes(swigCPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int getNiterations() {
+    int ret = (int)selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getNiterations(swigCPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double getCutoff() {
+    double ret = selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getCutoff(swigCPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public IloSelvato.BranchDirection getDirection(ILOG.Concert.Cppimpl.IloNumVar var) {
+    IloSelvato.BranchDirection ret = IloSelvato.BranchDirection.swigToEnum(selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getDirection__SWIG_0(swigCPtr, ILOG.Concert.Cppimpl.IloNumVar.getCPtr(var)));
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public IloSelvato.BranchDirection getDirection(ILOG.Concert.Cppimpl.IloIntVar var) {
+    IloSelvato.BranchDirection ret = IloSelvato.BranchDirection.swigToEnum(selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getDirection__SWIG_1(swigCPtr, ILOG.Concert.Cppimpl.IloIntVar.getCPtr(var)));
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double getPriority(ILOG.Concert.Cppimpl.IloNumVar sos) {
+    double ret = selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getPriority__SWIG_0(swigCPtr, ILOG.Concert.Cppimpl.IloNumVar.getCPtr(sos));
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double getPriority(ILOG.Concert.Cppimpl.IloIntVar sos) {
+    double ret = selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getPriority__SWIG_1(swigCPtr, ILOG.Concert.Cppimpl.IloIntVar.getCPtr(sos));
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double getProgress() {
+    double ret = selvato_wrapPINVOKE.FlowMIRCutInfoCallbackWrapper_getProgress(swigCPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+}
+
+}

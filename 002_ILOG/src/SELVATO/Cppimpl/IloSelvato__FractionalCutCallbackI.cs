@@ -1,0 +1,42 @@
+using System;
+using System.ComponentModel;
+
+namespace ILOG.SELVATO.Cppimpl {
+using System;
+using System.ComponentModel;
+
+[EditorBrowsable(EditorBrowsableState.Never)]
+public class IloSelvato__FractionalCutCallbackI : IloSelvato__MIPCallbackI {
+  private IntPtr swigCPtr;
+
+  public IloSelvato__FractionalCutCallbackI(IntPtr cPtr, bool cMemoryOwn) : base(selvato_wrapPINVOKE.IloSelvato__FractionalCutCallbackIUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = cPtr;
+  }
+
+  public static IntPtr getCPtr(IloSelvato__FractionalCutCallbackI obj) {
+    return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
+  }
+
+  ~IloSelvato__FractionalCutCallbackI() {
+    Dispose();
+  }
+
+  public override void Dispose() {
+    if(swigCPtr != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      selvato_wrapPINVOKE.delete_IloSelvato__FractionalCutCallbackI(swigCPtr);
+    }
+    swigCPtr = IntPtr.Zero;
+    GC.SuppressFinalize(this);
+    base.Dispose();
+  }
+
+  public double getProgress() {
+    double ret = selvato_wrapPINVOKE.IloSelvato__FractionalCutCallbackI_getProgress(swigCPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+}
+
+}

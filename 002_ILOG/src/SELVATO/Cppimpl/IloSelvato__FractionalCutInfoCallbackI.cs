@@ -1,0 +1,42 @@
+using System;
+using System.ComponentModel;
+
+namespace ILOG.SELVATO.Cppimpl {
+using System;
+using System.ComponentModel;
+
+[EditorBrowsable(EditorBrowsableState.Never)]
+public class IloSelvato__FractionalCutInfoCallbackI : IloSelvato__MIPInfoCallbackI {
+  private IntPtr swigCPtr;
+
+  public IloSelvato__FractionalCutInfoCallbackI(IntPtr cPtr, bool cMemoryOwn) : base(selvato_wrapPINVOKE.IloSelvato__FractionalCutInfoCallbackIUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = cPtr;
+  }
+
+  public static IntPtr getCPtr(IloSelvato__FractionalCutInfoCallbackI obj) {
+    return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
+  }
+
+  ~IloSelvato__FractionalCutInfoCallbackI() {
+    Dispose();
+  }
+
+  public override void Dispose() {
+    if(swigCPtr != IntPtr.Zero && swigCMemOwn) {
+      swigCMemOwn = false;
+      selvato_wrapPINVOKE.delete_IloSelvato__FractionalCutInfoCallbackI(swigCPtr);
+    }
+    swigCPtr = IntPtr.Zero;
+    GC.SuppressFinalize(this);
+    base.Dispose();
+  }
+
+  public double getProgress() {
+    double ret = selvato_wrapPINVOKE.IloSelvato__FractionalCutInfoCallbackI_getProgress(swigCPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+}
+
+}

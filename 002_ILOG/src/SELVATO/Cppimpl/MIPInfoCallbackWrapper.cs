@@ -1,0 +1,203 @@
+using System;
+using System.Runtime.InteropServices;
+using ILOG.SELVATO.Cppimpl;
+using ILOG.Concert.Cppimpl;
+
+namespace ILOG.SELVATO.Cppimpl
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	public abstract class MIPInfoCallbackWrapper : IloSelvato__MIPInfoCallbackI, MIPInfoCallbackCppInterface, CallbackCppInterface {
+		private IntPtr swigCPtr;
+        private GCHandle _thisHandle;
+
+        public abstract void callbackImpl();
+
+
+        public MIPInfoCallbackWrapper(IntPtr cPtr, bool cMemoryOwn) : 
+            base(selvato_wrapPINVOKE.MIPInfoCallbackWrapperUpcast(cPtr), cMemoryOwn) {
+			swigCPtr = cPtr;
+			selvato_wrap.initDirector_MIPInfoCallbackWrapper.ToString();
+            initCppCallback();
+        }
+
+		public static IntPtr getCPtr(MIPInfoCallbackWrapper obj) {
+			return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
+		}
+
+		~MIPInfoCallbackWrapper() {
+			Dispose();
+		}
+
+		public override void Dispose() {
+			if(swigCPtr != IntPtr.Zero && swigCMemOwn) {
+				swigCMemOwn = false;
+			}
+			swigCPtr = IntPtr.Zero;
+			GC.SuppressFinalize(this);
+			base.Dispose();
+		}
+
+        private void initCppCallback()
+        {
+            _thisHandle = GCHandle.Alloc(this);
+            IntPtr ptr = (IntPtr)_thisHandle;
+            long dotnetObjectPtr = ((System.IntPtr)ptr).ToInt64();
+            this.setDotnetObjectPtr(dotnetObjectPtr);
+        }
+
+        public void free()
+        {
+            _thisHandle.Free();
+        }
+
+        public void delete()
+        {
+            Dispose();
+        }
+
+        public void setDotnetObjectPtr(long dotnetObjectPtr) {
+            selvato_wrapPINVOKE.MIPInfoCallbackWrapper_setDotnetObjectPtr(swigCPtr, dotnetObjectPtr);
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+        }
+
+        public MIPInfoCallbackWrapper(IloEnv env) : this(selvato_wrapPINVOKE.new_MIPInfoCallbackWrapper(IloEnv.getCPtr(env)), true) {
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+        }
+
+        public void abort() {
+            selvato_wrapPINVOKE.MIPInfoCallbackWrapper_abort(swigCPtr);
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+        }
+
+        public IloEnv getEnv() {
+            IloEnv ret = new IloEnv(selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getEnv(swigCPtr), true);
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public IloModel getModel() {
+            IloModel ret = new IloModel(selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getModel(swigCPtr), true);
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public int getNcols() {
+            int ret = selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getNcols(swigCPtr);
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public int getNrows() {
+            int ret = selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getNrows(swigCPtr);
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public int getNQCs() {
+            int ret = selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getNQCs(swigCPtr);
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public double getBestObjValue() {
+            double ret = selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getBestObjValue(swigCPtr);
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public double getIncumbentObjValue() {
+            double ret = selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getIncumbentObjValue(swigCPtr);
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public double getIncumbentValue(IloNumVar var) {
+            double ret = selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getIncumbentValue__SWIG_0(swigCPtr, IloNumVar.getCPtr(var));
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public double getIncumbentValue(IloIntVar var) {
+            double ret = selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getIncumbentValue__SWIG_1(swigCPtr, IloIntVar.getCPtr(var));
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public double getIncumbentValue(IloNumExprArg ex) {
+            double ret = selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getIncumbentValue__SWIG_2(swigCPtr, IloNumExprArg.getCPtr(ex));
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public void getIncumbentValues(IloNumArray val, IloNumVarArray vars) {
+            selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getIncumbentValues__SWIG_0(swigCPtr, IloNumArray.getCPtr(val), IloNumVarArray.getCPtr(vars));
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+        }
+
+        public void getIncumbentValues(IloNumArray val, IloIntVarArray vars) {
+            selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getIncumbentValues__SWIG_1(swigCPtr, IloNumArray.getCPtr(val), IloIntVarArray.getCPtr(vars));
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+        }
+
+        public int getMyThreadNum() {
+            int ret = selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getMyThreadNum(swigCPtr);
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public bool hasIncumbent() {
+            bool ret = selvato_wrapPINVOKE.MIPInfoCallbackWrapper_hasIncumbent(swigCPtr);
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public int getNnodes() {
+            int ret = selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getNnodes(swigCPtr);
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public int getNremainingNodes() {
+            int ret = selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getNremainingNodes(swigCPtr);
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public int getNiterations() {
+            int ret = selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getNiterations(swigCPtr);
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public double getCutoff() {
+            double ret = selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getCutoff(swigCPtr);
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public IloSelvato.BranchDirection getDirection(IloNumVar var) {
+            IloSelvato.BranchDirection ret = IloSelvato.BranchDirection.swigToEnum(selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getDirection__SWIG_0(swigCPtr, IloNumVar.getCPtr(var)));
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public IloSelvato.BranchDirection getDirection(IloIntVar var) {
+            IloSelvato.BranchDirection ret = IloSelvato.BranchDirection.swigToEnum(selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getDirection__SWIG_1(swigCPtr, IloIntVar.getCPtr(var)));
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public double getPriority(IloNumVar sos) {
+            double ret = selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getPriority__SWIG_0(swigCPtr, IloNumVar.getCPtr(sos));
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+        public double getPriority(IloIntVar sos) {
+            double ret = selvato_wrapPINVOKE.MIPInfoCallbackWrapper_getPriority__SWIG_1(swigCPtr, IloIntVar.getCPtr(sos));
+            if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
+        }
+
+    }
+}
