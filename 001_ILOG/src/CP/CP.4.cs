@@ -17,9 +17,14 @@ namespace ILOG.CP {
    {
       // Datastructure of a StateFunction
       // Implementation
+      int GetNumberOfSegmentsUnsafe(IStateFunction f) {
+	 return GetCPImpl().getNumberOfSegments(
+	    Concert.Cppimpl.IloConcertUtils.ToCppIloStateFunction(f));
+      }
+
       public  int GetSegmentEnd(IStateFunction f, int i) {
 	 if (!IsFixed(f))
-	    throw new IloException("CP.GetSegmentEnd: IStateFunction not fixed");
+	    throw new Concert.IloException("CP.GetSegmentEnd: IStateFunction not fixed");
 	 if (i < 0 || i >= GetNumberOfSegmentsUnsafe(f))
 	    throw new Concert.Exception("CP.GetSegmentEnd: segment index out of range");
 	 double val = GetCPImpl().getSegmentEndAsNum(

@@ -489,6 +489,26 @@ namespace ILOG.CP
             return new IntVarEnumerator(this, this, var);
         }
 
+        public virtual int GetDomainSize(INumVar var) {
+            return GetCPImpl().getDomainSize(IloConcertUtils.ToCppIloNumVar(var));
+        }
+
+        public virtual double GetMax(INumVar var) {
+            return GetCPImpl().getMax(IloConcertUtils.ToCppIloNumVar(var));
+        }
+
+        public virtual double GetMin(INumVar var) {
+            return GetCPImpl().getMin(IloConcertUtils.ToCppIloNumVar(var));
+        }
+
+        public virtual bool IsFixed(INumVar var) {
+            return GetCPImpl().isFixed(IloConcertUtils.ToCppIloNumVar(var));
+        }
+
+        public virtual bool IsInDomain(INumVar var, int value) {
+            return GetCPImpl().isInDomain(IloConcertUtils.ToCppIloNumVar(var), value);
+        }
+
         public virtual bool RefineConflict() {
             return (GetCPImpl().refineConflict());
         }

@@ -3,11 +3,7 @@ using System.Collections;
 
 using ILOG.Concert.Cppimpl;
 using ILOG.Concert;
-using ILOG.Concert.Sdbc;
-using ILOG.Concert.Utils;
 using ILOG.CP.Cppimpl;
-using ILOG.CP.Sdbc;
-using ILOG.CP.Utils;
 
 namespace ILOG.CP
 {

@@ -23,7 +23,7 @@ public abstract class CustomConstraint : ILOG.CP.IPropagator {
   protected internal virtual void setImpl(ILOG.Concert.Cppimpl.IloConstraint impl)  {
   _impl = impl;}
   public void AddVar(ILOG.Concert.INumVar var)  {
-    _propagator.addVar(var.ToCppIloNumVar());    }
+    _propagator.addVar(IloConcertUtils.ToCppIloNumVar(var));    }
   protected internal virtual ILOG.CP.CP getCP()  {
     return _cp;  }
   public ILOG.Concert.ICopyable MakeClone(ILOG.Concert.CloneManager cm)  {
@@ -50,21 +50,21 @@ public abstract class CustomConstraint : ILOG.CP.IPropagator {
   public double GetMin(ILOG.Concert.INumVar var)  {
     return _cp.GetMin(var);    }
   public double GetValue(ILOG.Concert.INumVar var)  {
-    return _propagator.getValue(var.ToCppIloNumVar());    }
+    return _propagator.getValue(IloConcertUtils.ToCppIloNumVar(var));    }
   public bool IsFixed(ILOG.Concert.INumVar var)  {
     return _cp.IsFixed(var);    }
   public bool IsInDomain(ILOG.Concert.INumVar var, int value)  {
     return _cp.IsInDomain(var, value);    }
   public void RemoveValue(ILOG.Concert.IIntVar var, int value)  {
-    _propagator.removeValue(var.ToCppIloIntVar(), value);    }
+    _propagator.removeValue(IloConcertUtils.ToCppIloIntVar(var), value);    }
   public void SetMax(ILOG.Concert.INumVar var, double max)  {
-    _propagator.setMax(var.ToCppIloNumVar(), max);    }
+    _propagator.setMax(IloConcertUtils.ToCppIloNumVar(var), max);    }
   public void SetMin(ILOG.Concert.INumVar var, double min)  {
-    _propagator.setMin(var.ToCppIloNumVar(), min);    }
+    _propagator.setMin(IloConcertUtils.ToCppIloNumVar(var), min);    }
   public void SetRange(ILOG.Concert.INumVar var, double min, double max)  {
-    _propagator.setRange(var.ToCppIloNumVar(), min, max);    }
+    _propagator.setRange(IloConcertUtils.ToCppIloNumVar(var), min, max);    }
   public void SetValue(ILOG.Concert.INumVar var, double value)  {
-    _propagator.setValue(var.ToCppIloNumVar(), value);    }
+    _propagator.setValue(IloConcertUtils.ToCppIloNumVar(var), value);    }
 
   private class InternalPropagator : ILOG.CP.Cppimpl.IloPropagatorWrapper {
     private CustomConstraint _this;

@@ -7,6 +7,10 @@ namespace ILOG.Concert
   [EditorBrowsable(EditorBrowsableState.Never)]
   public class IloModelImpl : IModel, ILOG.Concert.IAddable, ICopyable
   {
+    public virtual ICopyable MakeClone(CloneManager copy) { throw new System.Exception("not implemented"); }
+
+    public virtual void VisitChildren(ICopyableVisitor v) { throw new System.Exception("not implemented"); }
+
     public virtual IAddable[] Add(IAddable[] objects)
     {
       return Add(objects, 0, objects.Length);

@@ -803,6 +803,12 @@ namespace ILOG.Concert {
                                 IloConcertUtils.ToCppIloNumVarArray(getEnvImpl(), vars, start, num)));
     }
 
+    public virtual ILinearNumExpr ScalProd(int[] vals, INumVar[] vars, int start, int num) {
+      return new IloNumExpr(
+        concert_wrap.IloScalProd(IloConcertUtils.ToCppIloIntArray(getEnvImpl(), vals, start, num),
+                                IloConcertUtils.ToCppIloNumVarArray(getEnvImpl(), vars, start, num)));
+    }
+
     public virtual ILinearIntExpr ScalProd(int[] vals, IIntVar[] vars, int start, int num) {
       return new IloIntExpr(
         concert_wrap.IloScalProd(IloConcertUtils.ToCppIloIntArray(getEnvImpl(), vals, start, num),

@@ -46,7 +46,7 @@ namespace ILOG.OPL {
     
     private CustomOplErrorHandler.MyEH _impl;
     
-    public CustomOplErrorHandler(OplFactory oplEnv) : base(null) {
+    public CustomOplErrorHandler(OplFactory oplEnv) : base((OplErrorHandlerBaseI)null) {
       _impl = new CustomOplErrorHandler.MyEH(this, oplEnv.getEnv());
       setImpl(_impl);
     }

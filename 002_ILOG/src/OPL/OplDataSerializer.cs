@@ -4,7 +4,6 @@ using System.ComponentModel;
 using ILOG.Concert;
 using ILOG.Concert.Cppimpl;
 using ILOG.Opl_Core.Cppimpl;
-using ILOG.Opl;
 
 namespace ILOG.OPL
 {

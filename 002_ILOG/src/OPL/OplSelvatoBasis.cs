@@ -36,11 +36,11 @@ public class OplSelvatoBasis : IDisposable {
     GC.SuppressFinalize(this);
   }
 
-  public bool GetBasis(ILOG.SELVATO.Selvato selvato) {
+  public bool GetBasis(ILOG.OPL.Selvato selvato) {
     return getBasis(selvato.getSelvatoImpl());
   }
 
-  public bool SetBasis(ILOG.SELVATO.Selvato selvato) {
+  public bool SetBasis(ILOG.OPL.Selvato selvato) {
     return setBasis(selvato.getSelvatoImpl());
   }
 

@@ -36,11 +36,11 @@ public class OplSelvatoVectors : IDisposable {
     GC.SuppressFinalize(this);
   }
 
-  public bool GetStart(ILOG.SELVATO.Selvato selvato) {
+  public bool GetStart(ILOG.OPL.Selvato selvato) {
     return getStart(selvato.getSelvatoImpl());
   }
 
-  public bool SetStart(ILOG.SELVATO.Selvato selvato) {
+  public bool SetStart(ILOG.OPL.Selvato selvato) {
     return setStart(selvato.getSelvatoImpl());
   }
 

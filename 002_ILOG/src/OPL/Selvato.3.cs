@@ -350,7 +350,7 @@ namespace ILOG.OPL
 
 				ILOG.Concert.Cppimpl.IloNumVarArray varsArr = ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloNumVarArray(getEnvImpl(), vars);
 				ILOG.Concert.Cppimpl.IloNumArray boundsArr = ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloNumArray(getEnvImpl(), bounds);
-				IloSelvato__BranchCallbackI__IloBranchDirectionArray dirsArr = ToCppBranchDirectionArray(getEnvImpl(), dirs, 0, dirs.Length);
+				IloSelvato__BranchDirectionArray dirsArr = ToCppBranchDirectionArray(getEnvImpl(), dirs, 0, dirs.Length);
 				
 				return ToWrNodeId(getImpl().makeBranch(varsArr, boundsArr, dirsArr, objestimate, null));
 			}

@@ -222,11 +222,11 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
           try {
             Selvato.Goal res = _owner.Execute(_owner._selvato);
             return res!=null ? res.getCppHandle(_owner._selvato) :
-                new IloSelvato__Goal(null);
-          } catch(Exception ex) {
+                new IloSelvato__Goal((IloSelvato__GoalBaseI)null);
+          } catch(System.Exception ex) {
             _owner._selvato.exceptionInCallback(ex);
           }
-          return new IloSelvato__Goal(null);
+          return new IloSelvato__Goal((IloSelvato__GoalBaseI)null);
         }
 
         public override String ToString() {
@@ -235,7 +235,7 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
     }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public class CpxException: IloException {
+        public class CpxException: ILOG.Concert.IloException {
             
           protected internal int _status;
         protected internal CpxException(int status, String msg) : base(msg) {
@@ -300,7 +300,7 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
         public override void callbackImpl() {
           try {
             _this.Main();
-                } catch(Exception ex) {
+                } catch(System.Exception ex) {
             _selvato1.exceptionInCallback(ex);
           }
 
@@ -359,7 +359,7 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
         public override void callbackImpl() {
           try {
             _this.Main();
-                } catch(Exception ex) {
+                } catch(System.Exception ex) {
             _selvato1.exceptionInCallback(ex);
           }
 
@@ -401,7 +401,7 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
         public override void callbackImpl() {
           try {
             _this.Main();
-                } catch(Exception ex) {
+                } catch(System.Exception ex) {
             _selvato1.exceptionInCallback(ex);
           }
 
@@ -714,7 +714,7 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
             public override void callbackImpl() {
               try {
                 _this.Main();
-                    } catch(Exception ex) {
+                    } catch(System.Exception ex) {
                 _selvato1.exceptionInCallback(ex);
               }
 
@@ -758,7 +758,7 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
         public override void callbackImpl() {
           try {
             _this.Main();
-                } catch(Exception ex) {
+                } catch(System.Exception ex) {
             _selvato1.exceptionInCallback(ex);
           }
 
@@ -800,7 +800,7 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
             public override void callbackImpl() {
               try {
                 _this.Main();
-                    } catch(Exception ex) {
+                    } catch(System.Exception ex) {
                 _selvato1.exceptionInCallback(ex);
               }
 
@@ -844,7 +844,7 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
         public override void callbackImpl() {
           try {
             _this.Main();
-                } catch(Exception ex) {
+                } catch(System.Exception ex) {
             _selvato1.exceptionInCallback(ex);
           }
 

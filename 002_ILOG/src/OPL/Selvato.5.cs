@@ -492,7 +492,7 @@ namespace ILOG.OPL
                 return Implied;
             if (value == ILOG.SELVATO.Cppimpl.IloSelvato__ControlCallbackI.IntegerFeasibility.Infeasible.mySwigValue())
                 return Infeasible;
-            throw new Exception("unknown IntegerFeasibilityStatus:" + value);
+            throw new ILOG.Concert.Exception("unknown IntegerFeasibilityStatus:" + value);
         }
 
         public override System.String ToString()

@@ -25,7 +25,7 @@ namespace ILOG.OPL
 					{
 						this._this.Main();
 					}
-					catch (Exception throwable)
+					catch(System.Exception throwable)
 					{
 						this._selvato1.exceptionInCallback(throwable);
 					}
@@ -84,7 +84,7 @@ namespace ILOG.OPL
 					{
 						this._this.Main();
 					}
-					catch (Exception throwable)
+					catch(System.Exception throwable)
 					{
 						this._selvato1.exceptionInCallback(throwable);
 					}
@@ -137,7 +137,7 @@ namespace ILOG.OPL
 					{
 						this._this.Main();
 					}
-					catch (Exception throwable)
+					catch(System.Exception throwable)
 					{
 						this._selvato1.exceptionInCallback(throwable);
 					}
@@ -239,7 +239,7 @@ namespace ILOG.OPL
 				{
 					result = this.Evaluate();
 				}
-				catch (Exception throwable)
+				catch(System.Exception throwable)
 				{
 					this._selvato.exceptionInCallback(throwable);
 					result = -1.0;
@@ -452,7 +452,7 @@ namespace ILOG.OPL
 					{
 						this._this.Main();
 					}
-					catch (Exception throwable)
+					catch(System.Exception throwable)
 					{
 						this._selvato1.exceptionInCallback(throwable);
 					}
@@ -497,7 +497,7 @@ namespace ILOG.OPL
 					{
 						this._this.Main();
 					}
-					catch (Exception throwable)
+					catch(System.Exception throwable)
 					{
 						this._selvato1.exceptionInCallback(throwable);
 					}

@@ -150,8 +150,8 @@ namespace ILOG.OPL
         /// <returns>Returns a reference to the added aggregate.</returns>
         public virtual ILOG.Concert.ILPMatrix AddLPMatrix(string name)
         {
-            base.setMatrix(new ILOG.SELVATO.IloLPMatrixImpl(this, name));
-            return base.getMatrix();
+            this.setMatrix(new ILOG.SELVATO.IloLPMatrixImpl(this, name));
+            return this.getMatrix();
         }
 
         /// <summary>Adds an unnamed maximization objective to the model.</summary>

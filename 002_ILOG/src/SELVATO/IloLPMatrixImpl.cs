@@ -200,6 +200,159 @@ namespace ILOG.SELVATO {
       return new SOS2EnumeratorImpl(this, _importedSOS2);
 #pragma warning restore 612,618
     }
+    virtual public int AddCols(INumVar[] var) {
+      return AddCols(var, 0, var.Length);
+    }
+    virtual public int AddCols(INumVar[] var, int start, int num) {
+#pragma warning disable 612,618
+      int first = _importedVars.Size;
+      for (int i = start; i < start + num; i++) {
+        _importedVars.add(IloConcertUtils.ToCppIloNumVar(var[i]));
+      }
+#pragma warning restore 612,618
+      return first;
+    }
+    virtual public int AddCols(INumVar[] var, int[][] indices, double[][] values) {
+      int first = AddCols(var, 0, var.Length);
+      for (int j = 0; j < var.Length; j++) {
+        for (int k = 0; k < indices[j].Length; k++) {
+          SetNZ(indices[j][k], first + j, values[j][k]);
+        }
+      }
+      return first;
+    }
+    virtual public int AddColumn(INumVar var) {
+      return AddCols(new INumVar[] { var }, 0, 1);
+    }
+    virtual public int AddColumn(INumVar var, int[] ind, double[] val) {
+      return AddCols(new INumVar[] { var }, new int[][] { ind }, new double[][] { val });
+    }
+    virtual public int AddRow(IRange rng) {
+      return AddRows(new IRange[] { rng }, 0, 1);
+    }
+    virtual public int AddRow(double lb, double ub, int[] ind, double[] val) {
+      return AddRows(new double[] { lb }, new double[] { ub }, new int[][] { ind }, new double[][] { val });
+    }
+    virtual public int AddRows(IRange[] rng) {
+      return AddRows(rng, 0, rng.Length);
+    }
+    virtual public int AddRows(IRange[] rng, int start, int num) {
+#pragma warning disable 612,618
+      int first = _importedRanges.Size;
+      for (int i = start; i < start + num; i++) {
+        IloRange range = IloConcertUtils.ToCppIloRange(rng[i]);
+        _importedRanges.add(range);
+        _matrixModel.add(range);
+      }
+#pragma warning restore 612,618
+      return first;
+    }
+    virtual public int AddRows(double[] lb, double[] ub, int[][] ind, double[][] val) {
+      IRange[] rows = new IRange[lb.Length];
+      for (int i = 0; i < lb.Length; i++) {
+#pragma warning disable 612,618
+        IloRange range = new IloRange(_selvato.getEnvImpl(), lb[i], ub[i]);
+        for (int k = 0; k < ind[i].Length; k++) {
+          range.setLinearCoef(_importedVars.operator_get_IloNumVarArray(ind[i][k]), val[i][k]);
+        }
+#pragma warning restore 612,618
+        rows[i] = range;
+      }
+      return AddRows(rows, 0, rows.Length);
+    }
+    virtual public void Clear() {
+      RemoveRows(0, Nrows);
+      RemoveCols(0, Ncols);
+    }
+    virtual public void GetCols(int begin, int num, int[][] ind, double[][] val) {
+      int nrows = Nrows;
+      for (int c = begin; c < begin + num; c++) {
+        int[] indicesInCol = new int[nrows];
+        double[] valuesInCol = new double[nrows];
+        int j = 0;
+        for (int r = 0; r < nrows; r++) {
+          double d = GetNZ(r, c);
+          if (d != 0.0) {
+            indicesInCol[j] = r;
+            valuesInCol[j] = d;
+            j++;
+          }
+        }
+        ind[c - begin] = new int[j];
+        System.Array.Copy(indicesInCol, 0, ind[c - begin], 0, j);
+        val[c - begin] = new double[j];
+        System.Array.Copy(valuesInCol, 0, val[c - begin], 0, j);
+      }
+    }
+    virtual public int GetIndex(INumVar var) {
+      int n = Ncols;
+      for (int i = 0; i < n; i++) {
+        if (GetNumVar(i).Equals(var))
+          return i;
+      }
+      return -1;
+    }
+    virtual public double GetNZ(int row, int column) {
+#pragma warning disable 612,618
+      IloRange range = _importedRanges.operator_get_IloRangeArray(row);
+      INumVar var = GetNumVar(column);
+#pragma warning restore 612,618
+      double d = 0.0;
+      IloRangeI_LinearIterator expLinIt = new IloNumExpr((IloNumExprArg)range.getCppExpr())._getLinearIterator();
+      for ( ; expLinIt.ok(); expLinIt.operator_next()) {
+        if (new IloNumVar(expLinIt.getVar()).Equals(var))
+          d += expLinIt.getVal();
+      }
+      return d;
+    }
+    virtual public void RemoveCols(int[] ind) {
+      RemoveCols(ind, 0, ind.Length);
+    }
+    virtual public void RemoveCols(int begin, int num) {
+      for (int c = begin + num - 1; c >= begin; c--)
+        RemoveColumn(c);
+    }
+    virtual public void RemoveCols(int[] ind, int start, int num) {
+      int[] sorted = new int[num];
+      System.Array.Copy(ind, start, sorted, 0, num);
+      System.Array.Sort(sorted);
+      for (int i = num - 1; i >= 0; i--)
+        RemoveColumn(sorted[i]);
+    }
+    virtual public void RemoveColumn(int ind) {
+#pragma warning disable 612,618
+      IloNumVar var = _importedVars.operator_get_IloNumVarArray(ind);
+      for (int r = 0; r < _importedRanges.Size; r++) {
+        _importedRanges.operator_get_IloRangeArray(r).setLinearCoef(var, 0.0);
+      }
+      _importedVars.Remove(ind);
+#pragma warning restore 612,618
+    }
+    virtual public void RemoveRows(int[] ind) {
+      RemoveRows(ind, 0, ind.Length);
+    }
+    virtual public void RemoveRows(int start, int num) {
+      for (int r = start + num - 1; r >= start; r--)
+        RemoveRow(r);
+    }
+    virtual public void RemoveRows(int[] ind, int start, int num) {
+      int[] sorted = new int[num];
+      System.Array.Copy(ind, start, sorted, 0, num);
+      System.Array.Sort(sorted);
+      for (int i = num - 1; i >= 0; i--)
+        RemoveRow(sorted[i]);
+    }
+    virtual public void SetNZ(int rowind, int colind, double val) {
+#pragma warning disable 612,618
+      _importedRanges.operator_get_IloRangeArray(rowind).setLinearCoef(_importedVars.operator_get_IloNumVarArray(colind), val);
+#pragma warning restore 612,618
+    }
+    virtual public void SetNZs(int[] rowind, int[] colind, double[] val) {
+      for (int i = 0; i < val.Length; i++)
+        SetNZ(rowind[i], colind[i], val[i]);
+    }
+    virtual public ICopyable MakeClone(CloneManager copy) { throw new System.Exception("not implemented"); }
+    virtual public void VisitChildren(ICopyableVisitor v) { throw new System.Exception("not implemented"); }
     public override System.String ToString() {
       return base.ToString();
     }

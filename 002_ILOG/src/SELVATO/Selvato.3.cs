@@ -18,16 +18,11 @@ using System.Collections;
 using System.ComponentModel;
 using System.IO;
 using System.Runtime.CompilerServices;
-namespace ILOG.SELVATO
+using ILOG.SELVATO;
+namespace ILOG.OPL
 {
 	public partial class Selvato : IloModelerAdvImpl, IMPModeler, IModelerAdv, IModeler, IModel, IAddable, ICopyable
 	{
-		public virtual double[] GetValues(INumVar[] var, int soln)
-		{
-			// Reads the whole array for the given solution index; an empty var array gives an
-			// empty result.
-			return GetValues(var, 0, var.Length, soln);
-		}
 		public virtual double[] GetValues(INumVar[] var, int start, int num)
 		{
 			// The native array is sized to num and filled by the engine before it is copied into a
@@ -421,7 +416,7 @@ namespace ILOG.SELVATO
 		}
 		public virtual void ReadMIPStart(string name)
 		{
-			this._selvatoImpl.readMIPStart(name);
+			this._selvatoImpl.readMIPStarts(name);
 		}
 		public virtual void ReadOrder(string name)
 		{
@@ -457,7 +452,7 @@ namespace ILOG.SELVATO
 			// an IloException.
 			if (selvato_wrap.CPXRegisterLicense(ilm_SELVATO_license, ilm_SELVATO_license_signature) != 0)
 			{
-				throw new IloException("Incorrect license information passed to registerLicense");
+				throw new ILOG.Concert.IloException("Incorrect license information passed to registerLicense");
 			}
 		}
 		public override IAddable Remove(IAddable @object)

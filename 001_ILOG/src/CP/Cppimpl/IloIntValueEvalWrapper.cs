@@ -7,11 +7,13 @@ using System;
 using System.ComponentModel;
 
 [EditorBrowsable(EditorBrowsableState.Never)]
-public class IloIntValueEvalWrapper : IloIntValueEvalI {
+public abstract class IloIntValueEvalWrapper : IloIntValueEvalI {
   private IntPtr swigCPtr;
 
   public IloIntValueEvalWrapper(IntPtr cPtr, bool cMemoryOwn) : base(cp_wrapPINVOKE.IloIntValueEvalWrapperUpcast(cPtr), cMemoryOwn) {
     swigCPtr = cPtr;
+    cp_wrap.initDirector_IloIntValueEvalWrapper.ToString();
+    initCppCallback();
   }
 
   public static IntPtr getCPtr(IloIntValueEvalWrapper obj) {
@@ -29,6 +31,29 @@ public class IloIntValueEvalWrapper : IloIntValueEvalI {
     swigCPtr = IntPtr.Zero;
     GC.SuppressFinalize(this);
     base.Dispose();
+  }
+
+  private System.Runtime.InteropServices.GCHandle _thisHandle;
+
+  private void initCppCallback() {
+    _thisHandle = System.Runtime.InteropServices.GCHandle.Alloc(this);
+    IntPtr thisPtr = (IntPtr) _thisHandle;
+    setDotnetObjectPtr(thisPtr.ToInt64());
+  }
+
+  public void free() {
+    _thisHandle.Free();
+  }
+
+  public void delete() {
+    Dispose();
+  }
+
+  public abstract double eval(IloCP cp, IloIntVar var, int value);
+
+  public void setDotnetObjectPtr(long dotnetObjectPtr) {
+    cp_wrapPINVOKE.IloIntValueEvalWrapper_setDotnetObjectPtr(swigCPtr, dotnetObjectPtr);
+    if (cp_wrapPINVOKE.SWIGPendingException.Pending) throw cp_wrapPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public IloIntValueEvalWrapper(IloEnv env) : this(cp_wrapPINVOKE.new_IloIntValueEvalWrapper(IloEnv.getCPtr(env)), true) {

@@ -35,8 +35,8 @@ public abstract class IloPropagatorWrapper : IloWrappedPropagatorI {
   private void initCppCallback() {
       _thisHandle = System.Runtime.InteropServices.GCHandle.Alloc(this);
       IntPtr thisPtr = (IntPtr) _thisHandle;
-      int thisInt = thisPtr.ToInt32();
-      setDotnetObjectPtr(thisInt);
+      long thisLong = thisPtr.ToInt64();
+      setDotnetObjectPtr(thisLong);
   }
 
   public void free() {
@@ -49,7 +49,7 @@ public abstract class IloPropagatorWrapper : IloWrappedPropagatorI {
 
   public abstract override void execute();
 
-  public void setDotnetObjectPtr(int dotnetObjectPtr) {
+  public void setDotnetObjectPtr(long dotnetObjectPtr) {
     cp_wrapPINVOKE.IloPropagatorWrapper_setDotnetObjectPtr(swigCPtr, dotnetObjectPtr);
 if(cp_wrapPINVOKE.SWIGPendingException.Pending) throw cp_wrapPINVOKE.SWIGPendingException.Retrieve();
   }

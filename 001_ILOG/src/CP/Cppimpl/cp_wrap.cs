@@ -10,6 +10,8 @@
  */
 namespace ILOG.CP.Cppimpl { 
 using System;
+using System.Runtime.InteropServices;
+using System.ComponentModel;
 #pragma warning disable 1591
 
 /// <summary>
@@ -402,6 +404,147 @@ public class cp_wrap {
   }
 
   /// <summary>
+  /// Builds the native constraint that runs the given propagator during the search.
+  /// </summary>
+  public static ILOG.Concert.Cppimpl.IloConstraint IloCustomConstraint(ILOG.Concert.Cppimpl.IloEnv env, IloPropagatorWrapper prop) {
+    ILOG.Concert.Cppimpl.IloConstraint ret = new ILOG.Concert.Cppimpl.IloConstraint(cp_wrapPINVOKE.IloCustomConstraint(ILOG.Concert.Cppimpl.IloEnv.getCPtr(env), IloPropagatorWrapper.getCPtr(prop)), true);
+    if (cp_wrapPINVOKE.SWIGPendingException.Pending) throw cp_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  // Directors: native code reaches the managed overrides through the object's GCHandle, passed as a long.
+  private static cp_wrapPINVOKE.CallIloPropagatorWrapper_execute callIloPropagatorWrapper_execute;
+  private static cp_wrapPINVOKE.CallIloPropagatorWrapper_free callIloPropagatorWrapper_free;
+  private static cp_wrapPINVOKE.CallIloIntVarChooserWrapper_choose callIloIntVarChooserWrapper_choose;
+  private static cp_wrapPINVOKE.CallIloIntVarChooserWrapper_free callIloIntVarChooserWrapper_free;
+  private static cp_wrapPINVOKE.CallIloIntValueChooserWrapper_choose callIloIntValueChooserWrapper_choose;
+  private static cp_wrapPINVOKE.CallIloIntValueChooserWrapper_free callIloIntValueChooserWrapper_free;
+  private static cp_wrapPINVOKE.CallIloIntVarEvalWrapper_eval callIloIntVarEvalWrapper_eval;
+  private static cp_wrapPINVOKE.CallIloIntVarEvalWrapper_free callIloIntVarEvalWrapper_free;
+  private static cp_wrapPINVOKE.CallIloIntValueEvalWrapper_eval callIloIntValueEvalWrapper_eval;
+  private static cp_wrapPINVOKE.CallIloIntValueEvalWrapper_free callIloIntValueEvalWrapper_free;
+
+  private static object target(long objectPtr) {
+    return ((GCHandle)new IntPtr(objectPtr)).Target;
+  }
+
+  private static int doCallIloPropagatorWrapper_execute(long objectPtr) {
+    ((IloPropagatorWrapper)target(objectPtr)).execute();
+    return 0;
+  }
+
+  private static int doCallIloPropagatorWrapper_free(long objectPtr) {
+    ((IloPropagatorWrapper)target(objectPtr)).free();
+    return 0;
+  }
+
+  private static int doCallIloIntVarChooserWrapper_choose(long objectPtr, IntPtr cp, IntPtr vars) {
+    return ((IloIntVarChooserWrapper)target(objectPtr)).choose(new IloCP(cp, false), new ILOG.Concert.Cppimpl.IloIntVarArray(vars, false));
+  }
+
+  private static int doCallIloIntVarChooserWrapper_free(long objectPtr) {
+    ((IloIntVarChooserWrapper)target(objectPtr)).free();
+    return 0;
+  }
+
+  private static int doCallIloIntValueChooserWrapper_choose(long objectPtr, IntPtr cp, IntPtr vars, int index) {
+    return ((IloIntValueChooserWrapper)target(objectPtr)).choose(new IloCP(cp, false), new ILOG.Concert.Cppimpl.IloIntVarArray(vars, false), index);
+  }
+
+  private static int doCallIloIntValueChooserWrapper_free(long objectPtr) {
+    ((IloIntValueChooserWrapper)target(objectPtr)).free();
+    return 0;
+  }
+
+  private static double doCallIloIntVarEvalWrapper_eval(long objectPtr, IntPtr cp, IntPtr var) {
+    return ((IloIntVarEvalWrapper)target(objectPtr)).eval(new IloCP(cp, false), new ILOG.Concert.Cppimpl.IloIntVar(var, false));
+  }
+
+  private static int doCallIloIntVarEvalWrapper_free(long objectPtr) {
+    ((IloIntVarEvalWrapper)target(objectPtr)).free();
+    return 0;
+  }
+
+  private static double doCallIloIntValueEvalWrapper_eval(long objectPtr, IntPtr cp, IntPtr var, int value) {
+    return ((IloIntValueEvalWrapper)target(objectPtr)).eval(new IloCP(cp, false), new ILOG.Concert.Cppimpl.IloIntVar(var, false), value);
+  }
+
+  private static int doCallIloIntValueEvalWrapper_free(long objectPtr) {
+    ((IloIntValueEvalWrapper)target(objectPtr)).free();
+    return 0;
+  }
+
+  public static InitDirector_IloPropagatorWrapper initDirector_IloPropagatorWrapper = new InitDirector_IloPropagatorWrapper();
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public class InitDirector_IloPropagatorWrapper {
+    public InitDirector_IloPropagatorWrapper() {
+      callIloPropagatorWrapper_execute = doCallIloPropagatorWrapper_execute;
+      callIloPropagatorWrapper_free = doCallIloPropagatorWrapper_free;
+      try {
+        cp_wrapPINVOKE.registerCallIloPropagatorWrapper_execute(callIloPropagatorWrapper_execute);
+        cp_wrapPINVOKE.registerCallIloPropagatorWrapper_free(callIloPropagatorWrapper_free);
+      } catch (Exception) {}
+    }
+  }
+
+  public static InitDirector_IloIntVarChooserWrapper initDirector_IloIntVarChooserWrapper = new InitDirector_IloIntVarChooserWrapper();
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public class InitDirector_IloIntVarChooserWrapper {
+    public InitDirector_IloIntVarChooserWrapper() {
+      callIloIntVarChooserWrapper_choose = doCallIloIntVarChooserWrapper_choose;
+      callIloIntVarChooserWrapper_free = doCallIloIntVarChooserWrapper_free;
+      try {
+        cp_wrapPINVOKE.registerCallIloIntVarChooserWrapper_choose(callIloIntVarChooserWrapper_choose);
+        cp_wrapPINVOKE.registerCallIloIntVarChooserWrapper_free(callIloIntVarChooserWrapper_free);
+      } catch (Exception) {}
+    }
+  }
+
+  public static InitDirector_IloIntValueChooserWrapper initDirector_IloIntValueChooserWrapper = new InitDirector_IloIntValueChooserWrapper();
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public class InitDirector_IloIntValueChooserWrapper {
+    public InitDirector_IloIntValueChooserWrapper() {
+      callIloIntValueChooserWrapper_choose = doCallIloIntValueChooserWrapper_choose;
+      callIloIntValueChooserWrapper_free = doCallIloIntValueChooserWrapper_free;
+      try {
+        cp_wrapPINVOKE.registerCallIloIntValueChooserWrapper_choose(callIloIntValueChooserWrapper_choose);
+        cp_wrapPINVOKE.registerCallIloIntValueChooserWrapper_free(callIloIntValueChooserWrapper_free);
+      } catch (Exception) {}
+    }
+  }
+
+  public static InitDirector_IloIntVarEvalWrapper initDirector_IloIntVarEvalWrapper = new InitDirector_IloIntVarEvalWrapper();
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public class InitDirector_IloIntVarEvalWrapper {
+    public InitDirector_IloIntVarEvalWrapper() {
+      callIloIntVarEvalWrapper_eval = doCallIloIntVarEvalWrapper_eval;
+      callIloIntVarEvalWrapper_free = doCallIloIntVarEvalWrapper_free;
+      try {
+        cp_wrapPINVOKE.registerCallIloIntVarEvalWrapper_eval(callIloIntVarEvalWrapper_eval);
+        cp_wrapPINVOKE.registerCallIloIntVarEvalWrapper_free(callIloIntVarEvalWrapper_free);
+      } catch (Exception) {}
+    }
+  }
+
+  public static InitDirector_IloIntValueEvalWrapper initDirector_IloIntValueEvalWrapper = new InitDirector_IloIntValueEvalWrapper();
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public class InitDirector_IloIntValueEvalWrapper {
+    public InitDirector_IloIntValueEvalWrapper() {
+      callIloIntValueEvalWrapper_eval = doCallIloIntValueEvalWrapper_eval;
+      callIloIntValueEvalWrapper_free = doCallIloIntValueEvalWrapper_free;
+      try {
+        cp_wrapPINVOKE.registerCallIloIntValueEvalWrapper_eval(callIloIntValueEvalWrapper_eval);
+        cp_wrapPINVOKE.registerCallIloIntValueEvalWrapper_free(callIloIntValueEvalWrapper_free);
+      } catch (Exception) {}
+    }
+  }
+
+  /// <summary>
   /// Constructing the helper forces its static constructor to run and register the error callbacks;
   /// the instance carries no data and is kept only for that side effect.
   /// </summary>
@@ -410,18 +553,19 @@ public class cp_wrap {
   private class SWIGIloExceptionHelper {
 
     /// <summary>
-    /// Bound to the first registered callback: raises an IloException carrying the native message
-    /// unchanged. Because native code invokes it, the throw starts inside the callback.
+    /// Bound to the first registered callback: parks an IloException carrying the native message
+    /// unchanged; the check after the native call throws it, since a throw inside a native callback
+    /// would end the process.
     /// </summary>
     private static void ThrowIloException(string message) {
-      throw new ILOG.Concert.IloException(message);
+      cp_wrapPINVOKE.SWIGPendingException.Set(new ILOG.Concert.IloException(message));
     }
     /// <summary>
     /// Same as ThrowIloException but prefixes "OPL Exception:" with no space, so a message "bad
     /// index" arrives as "OPL Exception:bad index".
     /// </summary>
     private static void ThrowIloOplException(string message) {
-      throw new ILOG.Concert.IloException("OPL Exception:" + message);
+      cp_wrapPINVOKE.SWIGPendingException.Set(new ILOG.Concert.IloException("OPL Exception:" + message));
     }
 
   

@@ -7,7 +7,7 @@ using System;
 using System.ComponentModel;
 
 [EditorBrowsable(EditorBrowsableState.Never)]
-public class IloAddNumVar : IloAddExtractable, ILOG.Concert.Cppimpl.IColumn {
+public class IloAddNumVar : IloAddExtractable, ILOG.Concert.IColumn {
   private IntPtr swigCPtr;
 
   public IloAddNumVar(IntPtr cPtr, bool cMemoryOwn) : base(concert_wrapPINVOKE.IloAddNumVarUpcast(cPtr), cMemoryOwn) {
@@ -40,11 +40,11 @@ public class IloAddNumVar : IloAddExtractable, ILOG.Concert.Cppimpl.IColumn {
   /// Both operands are converted to IloAddNumVar before the native sum; And is a second spelling
   /// that forwards here.
   /// </summary>
-  public ILOG.Concert.Cppimpl.IColumn and(ILOG.Concert.Cppimpl.IColumn column) {
+  public ILOG.Concert.IColumn and(ILOG.Concert.IColumn column) {
     return concert_wrap.operator_sum(IloConcertUtils.ToCppIloAddNumVar(this), IloConcertUtils.ToCppIloAddNumVar(column));
   }
 
-  public ILOG.Concert.Cppimpl.IColumn And(ILOG.Concert.Cppimpl.IColumn column) {
+  public ILOG.Concert.IColumn And(ILOG.Concert.IColumn column) {
     return and(column);
   }
 }

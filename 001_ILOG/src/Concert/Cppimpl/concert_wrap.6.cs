@@ -170,11 +170,13 @@ public partial class concert_wrap {
   
 
   /// <summary>
-  /// Holds the two delegates that native code calls to raise managed IloException instances.
+  /// Holds the two delegates that native code calls to raise managed IloException instances. They
+  /// park the exception in SWIGPendingException, since a throw inside a native callback would end
+  /// the process; the caller's check after the native call throws it.
   /// </summary>
   private class SWIGIloExceptionHelper {
     private static void ThrowIloException(string message) {
-      throw new ILOG.Concert.IloException(message);
+      concert_wrapPINVOKE.SWIGPendingException.Set(new ILOG.Concert.IloException(message));
     }
 
     /// <summary>
@@ -182,7 +184,7 @@ public partial class concert_wrap {
     /// only by the fixed prefix added to the message.
     /// </summary>
     private static void ThrowIloOplException(string message) {
-      throw new ILOG.Concert.IloException("OPL Exception:" + message);
+      concert_wrapPINVOKE.SWIGPendingException.Set(new ILOG.Concert.IloException("OPL Exception:" + message));
     }
 
     /// <summary>
@@ -222,7 +224,7 @@ public partial class concert_wrap {
   /// Unlike the other callbacks, this one returns the stream's own result, so the native reader
   /// receives whatever readFromManaged produced.
   /// </summary>
-  private static int doCallPullStream_readFromManaged(int objectPtr) {
+  private static int doCallPullStream_readFromManaged(long objectPtr) {
     int ret = ((PullStream)((GCHandle)new IntPtr(objectPtr)).Target).readFromManaged();
     return ret;
   }

@@ -80,7 +80,7 @@ public class IloMapIndexArray : IloMapIndexArrayBase, IMapIndexArray {
       return elt.asString();
     if ( elt.isTuple() )
       return elt.asTuple();
-    throw new Exception("unknown item type in index array");
+    throw new ILOG.Concert.Exception("unknown item type in index array");
 }
 
   public IloMapIndexArray(SWIGTYPE_p_IloDefaultArrayI i) : this(opl_core_wrapPINVOKE.new_IloMapIndexArray__SWIG_0(SWIGTYPE_p_IloDefaultArrayI.getCPtr(i)), true) {

@@ -1,8 +1,6 @@
 namespace ILOG.Opl_Core.Cppimpl {
 using System;
 
-using component = ILOG.Concert.Cppimpl.component;
-using SafeCollectionHelper = ILOG.Concert.Cppimpl.SafeCollectionHelper;
 using IloCollectionHelper   = ILOG.Concert.Cppimpl.IloCollectionHelper;
 using IloEnv                = ILOG.Concert.Cppimpl.IloEnv;
 using IloIntExprArg         = ILOG.Concert.Cppimpl.IloIntExprArg;
@@ -10,14 +8,8 @@ using IloNumExprArg         = ILOG.Concert.Cppimpl.IloNumExprArg;
 using IloConstraint         = ILOG.Concert.Cppimpl.IloConstraint;
 using IloIntSet             = ILOG.Concert.Cppimpl.IloIntSet;
 using IloNumSet             = ILOG.Concert.Cppimpl.IloNumSet;
-using IloIntMap             = ILOG.Concert.Cppimpl.IloIntMap;
-using IloAnyArray           = ILOG.Concert.Cppimpl.IloAnyArray;
 using IloAnySet             = ILOG.Concert.Cppimpl.IloAnySet;
-using IloAnyMap             = ILOG.Concert.Cppimpl.IloAnyMap;
-using IloAnyArrayEnumerator = ILOG.Concert.Cppimpl.IloAnyArrayEnumerator;
 using IloSolution           = ILOG.Concert.Cppimpl.IloSolution;
-using IloOstreamSWIGHandler = ILOG.Concert.Cppimpl.IloOstreamSWIGHandler;
-using SWIGTYPE_p_IloOstream = ILOG.Concert.Cppimpl.SWIGTYPE_p_IloOstream;
 using IloException = ILOG.Concert.IloException;
 
 
@@ -155,11 +147,11 @@ public class opl_core_wrap {
       iloOplExceptionDelegate = new opl_core_wrapPINVOKE.SWIGIloExceptionDelegate(ThrowIloOplException);
     
     static void ThrowIloException(string message) {
-      throw new IloException(message);
+      opl_core_wrapPINVOKE.SWIGPendingException.Set(new IloException(message));
     }
     
     static void ThrowIloOplException(string message) {
-      throw new IloException("OPL Exception:" + message);
+      opl_core_wrapPINVOKE.SWIGPendingException.Set(new IloException("OPL Exception:" + message));
     }
 
     static SWIGIloExceptionHelper() {

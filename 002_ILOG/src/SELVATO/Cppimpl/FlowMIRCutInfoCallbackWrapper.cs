@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace ILOG.SELVATO.Cppimpl {
 
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-public abstract class FlowMIRCutInfoCallbackWrapper : IloSelvato__FlowMIRCutInfoCallbackI, ILOG.SELVATO.Cppimpl.MIPInfoCallbackCppInterface, ILOG.SELVATO.Cppimpl.CallbackCppInterface, ILOG.SELVATO.Cppimpl.FlowMIRCutInfoCallbackCppInterface {
+public abstract class FlowMIRCutInfoCallbackWrapper : IloSelvato__FlowMIRCutInfoCallbackI, ILOG.SELVATO.MIPInfoCallbackCppInterface, ILOG.SELVATO.CallbackCppInterface, ILOG.SELVATO.FlowMIRCutInfoCallbackCppInterface {
   private IntPtr swigCPtr;
   private GCHandle _thisHandle;
 

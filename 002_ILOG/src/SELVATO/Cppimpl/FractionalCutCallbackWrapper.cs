@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace ILOG.SELVATO.Cppimpl {
 
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-public abstract class FractionalCutCallbackWrapper : IloSelvato__FractionalCutCallbackI, ILOG.SELVATO.Cppimpl.MIPInfoCallbackCppInterface, ILOG.SELVATO.Cppimpl.CallbackCppInterface, ILOG.SELVATO.Cppimpl.MIPCallbackCppInterface, ILOG.SELVATO.Cppimpl.FractionalCutCallbackCppInterface {
+public abstract class FractionalCutCallbackWrapper : IloSelvato__FractionalCutCallbackI, ILOG.SELVATO.MIPInfoCallbackCppInterface, ILOG.SELVATO.CallbackCppInterface, ILOG.SELVATO.MIPCallbackCppInterface, ILOG.SELVATO.FractionalCutCallbackCppInterface {
   private IntPtr swigCPtr;
   private GCHandle _thisHandle;
 

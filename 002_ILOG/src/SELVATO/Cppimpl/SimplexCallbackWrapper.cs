@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace ILOG.SELVATO.Cppimpl {
 
  [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
- public abstract class SimplexCallbackWrapper : ILOG.SELVATO.Cppimpl.IloSelvato__SimplexCallbackI, ILOG.SELVATO.Cppimpl.ContinuousCallbackCppInterface, ILOG.SELVATO.Cppimpl.CallbackCppInterface, ILOG.SELVATO.Cppimpl.SimplexCallbackCppInterface  {
+ public abstract class SimplexCallbackWrapper : ILOG.SELVATO.Cppimpl.IloSelvato__SimplexCallbackI, ILOG.SELVATO.ContinuousCallbackCppInterface, ILOG.SELVATO.CallbackCppInterface, ILOG.SELVATO.SimplexCallbackCppInterface  {
    private global::System.IntPtr swigCPtr;
    private GCHandle _thisHandle;
    public SimplexCallbackWrapper(global::System.IntPtr cPtr, bool cMemoryOwn) : base (selvato_wrapPINVOKE.SimplexCallbackWrapperUpcast(cPtr), cMemoryOwn) {

@@ -19,6 +19,12 @@ public class selvato_wrap {
     return ret;
   }
 
+  public static int CPXRegisterLicense(string ilm_license, int ilm_license_signature) {
+    int ret = selvato_wrapPINVOKE.CPXRegisterLicense(ilm_license, ilm_license_signature);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public static void IloSelvatoErrorChannelFunction(SWIGTYPE_p_void arg, string message) {
     selvato_wrapPINVOKE.IloSelvatoErrorChannelFunction(SWIGTYPE_p_void.getCPtr(arg), message);
     if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
@@ -30,11 +36,11 @@ public class selvato_wrap {
     static selvato_wrapPINVOKE.SWIGIloExceptionDelegate iloOplExceptionDelegate = new selvato_wrapPINVOKE.SWIGIloExceptionDelegate(ThrowIloOplException);
 
     static void ThrowIloException(string message) {
-      throw new ILOG.Concert.IloException(message);
+      selvato_wrapPINVOKE.SWIGPendingException.Set(new ILOG.Concert.IloException(message));
     }
 
     static void ThrowIloOplException(string message) {
-      throw new ILOG.Concert.IloException("OPL Exception:" + message);
+      selvato_wrapPINVOKE.SWIGPendingException.Set(new ILOG.Concert.IloException("OPL Exception:" + message));
     }
 
     static SWIGIloExceptionHelper() {

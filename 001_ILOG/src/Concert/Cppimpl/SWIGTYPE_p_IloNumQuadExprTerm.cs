@@ -1,0 +1,25 @@
+namespace ILOG.Concert.Cppimpl
+{
+using System;
+
+/// <summary>
+///     This class is used by SWIG to quickly wrap C++ IloNumQuadExprTerm * values in a handle.
+/// </summary>
+[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+public class SWIGTYPE_p_IloNumQuadExprTerm {
+  IntPtr swigCPtr;
+
+  internal SWIGTYPE_p_IloNumQuadExprTerm(IntPtr cPtr, bool futureUse) {
+    swigCPtr = cPtr;
+  }
+
+  protected SWIGTYPE_p_IloNumQuadExprTerm() {
+    swigCPtr = IntPtr.Zero;
+  }
+
+  internal static IntPtr getCPtr(SWIGTYPE_p_IloNumQuadExprTerm obj) {
+    return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
+  }
+}
+
+}

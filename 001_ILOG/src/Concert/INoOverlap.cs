@@ -1,0 +1,6 @@
+namespace ILOG.Concert
+{
+  public interface INoOverlap : IConstraint
+  {
+  }
+}

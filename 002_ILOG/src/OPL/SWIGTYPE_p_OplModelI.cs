@@ -1,0 +1,25 @@
+namespace ILOG.OPL
+{
+using System;
+
+/// <summary>
+///     This class is used by SWIG to quickly wrap C++ OplModelI * values in a handle.
+/// </summary>
+[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+public class SWIGTYPE_p_OplModelI {
+  IntPtr swigCPtr;
+
+  internal SWIGTYPE_p_OplModelI(IntPtr cPtr, bool futureUse) {
+    swigCPtr = cPtr;
+  }
+
+  protected SWIGTYPE_p_OplModelI() {
+    swigCPtr = IntPtr.Zero;
+  }
+
+  internal static IntPtr getCPtr(SWIGTYPE_p_OplModelI obj) {
+    return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
+  }
+}
+
+}

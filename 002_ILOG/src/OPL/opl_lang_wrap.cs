@@ -1,0 +1,151 @@
+/*
+ * Static entry points of the OPL layer that belong to no class: the version, and the directors
+ * through which native code reaches the managed overrides of the wrapper classes. Each director
+ * registers its delegates once; each wrapper passes its GCHandle as a long, and native code calls
+ * back with that value.
+ */
+namespace ILOG.OPL {
+
+using System;
+using System.Runtime.InteropServices;
+using System.ComponentModel;
+
+[EditorBrowsable(EditorBrowsableState.Never)]
+public class opl_lang_wrap {
+  public static void touch() {
+  }
+
+  public static string OplGetVersion() {
+    string ret = opl_lang_wrapPINVOKE.OplGetVersion();
+    if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  private static object target(long objectPtr) {
+    return ((GCHandle)new IntPtr(objectPtr)).Target;
+  }
+
+  // Callbacks for OplDataSourceWrapper
+  private static opl_lang_wrapPINVOKE.CallOplDataSourceWrapper_read callOplDataSourceWrapper_read;
+  private static opl_lang_wrapPINVOKE.CallOplDataSourceWrapper_free callOplDataSourceWrapper_free;
+
+  private static int doCallOplDataSourceWrapper_read(long objectPtr) {
+    ((OplDataSourceWrapper)target(objectPtr)).read();
+    return 0;
+  }
+
+  private static int doCallOplDataSourceWrapper_free(long objectPtr) {
+    ((OplDataSourceWrapper)target(objectPtr)).free();
+    return 0;
+  }
+
+  public static InitDirector_OplDataSourceWrapper initDirector_OplDataSourceWrapper = new InitDirector_OplDataSourceWrapper();
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public class InitDirector_OplDataSourceWrapper {
+    public InitDirector_OplDataSourceWrapper() {
+      callOplDataSourceWrapper_read = doCallOplDataSourceWrapper_read;
+      callOplDataSourceWrapper_free = doCallOplDataSourceWrapper_free;
+      try {
+        opl_lang_wrapPINVOKE.registerCallOplDataSourceWrapper_read(callOplDataSourceWrapper_read);
+        opl_lang_wrapPINVOKE.registerCallOplDataSourceWrapper_free(callOplDataSourceWrapper_free);
+      } catch (Exception) {}
+    }
+  }
+
+  // Callbacks for OplResultPublisherWrapper
+  private static opl_lang_wrapPINVOKE.CallOplResultPublisherWrapper_publish callOplResultPublisherWrapper_publish;
+  private static opl_lang_wrapPINVOKE.CallOplResultPublisherWrapper_getResultPublisherName callOplResultPublisherWrapper_getResultPublisherName;
+  private static opl_lang_wrapPINVOKE.CallOplResultPublisherWrapper_free callOplResultPublisherWrapper_free;
+
+  private static int doCallOplResultPublisherWrapper_publish(long objectPtr) {
+    ((OplResultPublisherWrapper)target(objectPtr)).publish();
+    return 0;
+  }
+
+  private static string doCallOplResultPublisherWrapper_getResultPublisherName(long objectPtr) {
+    return ((OplResultPublisherWrapper)target(objectPtr)).getResultPublisherName();
+  }
+
+  private static int doCallOplResultPublisherWrapper_free(long objectPtr) {
+    ((OplResultPublisherWrapper)target(objectPtr)).free();
+    return 0;
+  }
+
+  public static InitDirector_OplResultPublisherWrapper initDirector_OplResultPublisherWrapper = new InitDirector_OplResultPublisherWrapper();
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public class InitDirector_OplResultPublisherWrapper {
+    public InitDirector_OplResultPublisherWrapper() {
+      callOplResultPublisherWrapper_publish = doCallOplResultPublisherWrapper_publish;
+      callOplResultPublisherWrapper_getResultPublisherName = doCallOplResultPublisherWrapper_getResultPublisherName;
+      callOplResultPublisherWrapper_free = doCallOplResultPublisherWrapper_free;
+      try {
+        opl_lang_wrapPINVOKE.registerCallOplResultPublisherWrapper_publish(callOplResultPublisherWrapper_publish);
+        opl_lang_wrapPINVOKE.registerCallOplResultPublisherWrapper_getResultPublisherName(callOplResultPublisherWrapper_getResultPublisherName);
+        opl_lang_wrapPINVOKE.registerCallOplResultPublisherWrapper_free(callOplResultPublisherWrapper_free);
+      } catch (Exception) {}
+    }
+  }
+
+  // Callbacks for OplCustomDataHandlerWrapper
+  private static opl_lang_wrapPINVOKE.CallOplCustomDataHandlerWrapper_handle callOplCustomDataHandlerWrapper_handleConnection;
+  private static opl_lang_wrapPINVOKE.CallOplCustomDataHandlerWrapper_handle callOplCustomDataHandlerWrapper_handleReadElement;
+  private static opl_lang_wrapPINVOKE.CallOplCustomDataHandlerWrapper_handle callOplCustomDataHandlerWrapper_handlePublishElement;
+  private static opl_lang_wrapPINVOKE.CallOplCustomDataHandlerWrapper_handleInvoke callOplCustomDataHandlerWrapper_handleInvoke;
+  private static opl_lang_wrapPINVOKE.CallOplCustomDataHandlerWrapper_free callOplCustomDataHandlerWrapper_closeConnections;
+  private static opl_lang_wrapPINVOKE.CallOplCustomDataHandlerWrapper_free callOplCustomDataHandlerWrapper_free;
+
+  private static int doCallOplCustomDataHandlerWrapper_handleConnection(long objectPtr, string connId, string subId, string spec) {
+    ((OplCustomDataHandlerWrapper)target(objectPtr)).handleConnection(connId, subId, spec);
+    return 0;
+  }
+
+  private static int doCallOplCustomDataHandlerWrapper_handleReadElement(long objectPtr, string connId, string subId, string spec) {
+    ((OplCustomDataHandlerWrapper)target(objectPtr)).handleReadElement(connId, subId, spec);
+    return 0;
+  }
+
+  private static int doCallOplCustomDataHandlerWrapper_handlePublishElement(long objectPtr, string connId, string subId, string spec) {
+    ((OplCustomDataHandlerWrapper)target(objectPtr)).handlePublishElement(connId, subId, spec);
+    return 0;
+  }
+
+  private static bool doCallOplCustomDataHandlerWrapper_handleInvoke(long objectPtr, string name, string funcname) {
+    return ((OplCustomDataHandlerWrapper)target(objectPtr)).handleInvoke(name, funcname);
+  }
+
+  private static int doCallOplCustomDataHandlerWrapper_closeConnections(long objectPtr) {
+    ((OplCustomDataHandlerWrapper)target(objectPtr)).closeConnections();
+    return 0;
+  }
+
+  private static int doCallOplCustomDataHandlerWrapper_free(long objectPtr) {
+    ((OplCustomDataHandlerWrapper)target(objectPtr)).free();
+    return 0;
+  }
+
+  public static InitDirector_OplCustomDataHandlerWrapper initDirector_OplCustomDataHandlerWrapper = new InitDirector_OplCustomDataHandlerWrapper();
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public class InitDirector_OplCustomDataHandlerWrapper {
+    public InitDirector_OplCustomDataHandlerWrapper() {
+      callOplCustomDataHandlerWrapper_handleConnection = doCallOplCustomDataHandlerWrapper_handleConnection;
+      callOplCustomDataHandlerWrapper_handleReadElement = doCallOplCustomDataHandlerWrapper_handleReadElement;
+      callOplCustomDataHandlerWrapper_handlePublishElement = doCallOplCustomDataHandlerWrapper_handlePublishElement;
+      callOplCustomDataHandlerWrapper_handleInvoke = doCallOplCustomDataHandlerWrapper_handleInvoke;
+      callOplCustomDataHandlerWrapper_closeConnections = doCallOplCustomDataHandlerWrapper_closeConnections;
+      callOplCustomDataHandlerWrapper_free = doCallOplCustomDataHandlerWrapper_free;
+      try {
+        opl_lang_wrapPINVOKE.registerCallOplCustomDataHandlerWrapper_handleConnection(callOplCustomDataHandlerWrapper_handleConnection);
+        opl_lang_wrapPINVOKE.registerCallOplCustomDataHandlerWrapper_handleReadElement(callOplCustomDataHandlerWrapper_handleReadElement);
+        opl_lang_wrapPINVOKE.registerCallOplCustomDataHandlerWrapper_handlePublishElement(callOplCustomDataHandlerWrapper_handlePublishElement);
+        opl_lang_wrapPINVOKE.registerCallOplCustomDataHandlerWrapper_handleInvoke(callOplCustomDataHandlerWrapper_handleInvoke);
+        opl_lang_wrapPINVOKE.registerCallOplCustomDataHandlerWrapper_closeConnections(callOplCustomDataHandlerWrapper_closeConnections);
+        opl_lang_wrapPINVOKE.registerCallOplCustomDataHandlerWrapper_free(callOplCustomDataHandlerWrapper_free);
+      } catch (Exception) {}
+    }
+  }
+}
+
+}

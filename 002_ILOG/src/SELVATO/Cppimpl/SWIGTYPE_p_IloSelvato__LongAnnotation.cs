@@ -1,0 +1,25 @@
+namespace ILOG.SELVATO.Cppimpl
+{
+using System;
+
+/// <summary>
+///     This class is used by SWIG to quickly wrap C++ IloSelvato__LongAnnotation * values in a handle.
+/// </summary>
+[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+public class SWIGTYPE_p_IloSelvato__LongAnnotation {
+  IntPtr swigCPtr;
+
+  internal SWIGTYPE_p_IloSelvato__LongAnnotation(IntPtr cPtr, bool futureUse) {
+    swigCPtr = cPtr;
+  }
+
+  protected SWIGTYPE_p_IloSelvato__LongAnnotation() {
+    swigCPtr = IntPtr.Zero;
+  }
+
+  internal static IntPtr getCPtr(SWIGTYPE_p_IloSelvato__LongAnnotation obj) {
+    return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,25 @@
+namespace ILOG.SELVATO.Cppimpl
+{
+using System;
+
+/// <summary>
+///     This class is used by SWIG to quickly wrap C++ NodeData * values in a handle.
+/// </summary>
+[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+public class SWIGTYPE_p_NodeData {
+  IntPtr swigCPtr;
+
+  internal SWIGTYPE_p_NodeData(IntPtr cPtr, bool futureUse) {
+    swigCPtr = cPtr;
+  }
+
+  protected SWIGTYPE_p_NodeData() {
+    swigCPtr = IntPtr.Zero;
+  }
+
+  internal static IntPtr getCPtr(SWIGTYPE_p_NodeData obj) {
+    return (obj == null) ? IntPtr.Zero : obj.swigCPtr;
+  }
+}
+
+}
