@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using ILOG.Concert;
+using ILOG.CP;
+using Xunit;
+
+namespace IlogTests
+{
+    public class ConcertTests
+    {
+        [Fact]
+        public void Cp21_ModelContents()
+        {
+            CP cp = new CP();
+            IIntVar x = cp.IntVar(0, 10, "x");
+            IIntVar y = cp.IntVar(-3, 4, "y");
+            cp.Add(x);
+            cp.Add(y);
+            var names = new List<string>();
+            foreach (object o in cp)
+                names.Add(((IAddable)o).Name);
+            Assert.Equal(new[] { "x", "y" }, names);
+            Assert.Equal(-3, y.Min);
+            Assert.Equal(4, y.Max);
+            cp.Remove(x);
+            names.Clear();
+            foreach (object o in cp)
+                names.Add(((IAddable)o).Name);
+            Assert.Equal(new[] { "y" }, names);
+            cp.End();
+        }
+    }
+}
