@@ -3,6 +3,7 @@
 // from it; the solvers in the other files of this folder search it exhaustively on small models.
 #pragma once
 
+#include <algorithm>
 #include <cmath>
 #include <cstdint>
 #include <cstdio>
@@ -172,6 +173,14 @@ struct Algo : Obj {
   virtual void end() {}
   // The value of an expression at the last solution.
   virtual double value(Node* n);
+};
+// An IloSolution: the variables added to it and the values stored in it.
+struct Sol : Obj {
+  std::vector<Node*> vars;
+  std::map<Node*, double> vals;
+  std::map<Node*, std::vector<double>> ivals;  // interval variables: presence, start, end, size
+  double objValue = 0;
+  void storeFrom(Algo* a);
 };
 // Gives every variable of n its value in sol (0 when sol lacks it).
 void loadValues(Node* n, const std::map<Node*, double>& sol);
