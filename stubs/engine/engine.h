@@ -137,6 +137,9 @@ Env* envOf(P p);                          // the environment of any object (or t
 inline Node* N(P p) { return (Node*)p; }
 inline const char* cstr(const char* s) { return s ? s : ""; }
 
+// Each area evaluates its own ops: a hook returns true and sets out when n is one of its ops.
+typedef bool (*EvalHook)(Node* n, double& out);
+int addEvalHook(EvalHook h);   // call from a static initializer: static int r = addEvalHook(f);
 // Evaluation of a node under the current values of its variables (Node::val, interval x[]).
 double evalNode(Node* n);
 bool holds(Node* n);                       // a constraint node holds under the current values

@@ -71,6 +71,20 @@ void collectVars(Node* n, std::vector<Node*>& out, std::set<Node*>& seen) {
 
 static double tol = 1e-9;
 
+static std::vector<EvalHook>& hooks() {
+  static std::vector<EvalHook> h;
+  return h;
+}
+int addEvalHook(EvalHook h) {
+  hooks().push_back(h);
+  return (int)hooks().size();
+}
+static bool hooked(Node* n, double& out) {
+  for (EvalHook h : hooks())
+    if (h(n, out)) return true;
+  return false;
+}
+
 double evalNode(Node* n) {
   if (!n) return 0;
   switch (n->op) {
@@ -117,9 +131,12 @@ double evalNode(Node* n) {
     case CEIL: return std::ceil(evalNode(n->k[0]));
     case ROUND: return std::round(evalNode(n->k[0]));
     case TRUNC: return std::trunc(evalNode(n->k[0]));
-    default:
+    default: {
+      double out;
+      if (hooked(n, out)) return out;
       if (n->op >= EQ && n->op < OBJECTIVE) return holds(n) ? 1 : 0;
       return n->val;
+    }
   }
 }
 
@@ -154,9 +171,12 @@ bool holds(Node* n) {
         if (c->op != OBJECTIVE && !holds(c)) return false;
       return true;
     case VAR: case CONST: return evalNode(n) != 0;
-    default:
+    default: {
+      double out;
+      if (hooked(n, out)) return out != 0;
       if (n->op >= SUM && n->op < EQ) return evalNode(n) != 0;
       return true;
+    }
   }
 }
 
