@@ -1,0 +1,203 @@
+// Stand-in for the native engine (not the real engine): the modeling-language layer. It reads the
+// small language subset of the project's OPL notes (models, .dat data, execute/main scripts),
+// generates the engine's own modeling objects from it and answers the OPL wrappers' queries.
+#pragma once
+#include <deque>
+#include "engine.h"
+
+// ---- values --------------------------------------------------------------------------------------
+// The value of an expression or a data item: a number, a string, a tuple, a collection (OColl) or a
+// modeling object (a Node: variable, expression, constraint).
+enum VK { V_NONE, V_INT, V_NUM, V_STR, V_TUPLE, V_COLL, V_NODE };
+struct OColl;
+struct OSchema;
+struct OVal {
+  int k = V_NONE;
+  double n = 0;
+  std::string s;
+  std::vector<OVal> f;       // tuple fields
+  Node* node = nullptr;      // V_NODE, V_COLL
+  OSchema* schema = nullptr;  // V_TUPLE: its type (null until the tuple is typed)
+  static OVal num(double d, bool isInt) { OVal v; v.k = isInt ? V_INT : V_NUM; v.n = d; return v; }
+  static OVal str(const std::string& s) { OVal v; v.k = V_STR; v.s = s; return v; }
+  static OVal of(Node* n, int k = V_NODE) { OVal v; v.k = k; v.node = n; return v; }
+  bool isNum() const { return k == V_INT || k == V_NUM; }
+  OColl* coll() const { return k == V_COLL ? (OColl*)node : nullptr; }
+  bool operator<(const OVal& o) const;
+  bool operator==(const OVal& o) const { return !(*this < o) && !(o < *this); }
+};
+
+// Tuple types: column names and value kinds (V_INT, V_NUM, V_STR).
+struct OSchema : Obj {
+  std::vector<std::string> cols;
+  std::vector<int> types;
+  int col(const std::string& c) const {
+    for (size_t i = 0; i < cols.size(); i++)
+      if (cols[i] == c) return (int)i;
+    return -1;
+  }
+};
+
+// Collections: ranges (op INTRANGE, bounds in lb/ub), sets (INTSET with the numbers in v too, NUMSET,
+// ANYSET of strings, TUPLESET) and maps (arrays, op EXTRA: items indexed by the index collection).
+enum CK { C_RANGE, C_SET, C_MAP };
+struct OColl : Node {
+  int ck = C_SET;
+  int elem = V_INT;          // item kind: V_INT, V_NUM, V_STR, V_TUPLE, V_NODE
+  OSchema* schema = nullptr; // tuple sets
+  std::vector<OVal> items;   // set members, map values
+  OColl* index = nullptr;    // maps
+  int size() const { return ck == C_RANGE ? (ub >= lb ? (int)(ub - lb + 1) : 0) : (int)items.size(); }
+  OVal at(int i) const { return ck == C_RANGE ? OVal::num(lb + i, true) : items[i]; }
+  int find(const OVal& key) const;   // position of a member (maps: of an index value), -1 if none
+  void sync();                       // keeps Node::v in step with an int set
+};
+OColl* mkColl(Env* e, int ck, int elem);
+std::string showVal(const OVal& v, int precision = -1);
+
+// ---- the parsed model ------------------------------------------------------------------------------
+enum XT { X_NUM, X_STR, X_NAME, X_INDEX, X_FIELD, X_BIN, X_NEG, X_SUM, X_RANGE, X_SET, X_ARR, X_TUPLE, X_CALL, X_REL };
+struct Ex {
+  int t = X_NUM;
+  double n = 0;
+  bool isInt = true;
+  std::string s;             // name, field, operator, iterator variable, called function
+  std::vector<Ex*> a;        // operands
+  int line = 0;
+};
+enum DK { D_DATA, D_RANGE, D_DVAR, D_DEXPR, D_TUPLE };
+enum TY { T_INT, T_FLOAT, T_FLOATP, T_BOOL, T_STRING, T_TUPLE };
+struct ODecl {
+  int kind = D_DATA, type = T_INT;
+  bool isSet = false, external = false;
+  std::string name, tname;   // tname: the tuple type of a tuple set
+  Ex* index = nullptr;       // NAME[index]
+  Ex* init = nullptr;        // = EXPR (null for = ...)
+  Ex* dom = nullptr;         // dvar ... in A..B (an X_RANGE)
+  OSchema* schema = nullptr; // D_TUPLE
+  int line = 0;
+};
+struct OCt {
+  std::string label, var;    // forall(var in over) label: rel
+  Ex* over = nullptr;
+  Ex* rel = nullptr;
+  int line = 0;
+};
+struct OScript {
+  std::string name;
+  std::vector<Ex*> body;     // statements: X_CALL (writeln, thisOplModel.generate, cplex.solve …)
+  int line = 0;
+};
+struct OHandler;
+struct OSettings;
+// A read failure: the message and where it was found.
+struct OplFail {
+  std::string msg, source;
+  int line;
+};
+struct OModelDef : Obj {
+  std::string source, text;
+  bool usingCP = false, parsed = false;
+  std::deque<Ex> ast;
+  std::vector<ODecl> decls;
+  std::map<std::string, OSchema*> tuples;
+  Ex* objective = nullptr;
+  bool maximize = false;
+  int objLine = 0;
+  std::vector<OCt> cts;
+  std::vector<OScript> execs;
+  bool hasMain = false;
+  OScript main;
+  OSettings* settings = nullptr;
+  OHandler* handler = nullptr;
+  const ODecl* decl(const std::string& name) const;
+};
+// Reads a model text in the subset; throws OplFail on the first error.
+void parseModel(OModelDef* d);
+// Reads one expression of the EXPR grammar (script expressions); throws OplFail.
+Ex* parseExpr(std::deque<Ex>& ast, const std::string& text, const std::string& source);
+
+// .dat contents: NAME = VALUE; statements (values as X_NUM, X_STR, X_ARR, X_SET, X_TUPLE trees) and the
+// custom data handler statements.
+struct DatItem {
+  std::string name;          // element (or custom connection id)
+  Ex* value = nullptr;
+  int kind = 0;              // 0 NAME = VALUE, 1 ID CONN("spec"), 2 NAME from CONN("spec"), 3 NAME to CONN("spec")
+  std::string conn, spec;
+  int line = 0;
+};
+struct OSource : Obj {
+  std::string source, text;
+  IStream* in = nullptr;     // read at the first use
+  bool fromFile = false, loaded = false, parsed = false;
+  std::deque<Ex> ast;
+  std::vector<DatItem> items;
+  long handle = 0;           // a custom data source's director
+  int kind = 0;              // 0 .dat text, 1 custom source, 2 data elements
+  std::map<std::string, OVal> elems;   // data elements (kind 2)
+};
+void parseDat(OSource* s);
+// The text of a source: its file, or its stream read once. Throws OplFail.
+std::string sourceText(OSource* s);
+
+// ---- errors, settings ------------------------------------------------------------------------------
+struct OMsg : Obj { std::string id, text; };
+struct OLoc : Obj { std::string source; int line = 0, col = 0; };
+struct OHandler : Obj {
+  OStream* out = nullptr;    // the default handler's stream (null: the environment's error stream)
+  OHandler* impl = nullptr;  // a custom implementation (a wrapper with a director)
+  long handle = 0;           // wrapper: the managed object's GCHandle
+  int errors = 0, warnings = 0;
+  // Reports a message; returns what a custom handler answered (true for the default one).
+  bool report(int severity, const std::string& msg, const std::string& source, int line);
+};
+struct OSettings : Obj {
+  OHandler* handler = nullptr;
+  std::map<std::string, long> ints;    // flags and display settings by name
+  long get(const std::string& k, long dflt) const {
+    auto it = ints.find(k);
+    return it == ints.end() ? dflt : it->second;
+  }
+};
+// Reports a failure to the handler and parks it as the managed exception.
+void oplFail(OHandler* h, const OplFail& f);
+
+// ---- elements and models -----------------------------------------------------------------------------
+enum EK { E_DATA, E_DVAR, E_DEXPR, E_CT, E_SCHEMA };
+struct OModel;
+struct OElem : Obj {
+  int kind = E_DATA, type = T_INT;
+  bool isSet = false, external = false;
+  OVal val;                  // scalar, V_COLL (range, set, map), V_NODE (variable, dexpr, constraint)
+  OSchema* schema = nullptr;
+  OModel* model = nullptr;
+  int elementType() const;   // an OplElementType.Type value
+};
+struct OModel : Obj {
+  OModelDef* def = nullptr;
+  Algo* algo = nullptr;
+  bool isCP = false, generated = false;
+  OSettings* settings = nullptr;
+  std::vector<OSource*> sources;
+  std::map<std::string, OElem*> elems;
+  std::vector<OElem*> order;          // declaration order
+  Node* outer = nullptr;              // the MODEL extracted to the engine
+  Node* objective = nullptr;
+  std::map<std::string, long> handlers;   // custom data handlers by id
+  OHandler* handler() const { return settings && settings->handler ? settings->handler : def->handler; }
+  OElem* elem(const std::string& name) const {
+    auto it = elems.find(name);
+    return it == elems.end() ? nullptr : it->second;
+  }
+  void generate();                    // throws OplFail
+  void postProcess();                 // throws OplFail
+  void printSolution(OStream& o);
+  double value(Node* n);              // the solution value of a modeling object
+};
+// Iterator variables bound while evaluating (sum, forall).
+typedef std::map<std::string, OVal> Scope;
+// Evaluates an expression: data gives numbers, strings and collections, decisions give Nodes;
+// with values set, decisions give their solution values. Throws OplFail.
+OVal evalEx(OModel* m, Ex* e, Scope& sc, bool values = false);
+// Runs script statements (execute blocks, main). Throws OplFail.
+void runScript(OModel* m, const OScript& s);

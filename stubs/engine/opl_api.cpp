@@ -1,0 +1,224 @@
+// Stand-in for the native engine (not the real engine): the entry points of the OPL layer's classes
+// (error handlers, settings, model sources and definitions, data sources, models, elements).
+#include <fstream>
+#include <sstream>
+#include "opl.h"
+
+// ---- error handlers --------------------------------------------------------------------------------
+// A custom handler's wrapper reaches its managed overrides through these (its GCHandle first).
+typedef int (*EhCb)(long, P, P);
+static EhCb g_ehFatal, g_ehError, g_ehWarning;
+static LongCb g_ehOk, g_ehFree;
+API void CSharp_registerCallOplErrorHandlerWrapper_handleFatal(EhCb cb) { g_ehFatal = cb; }
+API void CSharp_registerCallOplErrorHandlerWrapper_handleError(EhCb cb) { g_ehError = cb; }
+API void CSharp_registerCallOplErrorHandlerWrapper_handleWarning(EhCb cb) { g_ehWarning = cb; }
+API void CSharp_registerCallOplErrorHandlerWrapper_ok(LongCb cb) { g_ehOk = cb; }
+API void CSharp_registerCallOplErrorHandlerWrapper_free(LongCb cb) { g_ehFree = cb; }
+
+bool OHandler::report(int severity, const std::string& msg, const std::string& source, int line) {
+  if (severity > 0) errors++;
+  else warnings++;
+  OHandler* w = impl;
+  EhCb cb = severity == 2 ? g_ehFatal : severity == 1 ? g_ehError : g_ehWarning;
+  if (w && w->handle && cb) {
+    OMsg* m = own(w->env, new OMsg());
+    m->id = severity == 0 ? "warning" : "error";
+    m->text = msg;
+    OLoc* l = own(w->env, new OLoc());
+    l->source = source;
+    l->line = line;
+    return cb(w->handle, m, l) != 0;
+  }
+  OStream& o = out ? *out : *envOf(this)->error;
+  std::string where = source.empty() ? "" : line > 0 ? source + ":" + std::to_string(line) + ": " : source + ": ";
+  o << where << (severity == 0 ? "Warning: " : "") << msg << "\n";
+  return true;
+}
+
+void oplFail(OHandler* h, const OplFail& f) {
+  if (h) h->report(1, f.msg, f.source, f.line);
+  std::string where = f.source.empty() ? "" : f.line > 0 ? f.source + ":" + std::to_string(f.line) + ": " : f.source + ": ";
+  oplError(where + f.msg);
+}
+
+static OHandler* H(P p) { return (OHandler*)p; }
+static OHandler* newHandler(P env, P out) {
+  OHandler* h = own((Env*)env, new OHandler());
+  h->out = (OStream*)out;
+  return h;
+}
+API P CSharp_new_OplErrorHandler__SWIG_0(P impl) {
+  OHandler* h = newHandler(impl ? envOf(impl) : nullptr, nullptr);
+  h->impl = H(impl);
+  return h;
+}
+API P CSharp_new_OplErrorHandler__SWIG_1(P env) { return newHandler(env, nullptr); }
+API P CSharp_new_OplErrorHandler__SWIG_2(P env, P out) { return newHandler(env, out); }
+API void CSharp_OplErrorHandler_setImpl__SWIG_1(P h, P impl) { H(h)->impl = H(impl); }
+API P CSharp_OplErrorHandler_getEnv(P h) { return envOf(h); }
+API void CSharp_OplErrorHandler_End(P h) {}
+API Bool CSharp_OplErrorHandler_ok(P h) {
+  OHandler* w = H(h)->impl;
+  if (w && w->handle && g_ehOk) return g_ehOk(w->handle) != 0;
+  return H(h)->errors == 0;
+}
+NODELETE(OplErrorHandler)
+API P CSharp_new_OplErrorHandlerWrapper(P env) { return newHandler(env, nullptr); }
+API void CSharp_OplErrorHandlerWrapper_setDotnetObjectPtr(P w, long h) { H(w)->handle = h; }
+UPCAST(OplErrorHandlerWrapper)
+UPCAST(OplErrorHandlerBaseI)
+UPCAST(OplErrorHandlerI)
+NODELETE(OplErrorHandlerBaseI)
+NODELETE(OplErrorHandlerI)
+NODELETE(IloRttiEnvObjectI)
+
+API char* CSharp_OplMessage_getLocalized(P m) { return dupstr(((OMsg*)m)->text); }
+API char* CSharp_OplMessage_getMessageCatalogId(P m) { return dupstr(((OMsg*)m)->id); }
+NODELETE(OplMessage)
+static OLoc* L(P p) { return (OLoc*)p; }
+API int CSharp_OplLocation_getLine(P l) { return L(l)->line; }
+API int CSharp_OplLocation_getColumn(P l) { return L(l)->col; }
+API int CSharp_OplLocation_getEndLine(P l) { return L(l)->line; }
+API int CSharp_OplLocation_getEndColumn(P l) { return L(l)->col; }
+API char* CSharp_OplLocation_getSource(P l) { return dupstr(L(l)->source); }
+API Bool CSharp_OplLocation_isUnknown(P l) { return L(l)->line <= 0; }
+NODELETE(OplLocation)
+
+// ---- settings ----------------------------------------------------------------------------------------
+API P CSharp_new_OplSettings(P env, P handler) {
+  OSettings* s = own((Env*)env, new OSettings());
+  s->handler = H(handler);
+  return s;
+}
+API P CSharp_OplSettings_GetErrorHandler(P s) { return ((OSettings*)s)->handler; }
+API P CSharp_OplSettings_getEnv(P s) { return envOf(s); }
+API void CSharp_OplSettings_End(P s) {}
+NODELETE(OplSettings)
+
+// ---- model sources and definitions -------------------------------------------------------------------
+static OSource* newSource(P env, const char* name, P in, bool file) {
+  OSource* s = own((Env*)env, new OSource());
+  s->source = cstr(name);
+  s->in = (IStream*)in;
+  s->fromFile = file;
+  return s;
+}
+std::string sourceText(OSource* s) {
+  if (s->loaded) return s->text;
+  s->loaded = true;
+  if (s->fromFile) {
+    std::ifstream f(s->source, std::ios::binary);
+    if (!f) throw OplFail{"cannot open file '" + s->source + "'", "", 0};
+    std::stringstream b;
+    b << f.rdbuf();
+    s->text = b.str();
+  } else if (s->in) {
+    s->text = s->in->readAll();
+  }
+  return s->text;
+}
+API P CSharp_new_OplModelSource__SWIG_0(P env, const char* file) { return newSource(env, file, nullptr, true); }
+API P CSharp_new_OplModelSource__SWIG_1(P env, P in, const char* name) { return newSource(env, name, in, false); }
+API char* CSharp_OplModelSource_getName(P s) { return dupstr(((OSource*)s)->source); }
+API P CSharp_OplModelSource_getEnv(P s) { return envOf(s); }
+API Bool CSharp_OplModelSource_isCompiled(P s) { return false; }
+API void CSharp_OplModelSource_End(P s) {}
+NODELETE(OplModelSource)
+
+static OModelDef* D(P p) { return (OModelDef*)p; }
+static P newDefinition(P src, OSettings* settings, OHandler* handler) {
+  OSource* s = (OSource*)src;
+  OModelDef* d = own(envOf(src), new OModelDef());
+  d->source = s->source;
+  d->settings = settings;
+  d->handler = handler ? handler : settings ? settings->handler : nullptr;
+  try {
+    d->text = sourceText(s);
+    parseModel(d);
+  } catch (OplFail& f) {
+    if (f.source.empty()) f.source = d->source;
+    oplFail(d->handler, f);
+  }
+  return d;
+}
+API P CSharp_new_OplModelDefinition__SWIG_0(P src, P settings) { return newDefinition(src, (OSettings*)settings, nullptr); }
+API P CSharp_new_OplModelDefinition__SWIG_1(P src, P handler) { return newDefinition(src, nullptr, H(handler)); }
+API P CSharp_OplModelDefinition_getEnv(P d) { return envOf(d); }
+API char* CSharp_OplModelDefinition_getName(P d) { return dupstr(D(d)->source); }
+API Bool CSharp_OplModelDefinition_hasMain(P d) { return D(d)->hasMain; }
+API Bool CSharp_OplModelDefinition_hasObjective(P d) { return D(d)->objective != nullptr; }
+API Bool CSharp_OplModelDefinition_isUsingCP(P d) { return D(d)->usingCP; }
+API Bool CSharp_OplModelDefinition_isUsingSelvato(P d) { return !D(d)->usingCP; }
+API Bool CSharp_OplModelDefinition_hasElementDefinition(P d, const char* name) { return D(d)->decl(cstr(name)) != nullptr; }
+API void CSharp_OplModelDefinition_End(P d) {}
+NODELETE(OplModelDefinition)
+
+// ---- data sources --------------------------------------------------------------------------------------
+API P CSharp_new_OplDataSource__SWIG_1(P env, const char* file) { return newSource(env, file, nullptr, true); }
+API P CSharp_new_OplDataSource__SWIG_2(P env, P in, const char* name) { return newSource(env, name, in, false); }
+API P CSharp_OplDataSource_getEnv(P s) { return envOf(s); }
+API char* CSharp_OplDataSource_getDataSourceName(P s) { return dupstr(((OSource*)s)->source); }
+API void CSharp_OplDataSource_End(P s) {}
+NODELETE(OplDataSource)
+
+// ---- models ------------------------------------------------------------------------------------------
+static OModel* M(P p) { return (OModel*)p; }
+static P newModel(P env, P settings, P def, P algo, bool isCP) {
+  Env* e = env ? (Env*)env : envOf(def);
+  OModel* m = own(e, new OModel());
+  m->def = D(def);
+  m->algo = (Algo*)algo;
+  m->isCP = isCP;
+  m->settings = settings ? (OSettings*)settings : D(def)->settings;
+  m->outer = mk(e, MODEL);
+  if (!D(def)->parsed) oplError("OplModel: the model definition has errors");
+  return m;
+}
+API P CSharp_new_OplModel__SWIG_0(P def, P algo) { return newModel(nullptr, nullptr, def, algo, false); }
+API P CSharp_new_OplModel__SWIG_1(P env, P def, P algo) { return newModel(env, nullptr, def, algo, false); }
+API P CSharp_new_OplModel__SWIG_2(P settings, P def, P algo) { return newModel(nullptr, settings, def, algo, false); }
+API P CSharp_new_OplModel__SWIG_3(P env, P settings, P def, P algo) { return newModel(env, settings, def, algo, false); }
+API P CSharp_new_OplModel__SWIG_4(P def, P algo) { return newModel(nullptr, nullptr, def, algo, true); }
+API P CSharp_new_OplModel__SWIG_5(P env, P def, P algo) { return newModel(env, nullptr, def, algo, true); }
+API P CSharp_new_OplModel__SWIG_6(P settings, P def, P algo) { return newModel(nullptr, settings, def, algo, true); }
+API P CSharp_new_OplModel__SWIG_7(P env, P settings, P def, P algo) { return newModel(env, settings, def, algo, true); }
+NODELETE(OplModel)
+API void CSharp_OplModel_End(P m) {}
+API P CSharp_OplModel_getEnv(P m) { return envOf(m); }
+API char* CSharp_OplModel_getName(P m) { return dupstr(M(m)->def->source); }
+API char* CSharp_OplModel_getSourceName(P m) { return dupstr(M(m)->def->source); }
+API P CSharp_OplModel_getModelDefinition(P m) { return M(m)->def; }
+API P CSharp_OplModel_getSettings(P m) { return M(m)->settings; }
+API void CSharp_OplModel_setSettings(P m, P s) { M(m)->settings = (OSettings*)s; }
+API void CSharp_OplModel_AddDataSource(P m, P s) { M(m)->sources.push_back((OSource*)s); }
+API Bool CSharp_OplModel_cppHasSelvato(P m) { return M(m)->algo && !M(m)->isCP; }
+API Bool CSharp_OplModel_cppHasCP(P m) { return M(m)->algo && M(m)->isCP; }
+API Bool CSharp_OplModel_isUsingSelvato(P m) { return !M(m)->def->usingCP; }
+API Bool CSharp_OplModel_isUsingCP(P m) { return M(m)->def->usingCP; }
+API P CSharp_OplModel_getCppSelvato(P m) { return M(m)->isCP ? nullptr : M(m)->algo; }
+API P CSharp_OplModel_getCppCP(P m) { return M(m)->isCP ? M(m)->algo : nullptr; }
+API P CSharp_OplModel_getModel(P m) { return M(m)->outer; }
+API P CSharp_OplModel_getOuterModel(P m) { return M(m)->outer; }
+API P CSharp_OplModel_getCppObjective(P m) { return M(m)->objective; }
+API Bool CSharp_OplModel_isGenerated(P m) { return M(m)->generated; }
+API void CSharp_OplModel_cppGenerate__SWIG_0(P m) {
+  try {
+    M(m)->generate();
+  } catch (OplFail& f) {
+    oplFail(M(m)->handler(), f);
+  }
+}
+API void CSharp_OplModel_PostProcess(P m) {
+  try {
+    M(m)->postProcess();
+  } catch (OplFail& f) {
+    oplFail(M(m)->handler(), f);
+  }
+}
+API void CSharp_OplModel_printSolution(P m, P os) { M(m)->printSolution(*(OStream*)os); }
+API Bool CSharp_OplModel_hasElement(P m, const char* name) { return M(m)->elem(cstr(name)) != nullptr; }
+API P CSharp_OplModel_GetElement(P m, const char* name) {
+  OElem* e = M(m)->elem(cstr(name));
+  if (!e) oplError("OplModel: no element named '" + std::string(cstr(name)) + "'" + (M(m)->generated ? "" : " (the model is not generated)"));
+  return e;
+}
