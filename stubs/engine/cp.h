@@ -3,6 +3,15 @@
 #pragma once
 #include "engine.h"
 
+// Parameters, search limits, infos, conflicts, KPIs and the seeded generator (cp_misc.cpp).
+struct CPSolver;
+struct CPMisc;
+void cpSearchStart(CPSolver* cp);       // a search begins
+bool cpStop(CPSolver* cp);              // a search limit is reached (until the next search)
+void cpFailed(CPSolver* cp, Node* ct);  // ct failed: explained when asked (ExplainFailure)
+void cpSearchEnd(CPSolver* cp);         // a search ended: solve time; status under a limit
+unsigned cpRandom(CPSolver* cp);        // the solver's seeded random generator
+
 struct CPSolver : Algo {
   std::vector<Node*> vars;                 // decision variables, in search order
   std::vector<Node*> cts;                  // constraints
@@ -12,6 +21,7 @@ struct CPSolver : Algo {
   long branches = 0, fails = 0, solutions = 0;
   bool found = false;
   double best = 0;
+  CPMisc* misc = nullptr;
 
   void collect(Node* n) {
     if (!n) return;
@@ -82,9 +92,9 @@ struct CPSolver : Algo {
   }
 
   void record() {
-    solutions++;
     double v = objective ? evalNode(objective->expr()) : 0;
     if (!objective || better(v)) {
+      solutions++;
       found = true;
       best = v;
       sol.clear();
@@ -101,11 +111,12 @@ struct CPSolver : Algo {
     }
     Node* v = vars[d];
     for (double x = std::ceil(v->lb); x <= v->ub; x += 1) {
+      if (cpStop(this)) return;
       branches++;
       v->val = x;
       bool ok = true;
       for (Node* c : atDepth[d])
-        if (!holds(c)) { ok = false; break; }
+        if (!holds(c)) { ok = false; cpFailed(this, c); break; }
       if (!ok) { fails++; continue; }
       dfs(d + 1);
       if (found && !objective) return;
@@ -116,6 +127,7 @@ struct CPSolver : Algo {
     hasSol = false;
     found = false;
     branches = fails = solutions = 0;
+    cpSearchStart(this);
     if (!model || !prepare()) {
       status = ST_ERROR;
       return false;
@@ -131,6 +143,7 @@ struct CPSolver : Algo {
     dfs(0);
     hasSol = found;
     status = found ? (objective ? ST_OPTIMAL : ST_FEASIBLE) : ST_INFEASIBLE;
+    cpSearchEnd(this);
     if (found) o() << " ! Solution found with objective " << obj << "\n";
     else o() << " ! Search terminated, model has no solution.\n";
     o() << " ! Number of branches     : " << branches << "\n";

@@ -21,6 +21,9 @@ using System.ComponentModel;
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public class cp_wrap {
 
+  static cp_wrap() {
+  }
+
   public static void touch() {
   }
 
