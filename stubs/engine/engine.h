@@ -99,7 +99,7 @@ struct Node : Obj {
   double lb = -INFINITY, ub = INFINITY;  // bounds of a var, a range or an objective's sense
   int type = 1;                // vars: 0 int, 1 float, 2 bool (the values of IloNumVar.CppType)
   int id = 0;                  // creation order
-  int flag = 0;                // op-specific (sense of an objective, variant of a constraint)
+  int flag = 0;                // op-specific (sense of an objective, variant of a constraint; VAR: 1 semi-continuous)
   long handle = 0;             // a managed director's GCHandle (custom constraints, choosers)
   void* ext = nullptr;         // op-specific data
   double val = 0;              // current value during a search

@@ -91,6 +91,8 @@ namespace ILOG.OPL
 		}
 		private void initOutputs()
 		{
+			this.SetOut(this._nullStream);
+			this.SetWarning(this._nullStream);
 		}
 		public virtual IIntVar IntVar(IColumn column, int lb, int ub)
 		{

@@ -1,0 +1,107 @@
+// Stand-in for the native engine (not the real engine): the Selvato solver (LP by a dense simplex,
+// convex QP exactly, MIP by depth-first branch and bound), its solution pool and parameters.
+#pragma once
+
+#include "engine.h"
+#include "lp.h"
+
+// Selvato status ids (the values the managed code hard-codes).
+enum {
+  SS_UNKNOWN = 0, SS_OPTIMAL = 1, SS_UNBOUNDED = 2, SS_INFEASIBLE = 3, SS_INFORUNBD = 4, SS_ABORTITLIM = 10,
+  SS_ABORTUSER = 13, SS_OPTIMALTOL = 102, SS_NODELIMFEAS = 105, SS_NODELIMINFEAS = 106,
+  SS_POPULATESOLLIM = 128, SS_OPTIMALPOPULATEDTOL = 130
+};
+// Parameter ids (likewise).
+enum {
+  PRM_ITLIM = 1020, PRM_BRDIR = 2001, PRM_EPAGAP = 2008, PRM_EPGAP = 2009, PRM_NODELIM = 2017,
+  PRM_POOLCAPACITY = 2103, PRM_POOLREPLACE = 2104, PRM_POOLGAP = 2105, PRM_POOLAGAP = 2106, PRM_POPULATELIM = 2108
+};
+// Variable kinds in a Problem.
+enum { K_INT = 0, K_FLOAT = 1, K_BOOL = 2 };
+
+struct SOSet {
+  int type;                 // 1 or 2
+  std::vector<int> cols;    // ordered by weight
+};
+
+// The extracted model as the solver sees it: columns, linear rows, objective (minimized), SOSs.
+struct Problem {
+  std::vector<Node*> cols;
+  std::map<Node*, int> colIndex;
+  std::vector<int> kind;
+  std::vector<double> sclb;           // semi-continuous lower bound (0: not semi-continuous)
+  std::vector<Node*> rows;            // the constraint of each row
+  std::map<Node*, int> rowIndex;
+  std::vector<SOSet> sos;
+  LP lp;
+  double sense = 1;                   // -1 when maximizing (lp minimizes sense * objective)
+  int nnz = 0, nqc = 0;
+  bool isMIP() const;
+  bool integral(int j) const { return kind[j] != K_FLOAT; }
+};
+
+// A node of the branch-and-bound tree: the column bounds it imposes.
+struct BBNode {
+  int id = 0, depth = 0, parent = -1;
+  std::vector<double> lo, hi;
+  double bound = -INFINITY;           // relaxation objective of the parent (minimized form)
+};
+
+// The places where callbacks and goals plug into the search. The base class does nothing.
+struct Selvato;
+struct SelvatoHooks {
+  virtual ~SelvatoHooks() {}
+  virtual bool iteration(Selvato&, long) { return true; }          // each simplex iteration; false aborts
+  virtual bool node(Selvato&, BBNode&) { return true; }             // before a node's LP; false prunes it
+  virtual void nodeSolved(Selvato&, BBNode&, LPSol&) {}             // after a node's LP (cuts, heuristics)
+  virtual bool incumbent(Selvato&, BBNode&, LPSol&) { return true; }  // false rejects a new incumbent
+  virtual void branched(Selvato&, BBNode&, std::vector<BBNode>&) {} // may reorder or replace the children
+};
+
+struct PoolSol {
+  std::vector<double> x;
+  double obj;                         // in the user's sense
+};
+
+struct Aborter : Obj {
+  bool aborted = false;
+};
+
+struct Selvato : Algo {
+  Problem pb;                         // the problem of the last solve
+  LPSol lps;                          // the last relaxation solved (duals, reduced costs, basis)
+  std::vector<double> x;              // the incumbent, by column
+  int selvatoStatus = SS_UNKNOWN;
+  bool dualsValid = false, primalFeas = false, dualFeas = false;
+  long iters = 0, phase1 = 0, nodes = 0, nodesLeft = 0;
+  int incumbentNode = -1;
+  double bestBound = 0;
+  std::map<int, double> prm;          // int, long, double and boolean parameters by id
+  std::map<int, std::string> sprm;
+  std::vector<Node*> lazy, cuts;      // constraints given before solve
+  std::vector<PoolSol> pool;
+  int poolReplaced = 0;
+  std::map<Node*, int> priority;
+  std::map<Node*, int> direction;
+  struct Start {
+    std::string name;
+    std::vector<std::pair<Node*, double>> vals;
+    std::vector<std::pair<std::string, double>> named;  // read from a file: resolved at solve
+  };
+  std::vector<Start> starts;
+  Aborter* aborter = nullptr;
+  std::vector<SelvatoHooks*> hooks;
+
+  double param(int id) const;
+  bool build(Problem& p);             // from the model; false (error reported) when it can't be solved
+  bool solve() override;
+  bool populate();
+  bool solveFixed(int soln);
+  double value(Node* n) override;
+  // The search (populate: enumerate the distinct integer solutions).
+  bool run(bool populating);
+  void end() override {}
+  bool aborted() const { return aborter && aborter->aborted; }
+};
+
+Selvato* SV(P p);
