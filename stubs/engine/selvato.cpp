@@ -565,8 +565,6 @@ bool Selvato::solveFixed(int soln) {
   return true;
 }
 
-double Selvato::value(Node* n) { return Algo::value(n); }
-
 // ---- queries ---------------------------------------------------------------------------------------
 static const std::vector<double>* solution(Selvato* s, int soln) {
   if (soln < 0) {
@@ -668,12 +666,13 @@ API Bool CSharp_IloSelvato_populate(P s) { return SV(s)->populate(); }
 API Bool CSharp_IloSelvato_solveFixed__SWIG_0(P s, int soln) { return SV(s)->solveFixed(soln); }
 API Bool CSharp_IloSelvato_solveFixed__SWIG_1(P s) { return SV(s)->solveFixed(-1); }
 API int CSharp_IloSelvato_getSelvatoStatus(P s) { return SV(s)->selvatoStatus; }
-API int CSharp_IloSelvato_getStatus(P s) { return SV(s)->status; }
 API Bool CSharp_IloSelvato_isPrimalFeasible(P s) { return SV(s)->primalFeas; }
 API Bool CSharp_IloSelvato_isDualFeasible(P s) { return SV(s)->dualFeas; }
-static Problem& built(P s) {
-  SV(s)->build(SV(s)->pb);
-  return SV(s)->pb;
+// The extracted model as it is now (the last solve's problem stays for the solution queries).
+static Problem built(P s) {
+  Problem p;
+  SV(s)->build(p);
+  return p;
 }
 API Bool CSharp_IloSelvato_isMIP(P s) { return built(s).isMIP(); }
 API Bool CSharp_IloSelvato_isQO(P s) { return !built(s).lp.Q.empty(); }
@@ -684,7 +683,6 @@ API double CSharp_IloSelvato_getObjValue(P s, int soln) {
 }
 API double CSharp_IloSelvato_getBestObjValue(P s) { return SV(s)->bestBound; }
 API int CSharp_IloSelvato_getIncumbentNode(P s) { return SV(s)->incumbentNode; }
-API long CSharp_IloSelvato_getIncumbentNode64(P s) { return SV(s)->incumbentNode; }
 API double CSharp_IloSelvato_getValue__SWIG_0(P s, P v, int soln) { return valueIn(SV(s), N(v), soln); }
 API double CSharp_IloSelvato_getValue__SWIG_1(P s, P v, int soln) { return valueIn(SV(s), N(v), soln); }
 API double CSharp_IloSelvato_getValue__SWIG_2(P s, P v, int soln) { return valueIn(SV(s), N(v), soln); }
@@ -715,7 +713,7 @@ API void CSharp_IloSelvato_getSlacks__SWIG_1(P s, P vals, P rngs) { fill(vals, r
 // counters (of the extracted model, and of the last solve)
 // Columns of a kind: K_INT, K_BOOL, or -1 semi-continuous, -2 semi-integer.
 static int countKind(P s, int k) {
-  Problem& p = built(s);
+  Problem p = built(s);
   int c = 0;
   for (size_t j = 0; j < p.kind.size(); j++) {
     bool semi = p.sclb[j] > 0;
@@ -726,7 +724,6 @@ static int countKind(P s, int k) {
 API int CSharp_IloSelvato_getNcols(P s) { return (int)built(s).cols.size(); }
 API int CSharp_IloSelvato_getNrows(P s) { return built(s).lp.m; }
 API int CSharp_IloSelvato_getNNZs(P s) { return built(s).nnz; }
-API long CSharp_IloSelvato_getNNZs64(P s) { return built(s).nnz; }
 API int CSharp_IloSelvato_getNQCs(P s) { return built(s).nqc; }
 API int CSharp_IloSelvato_getNSOSs(P s) { return (int)built(s).sos.size(); }
 API int CSharp_IloSelvato_getNintVars(P s) { return countKind(s, K_INT); }
@@ -736,13 +733,9 @@ API int CSharp_IloSelvato_getNsemiIntVars(P s) { return countKind(s, -2); }
 API int CSharp_IloSelvato_getNLCs(P s) { return (int)SV(s)->lazy.size(); }
 API int CSharp_IloSelvato_getNUCs(P s) { return (int)SV(s)->cuts.size(); }
 API int CSharp_IloSelvato_getNiterations(P s) { return (int)SV(s)->iters; }
-API long CSharp_IloSelvato_getNiterations64(P s) { return SV(s)->iters; }
 API int CSharp_IloSelvato_getNphaseOneIterations(P s) { return (int)SV(s)->phase1; }
-API long CSharp_IloSelvato_getNphaseOneIterations64(P s) { return SV(s)->phase1; }
 API int CSharp_IloSelvato_getNnodes(P s) { return (int)SV(s)->nodes; }
-API long CSharp_IloSelvato_getNnodes64(P s) { return SV(s)->nodes; }
 API int CSharp_IloSelvato_getNnodesLeft(P s) { return (int)SV(s)->nodesLeft; }
-API long CSharp_IloSelvato_getNnodesLeft64(P s) { return SV(s)->nodesLeft; }
 
 // parameters
 API void CSharp_IloSelvato_setIntParam(P s, int id, int v) { SV(s)->prm[id] = v; }
@@ -779,14 +772,6 @@ API P CSharp_new_IloSelvato__BranchDirectionArray__SWIG_0(P env, int n) {
 API P CSharp_new_IloSelvato__BranchDirectionArray__SWIG_1(P env) { return mkArr((Env*)env, NUMARRAY); }
 NODELETE(IloSelvato__BranchDirectionArray)
 API void CSharp_IloSelvato__BranchDirectionArray_add_BranchDirectionArray(P a, int d) { N(a)->v.push_back(d); }
-API int CSharp_IloSelvato__BranchDirectionArray_getSize(P a) { return (int)N(a)->v.size(); }
-API int CSharp_IloSelvato__BranchDirectionArray_operator_get_BranchDirectionArray(P a, int i) {
-  if (i < 0 || i >= (int)N(a)->v.size()) {
-    iloError("IloArray: index out of range");
-    return 0;
-  }
-  return (int)N(a)->v[i];
-}
 
 // MIP starts: "start NAME" lines followed by "VARIABLE VALUE" lines, each start closed by "end".
 static void addStart(Selvato* s, P vars, P vals, const char* name) {
@@ -812,9 +797,9 @@ static void writeStarts(P s, const char* file, int first, int num) {
     return;
   }
   f << "# MIP starts (engine stand-in format)\n";
+  Problem p = built(s);
   for (int i = std::max(first, 0); i < (int)sv->starts.size() && i < first + num; i++) {
     f << "start " << sv->starts[i].name << "\n";
-    Problem& p = built(s);
     for (auto& v : sv->starts[i].vals)
       if (p.colIndex.count(v.first)) f << colName(p, p.colIndex[v.first]) << " " << fmtNum(v.second) << "\n";
     for (auto& v : sv->starts[i].named) f << v.first << " " << fmtNum(v.second) << "\n";

@@ -97,10 +97,8 @@ struct Selvato : Algo {
   bool solve() override;
   bool populate();
   bool solveFixed(int soln);
-  double value(Node* n) override;
   // The search (populate: enumerate the distinct integer solutions).
   bool run(bool populating);
-  void end() override {}
   bool aborted() const { return aborter && aborter->aborted; }
 };
 

@@ -142,6 +142,26 @@ namespace IlogTests
         }
 
         [Fact]
+        public void S02_BranchDirectionDecidesAmongTies()
+        {
+            // max x+y, x+y<=1.5 over binaries: (1,0) and (0,1) tie. The relaxation has y=0.5; the child
+            // searched first (y's direction) gives the incumbent, which the other does not improve.
+            foreach (Selvato.BranchDirection dir in new[] { Selvato.BranchDirection.Up, Selvato.BranchDirection.Down })
+            {
+                Selvato s = new Selvato();
+                IIntVar[] v = { s.BoolVar("x"), s.BoolVar("y") };
+                s.AddLe(s.Sum(v), 1.5);
+                s.AddMaximize(s.Sum(v));
+                s.SetDirections(v, new[] { dir, dir });
+                s.SetPriorities(v, new[] { 1, 2 });
+                Assert.True(s.Solve());
+                Assert.Equal(1, s.ObjValue, 6);
+                Assert.Equal(dir.Equals(Selvato.BranchDirection.Up) ? 1 : 0, s.GetValue(v[1]), 6);
+                s.End();
+            }
+        }
+
+        [Fact]
         public void S02_IntegerKinds()
         {
             // A conversion makes a continuous variable integer, and removing it undoes that.
@@ -265,8 +285,10 @@ namespace IlogTests
             s.SetParam(Selvato.DoubleParam.SolnPoolAGap, 1e75);
             s.SetParam(Selvato.IntParam.PopulateLim, 2);
             s.Solve();
+            int found = s.SolnPoolNsolns;
             s.Populate();
-            Assert.True(s.SolnPoolNsolns <= 3);
+            Assert.Equal(Selvato.SelvatoStatus.PopulateSolLim, s.GetSelvatoStatus());
+            Assert.Equal(found + 2, s.SolnPoolNsolns);
             s.End();
         }
 
