@@ -454,7 +454,7 @@ bool Selvato::run(bool populating) {
       // Populate goes on with the integer columns not yet fixed: below, at and above their value.
       int j = -1;
       for (size_t c = 0; c < sol.x.size() && j < 0; c++)
-        if ((p.integral(c) || p.sclb[c] > 0) && nd.lo[c] < nd.hi[c]) j = (int)c;
+        if (p.integral(c) && nd.lo[c] < nd.hi[c]) j = (int)c;
       if (j < 0) continue;
       double v = std::round(sol.x[j]);
       std::vector<BBNode> ch;
