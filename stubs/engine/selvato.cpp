@@ -376,6 +376,7 @@ bool Selvato::run(bool populating) {
     if (sol.obj < inc) {
       inc = sol.obj, incX = sol.x, incLP = sol;
       incumbentNode = nd.id;
+      x = incX, obj = p.sense * inc, hasSol = true;  // the incumbent, for queries during the search
       if (mip) o() << "  incumbent " << p.sense * inc << " at node " << nd.id << "\n";
     }
     if (!mip) return;
