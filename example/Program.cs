@@ -1,8 +1,9 @@
 using System;
 using ILOG.Concert;
 using ILOG.CP;
+using ILOG.OPL;
 
-// A caller of the library: a small integer model solved with CP.
+// A caller of the library: a small integer model solved with CP, and a small LP solved with Selvato.
 class Program
 {
     static void Main()
@@ -23,5 +24,18 @@ class Program
         else
             Console.WriteLine("CP: no solution");
         cp.End();
+
+        Selvato lp = new Selvato();
+        INumVar lx = lp.NumVar(0, double.MaxValue, "x");
+        INumVar ly = lp.NumVar(0, double.MaxValue, "y");
+        lp.AddLe(lp.Sum(lx, ly), 4);
+        lp.AddLe(lp.Sum(lx, lp.Prod(3, ly)), 6);
+        lp.AddLe(lx, 3);
+        lp.AddMaximize(lp.Sum(lp.Prod(3, lx), lp.Prod(2, ly)));
+        if (lp.Solve())
+            Console.WriteLine("LP: x = " + lp.GetValue(lx) + ", y = " + lp.GetValue(ly) + ", objective = " + lp.ObjValue);
+        else
+            Console.WriteLine("LP: no solution");
+        lp.End();
     }
 }
