@@ -3,138 +3,123 @@
 #pragma once
 #include "engine.h"
 
+// ---- search strategies (search phases, choosers, selectors, evaluators) --------------------------
+enum EvalKind {
+  // variable evaluators
+  EV_DOMSIZE = 1, EV_DOMMIN, EV_DOMMAX, EV_VARINDEX, EV_EXPLICIT, EV_REGRETMIN, EV_REGRETMAX, EV_IMPACT,
+  EV_SUCCESS, EV_LASTBRANCH, EV_LOWEROBJ, EV_UPPEROBJ, EV_CUSTOM,
+  // value evaluators
+  VE_VALUE = 40, VE_INDEX, VE_EXPLICIT, VE_IMPACT, VE_SUCCESS, VE_LOWEROBJ, VE_UPPEROBJ, VE_CUSTOM
+};
+// An evaluator of variables or values. Tables: vars (VarIndex, ExplicitVarEval) or keys (values)
+// with their evaluations in vals; def for what the table lacks. Custom ones call the managed side.
+struct Eval : Obj {
+  int kind = 0;
+  Node* vars = nullptr;
+  std::vector<double> keys, vals;
+  double def = 0;
+  long handle = 0;
+};
+enum SelKind { SEL_SMALLEST = 1, SEL_LARGEST, SEL_RANDOM };
+// A selector keeps the candidates whose evaluation is the smallest/largest (within tol), after
+// dropping those evaluated below minNumber (when set), or one at random.
+struct Sel : Obj {
+  int kind = SEL_SMALLEST;
+  Eval* ev = nullptr;
+  double tol = 0;
+  bool hasMin = false;
+  double minNumber = 0;
+};
+// A variable or value chooser: its selectors, applied in turn as tie-breakers, or a managed
+// override (custom, handle).
+struct Chooser : Obj {
+  std::vector<Sel*> sels;
+  bool custom = false;
+  long handle = 0;
+};
+// A search phase: variables (null: all of them), a variable chooser and a value chooser (null:
+// the array's order and the smallest value).
+struct Phase : Obj {
+  Node* vars = nullptr;
+  Chooser* varCh = nullptr;
+  Chooser* valCh = nullptr;
+};
+// Arrays of selectors and phases.
+struct PtrArr : Obj {
+  std::vector<Obj*> items;
+};
+
+// Managed overrides (directors): the stand-in calls them with the object's GCHandle.
+typedef int (*VarChooseCb)(long, P, P);
+typedef int (*ValChooseCb)(long, P, P, int);
+typedef double (*VarEvalCb)(long, P, P);
+typedef double (*ValEvalCb)(long, P, P, int);
+extern VarChooseCb g_varChoose;
+extern ValChooseCb g_valChoose;
+extern VarEvalCb g_varEval;
+extern ValEvalCb g_valEval;
+extern LongCb g_propExecute;
+
+// ---- the solver ----------------------------------------------------------------------------------
+// A depth-first search with binary choices (var == value, then var != value). Each variable has a
+// current domain during the search; after each choice the constraints are checked (a constraint
+// with all its variables fixed must hold; one with a single unfixed variable filters its domain)
+// and the custom propagators (CUSTOMCT nodes) run, until nothing changes. The search state lives
+// in the object, so next() resumes where the last solution was found.
+typedef std::vector<std::vector<int>> Doms;
 struct CPSolver : Algo {
-  std::vector<Node*> vars;                 // decision variables, in search order
-  std::vector<Node*> cts;                  // constraints
-  std::vector<std::vector<Node*>> atDepth; // constraints whose last variable is vars[d]
-  std::vector<Node*> ground;               // constraints without variables
+  std::vector<Node*> vars;                 // decision variables (every VAR node the model reaches)
+  std::map<Node*, int> pos;                // index of each variable
+  std::vector<Node*> cts;                  // constraints checked on the domains
+  std::vector<std::vector<int>> ctv;       // variable indices of each constraint
+  std::vector<Node*> props;                // custom propagators
   Node* objective = nullptr;
+  std::vector<int> objv;
+  std::vector<Phase*> phases;              // set by setSearchPhases
+  Node* allVars = nullptr;                 // ARRAY of all variables (phases without variables)
+  Doms dom;                                // current domains
+  std::vector<double> lastImpact;          // impact of the last choice on each variable
+  // search state
+  struct Frame { int var; Doms saved; std::vector<int> tried; Phase* ph; int j; };
+  std::vector<Frame> stack;
+  bool started = false, exhausted = false, descend = false, searching = false, aborted = false;
+  bool failFlag = false, changed = false;
+  Phase* chosenPh = nullptr;               // the phase and array index of the last chosen variable
+  int chosenJ = -1;
+  double trialLo = 0, trialHi = 0;         // objective bounds after the last trialFix
+  // counters
   long branches = 0, fails = 0, solutions = 0;
   bool found = false;
   double best = 0;
+  unsigned long long rng = 1;
 
-  void collect(Node* n) {
-    if (!n) return;
-    if (n->op == MODEL) {
-      for (Node* c : n->k) collect(c);
-    } else if (n->op == OBJECTIVE) {
-      objective = n;
-    } else if (n->op == VAR || n->op == ARRAY) {
-      // variables added alone are decision variables; arrays of them too
-      std::vector<Node*> vs;
-      std::set<Node*> seen;
-      collectVars(n, vs, seen);
-      for (Node* v : vs) addVar(v);
-    } else {
-      cts.push_back(n);
-    }
-  }
-  std::set<Node*> varSet;
-  void addVar(Node* v) {
-    if (v->op == VAR && !varSet.count(v)) {
-      varSet.insert(v);
-      vars.push_back(v);
-    }
-  }
+  // Called at each node: true stops the search (limits); set by the parts that add limits.
+  static bool (*limitHook)(CPSolver*);
 
-  bool prepare() {
-    vars.clear(); cts.clear(); atDepth.clear(); ground.clear(); varSet.clear();
-    objective = nullptr;
-    collect(model);
-    std::vector<std::vector<Node*>> ctVars;
-    for (Node* c : cts) {
-      std::vector<Node*> vs;
-      std::set<Node*> seen;
-      collectVars(c, vs, seen);
-      for (Node* v : vs) addVar(v);
-      ctVars.push_back(vs);
-    }
-    if (objective) {
-      std::vector<Node*> vs;
-      std::set<Node*> seen;
-      collectVars(objective, vs, seen);
-      for (Node* v : vs) addVar(v);
-    }
-    std::map<Node*, int> pos;
-    for (size_t i = 0; i < vars.size(); i++) {
-      Node* v = vars[i];
-      pos[v] = (int)i;
-      if (v->ub - v->lb > 1e6 || std::isinf(v->lb) || std::isinf(v->ub)) {
-        iloError("IloCP: the domain of " + (v->name.empty() ? std::string("a variable") : v->name) +
-                 " is too large for the stand-in's exhaustive search");
-        return false;
-      }
-    }
-    atDepth.assign(vars.size(), {});
-    for (size_t i = 0; i < cts.size(); i++) {
-      int last = -1;
-      for (Node* v : ctVars[i])
-        if (pos.count(v)) last = std::max(last, pos[v]);
-      if (last < 0) ground.push_back(cts[i]);
-      else atDepth[last].push_back(cts[i]);
-    }
-    return true;
-  }
-
-  bool better(double v) {
-    if (!found) return true;
-    return objective->flag == 1 ? v > best + 1e-9 : v < best - 1e-9;
-  }
-
-  void record() {
-    solutions++;
-    double v = objective ? evalNode(objective->expr()) : 0;
-    if (!objective || better(v)) {
-      found = true;
-      best = v;
-      sol.clear();
-      for (Node* x : vars) sol[x] = x->val;
-      obj = v;
-    }
-  }
-
-  void dfs(size_t d) {
-    if (found && !objective) return;
-    if (d == vars.size()) {
-      record();
-      return;
-    }
-    Node* v = vars[d];
-    for (double x = std::ceil(v->lb); x <= v->ub; x += 1) {
-      branches++;
-      v->val = x;
-      bool ok = true;
-      for (Node* c : atDepth[d])
-        if (!holds(c)) { ok = false; break; }
-      if (!ok) { fails++; continue; }
-      dfs(d + 1);
-      if (found && !objective) return;
-    }
-  }
-
-  bool solve() override {
-    hasSol = false;
-    found = false;
-    branches = fails = solutions = 0;
-    if (!model || !prepare()) {
-      status = ST_ERROR;
-      return false;
-    }
-    for (Node* c : ground)
-      if (!holds(c)) {
-        status = ST_INFEASIBLE;
-        o() << " ! Search terminated, model has no solution.\n";
-        return false;
-      }
-    o() << " ! ----------------------------------------------------------------------------\n";
-    o() << " ! Minimization problem - " << (long)vars.size() << " variables, " << (long)cts.size() << " constraints\n";
-    dfs(0);
-    hasSol = found;
-    status = found ? (objective ? ST_OPTIMAL : ST_FEASIBLE) : ST_INFEASIBLE;
-    if (found) o() << " ! Solution found with objective " << obj << "\n";
-    else o() << " ! Search terminated, model has no solution.\n";
-    o() << " ! Number of branches     : " << branches << "\n";
-    return found;
-  }
+  static std::vector<int> initDom(Node* v);
+  void collect(Node* n);
+  void addVar(Node* v);
+  bool prepare();
+  void reset();
+  void fixVals();
+  bool propagate();
+  bool better(double v);
+  void record();
+  bool run();                              // finds the next solution; false when there is none
+  bool solve() override;
+  std::vector<int> domainOf(Node* v);      // current domain (in search), solution value or initial
+  // domain changes (propagators, solver): false when the domain became empty
+  bool restrict(Node* v, double lo, double hi);
+  bool removeValue(Node* v, int x);
+  // strategies
+  int chooseVar();
+  int chooseValue(int var);
+  double varEval(Eval* e, int i);
+  double valEval(Eval* e, int i, int x);
+  bool trialFix(int i, int x, double& reduction);
+  bool objBounds(double& lo, double& hi);
+  void filter(Sel* s, std::vector<int>& cand, const std::vector<double>& ev);
+  double random();
+  void info(OStream& s);
 };
-
+extern CPSolver* g_current;   // the solver whose search is running (callbacks query it)
