@@ -24,6 +24,11 @@ public class cp_wrap {
   public static void touch() {
   }
 
+  // An explicit static constructor makes a call to touch() run the static initializers (the
+  // exception helper and the directors register their callbacks there).
+  static cp_wrap() {
+  }
+
   /// <summary>
   /// Every factory below follows the same three steps: call the native entry with getCPtr of each
   /// argument, wrap the returned pointer, then check SWIGPendingException.Pending. The check comes

@@ -35,6 +35,11 @@ public partial class concert_wrap {
 public static void touch() {
 }
 
+// An explicit static constructor makes a call to touch() run the static initializers (the
+// exception helper and the directors register their callbacks there).
+static concert_wrap() {
+}
+
 /// <summary>
 /// There is no null check, so passing null clears the stored converter and getConverter then
 /// returns null.
