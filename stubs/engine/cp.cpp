@@ -83,7 +83,7 @@ void CPSolver::reset() {
   for (Node* v : vars) dom.push_back(initDom(v));
   lastImpact.assign(vars.size(), 0);
   stack.clear();
-  started = exhausted = descend = aborted = found = hasSol = false;
+  started = exhausted = descend = found = hasSol = false;
   branches = fails = solutions = 0;
   rng = 1;
 }

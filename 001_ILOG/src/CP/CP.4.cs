@@ -142,6 +142,10 @@ namespace ILOG.CP {
 
       ///<summary>Cast from interface to C++ class.</summary>
       public static IloIntVarChooser ToCppIloIntVarChooser(IIntVarChooser chooser) {
+	 if (chooser is CustomIntVarChooser)
+	    return new IloIntVarChooser(((CustomIntVarChooser)chooser).getImpl());
+	 if (chooser is CustomConcertIntVarChooser)
+	    return new IloIntVarChooser(((CustomConcertIntVarChooser)chooser).getImpl());
 	 if (!(chooser is IloIntVarChooser))
 	    throw new Concert.Exception("internal error: bad cast");
 	 return (IloIntVarChooser)chooser;
@@ -166,6 +170,10 @@ namespace ILOG.CP {
 
       ///<summary>Cast from interface to C++ class.</summary>
       public static IloIntValueChooser ToCppIloIntValueChooser(IIntValueChooser chooser) {
+	 if (chooser is CustomIntValueChooser)
+	    return new IloIntValueChooser(((CustomIntValueChooser)chooser).getImpl());
+	 if (chooser is CustomConcertIntValueChooser)
+	    return new IloIntValueChooser(((CustomConcertIntValueChooser)chooser).getImpl());
 	 if (!(chooser is IloIntValueChooser))
 	    throw new Concert.Exception("internal error: bad cast");
 	 return (IloIntValueChooser)chooser;
@@ -264,6 +272,8 @@ namespace ILOG.CP {
   
       ///<summary>Cast from interface to ILO-CPP-IMPL class.</summary>
       public static IloIntValueEval ToCppIloIntValueEval(IIntValueEval ev) {
+	 if (ev is CustomIntValueEval)
+	    return new IloIntValueEval(((CustomIntValueEval)ev).getImpl());
 	 if (!(ev is IloIntValueEval))
 	    throw new Concert.Exception("internal error: bad cast");
 	 return (IloIntValueEval)ev;
@@ -351,6 +361,8 @@ namespace ILOG.CP {
 
       ///<summary>Cast from interface to ILO-CPP-IMPL class.</summary>
       public static IloIntVarEval ToCppIloIntVarEval(IIntVarEval ev) {
+	 if (ev is CustomIntVarEval)
+	    return new IloIntVarEval(((CustomIntVarEval)ev).getImpl());
 	 if (!(ev is IloIntVarEval))
 	    throw new Concert.Exception("internal error: bad cast");
 	 return  (IloIntVarEval)ev;
@@ -470,6 +482,10 @@ namespace ILOG.CP {
       public override IAddable Add(IAddable obj) {
 	 if (obj == null)
 	    return null;
+	 if (obj is CustomConstraint) {
+	    base.Add(((CustomConstraint)obj).getImpl());
+	    return obj;
+	 }
 	 return base.Add(obj);
       }
 
