@@ -325,7 +325,8 @@ API Bool CSharp_IloCP_next(P p) {
     return false;
   }
   bool ok = cp->run();
-  cp->status = ok ? ST_FEASIBLE : (cp->aborted ? ST_UNKNOWN : (cp->found ? ST_OPTIMAL : ST_INFEASIBLE));
+  cp->status = ok || (cp->found && (cp->aborted || !cp->objective)) ? ST_FEASIBLE
+                : cp->found ? ST_OPTIMAL : cp->aborted ? ST_UNKNOWN : ST_INFEASIBLE;
   return ok;
 }
 API void CSharp_IloCP_endSearch(P p) {

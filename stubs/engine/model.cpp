@@ -57,7 +57,10 @@ bool isIntegral(Node* n) {
         if (d != std::floor(d)) return false;
       return true;
     case DIV: case LOG: case EXP: case POWER: case STDDEV: case PIECEWISE: return false;
-    case ELEMENT: return n->k.size() > 1 ? isIntegral(n->k[1]) : true;
+    case ELEMENT:   // the index in k[0]; the items in k[1..] or the numbers in v
+      for (double d : n->v)
+        if (d != std::floor(d)) return false;
+      return n->k.size() > 1 ? isIntegral(n->k[1]) : true;
     default: return true;
   }
 }
