@@ -535,6 +535,8 @@ void Sol::storeFrom(Algo* a) {
   for (Node* v : vars) {
     auto it = a->sol.find(v);
     if (it != a->sol.end()) vals[v] = it->second;
+    std::vector<double> iv;
+    if (intervalValues(v, a->sol, iv)) ivals[v] = iv;
   }
   objValue = a->obj;
 }

@@ -43,6 +43,7 @@ bool CPSolver::prepare() {
   vars.clear(); pos.clear(); cts.clear(); ctv.clear(); props.clear(); objv.clear();
   objective = nullptr;
   collect(model);
+  runPrepareHooks(model, cts);
   for (Node* c : cts) {
     std::vector<Node*> vs;
     std::set<Node*> seen;

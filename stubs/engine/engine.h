@@ -84,7 +84,7 @@ enum Op {
   PRECEDENCE = 170, SPAN, ALTERNATIVE, SYNCHRONIZE, ISOMORPHISM, FORBIDSTART, FORBIDEND,
   FORBIDEXTENT, NOOVERLAP, FIRST, LAST, BEFORE, PREVIOUS, SAMESEQ, SAMECOMMONSUBSEQ,
   ALWAYSIN, ALWAYSEQUAL, ALWAYSCONSTANT, ALWAYSNOSTATE, CUMULLE, CUMULGE, CUMULRANGE,
-  PULSE, STEPAT, STEPATSTART, STEPATEND, CUMULSUM, CUMULNEG,
+  PULSE, STEPAT, STEPATSTART, STEPATEND, CUMULSUM, CUMULNEG, STATECHECK,
   // other extractables
   OBJECTIVE = 220, MODEL, KPI,
   // data and collections
@@ -140,6 +140,10 @@ inline const char* cstr(const char* s) { return s ? s : ""; }
 // Each area evaluates its own ops: a hook returns true and sets out when n is one of its ops.
 typedef bool (*EvalHook)(Node* n, double& out);
 int addEvalHook(EvalHook h);   // call from a static initializer: static int r = addEvalHook(f);
+// Each area may complete a model before a search: bounds of hidden variables, extra checks.
+typedef void (*PrepareHook)(Node* model, std::vector<Node*>& cts);
+int addPrepareHook(PrepareHook h);   // like addEvalHook
+void runPrepareHooks(Node* model, std::vector<Node*>& cts);
 // Evaluation of a node under the current values of its variables (Node::val, interval x[]).
 double evalNode(Node* n);
 bool holds(Node* n);                       // a constraint node holds under the current values
@@ -185,6 +189,8 @@ struct Sol : Obj {
   double objValue = 0;
   void storeFrom(Algo* a);
 };
+// The values (presence, start, end, size) of an interval variable in an algorithm's solution.
+bool intervalValues(Node* itv, const std::map<Node*, double>& sol, std::vector<double>& out);
 // Gives every variable of n its value in sol (0 when sol lacks it).
 void loadValues(Node* n, const std::map<Node*, double>& sol);
 

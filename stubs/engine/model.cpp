@@ -82,6 +82,17 @@ int addEvalHook(EvalHook h) {
   hooks().push_back(h);
   return (int)hooks().size();
 }
+static std::vector<PrepareHook>& prepHooks() {
+  static std::vector<PrepareHook> h;
+  return h;
+}
+int addPrepareHook(PrepareHook h) {
+  prepHooks().push_back(h);
+  return (int)prepHooks().size();
+}
+void runPrepareHooks(Node* model, std::vector<Node*>& cts) {
+  for (PrepareHook h : prepHooks()) h(model, cts);
+}
 static bool hooked(Node* n, double& out) {
   for (EvalHook h : hooks())
     if (h(n, out)) return true;
