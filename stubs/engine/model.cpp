@@ -57,7 +57,10 @@ bool isIntegral(Node* n) {
         if (d != std::floor(d)) return false;
       return true;
     case DIV: case LOG: case EXP: case POWER: case STDDEV: case PIECEWISE: return false;
-    case ELEMENT: return n->k.size() > 1 ? isIntegral(n->k[1]) : true;
+    case ELEMENT:   // the index in k[0]; the items in k[1..] or the numbers in v
+      for (double d : n->v)
+        if (d != std::floor(d)) return false;
+      return n->k.size() > 1 ? isIntegral(n->k[1]) : true;
     default: return true;
   }
 }
@@ -78,6 +81,17 @@ static std::vector<EvalHook>& hooks() {
 int addEvalHook(EvalHook h) {
   hooks().push_back(h);
   return (int)hooks().size();
+}
+static std::vector<PrepareHook>& prepHooks() {
+  static std::vector<PrepareHook> h;
+  return h;
+}
+int addPrepareHook(PrepareHook h) {
+  prepHooks().push_back(h);
+  return (int)prepHooks().size();
+}
+void runPrepareHooks(Node* model, std::vector<Node*>& cts) {
+  for (PrepareHook h : prepHooks()) h(model, cts);
 }
 static bool hooked(Node* n, double& out) {
   for (EvalHook h : hooks())
