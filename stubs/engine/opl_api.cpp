@@ -8,12 +8,11 @@
 // A custom handler's wrapper reaches its managed overrides through these (its GCHandle first).
 typedef int (*EhCb)(long, P, P);
 static EhCb g_ehFatal, g_ehError, g_ehWarning;
-static LongCb g_ehOk, g_ehFree;
+static LongCb g_ehOk;
 API void CSharp_registerCallOplErrorHandlerWrapper_handleFatal(EhCb cb) { g_ehFatal = cb; }
 API void CSharp_registerCallOplErrorHandlerWrapper_handleError(EhCb cb) { g_ehError = cb; }
 API void CSharp_registerCallOplErrorHandlerWrapper_handleWarning(EhCb cb) { g_ehWarning = cb; }
 API void CSharp_registerCallOplErrorHandlerWrapper_ok(LongCb cb) { g_ehOk = cb; }
-API void CSharp_registerCallOplErrorHandlerWrapper_free(LongCb cb) { g_ehFree = cb; }
 
 bool OHandler::report(int severity, const std::string& msg, const std::string& source, int line) {
   if (severity > 0) errors++;
@@ -221,4 +220,14 @@ API P CSharp_OplModel_GetElement(P m, const char* name) {
   OElem* e = M(m)->elem(cstr(name));
   if (!e) oplError("OplModel: no element named '" + std::string(cstr(name)) + "'" + (M(m)->generated ? "" : " (the model is not generated)"));
   return e;
+}
+
+// The factories of the OPL layer are kept by their environment's id.
+API int CSharp_IloEnv_getID(P env) {
+  static std::map<P, int> ids;
+  auto it = ids.find(env);
+  if (it != ids.end()) return it->second;
+  int id = (int)ids.size() + 1;
+  ids[env] = id;
+  return id;
 }

@@ -15,6 +15,12 @@ public class opl_lang_wrap {
   public static void touch() {
   }
 
+  // The OPL layer's start: the map indexers and element iterators of Opl_Core wrap what native code
+  // returns through this converter; touch() runs it.
+  static opl_lang_wrap() {
+    ILOG.Concert.Cppimpl.concert_wrap.setConverter(new ILOG.Opl_Core.Cppimpl.IloOplConverterUtils());
+  }
+
   public static string OplGetVersion() {
     string ret = opl_lang_wrapPINVOKE.OplGetVersion();
     if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
@@ -143,6 +149,46 @@ public class opl_lang_wrap {
         opl_lang_wrapPINVOKE.registerCallOplCustomDataHandlerWrapper_handleInvoke(callOplCustomDataHandlerWrapper_handleInvoke);
         opl_lang_wrapPINVOKE.registerCallOplCustomDataHandlerWrapper_closeConnections(callOplCustomDataHandlerWrapper_closeConnections);
         opl_lang_wrapPINVOKE.registerCallOplCustomDataHandlerWrapper_free(callOplCustomDataHandlerWrapper_free);
+      } catch (Exception) {}
+    }
+  }
+
+  // Callbacks for OplErrorHandlerWrapper
+  private static opl_lang_wrapPINVOKE.CallOplErrorHandlerWrapper_handle callOplErrorHandlerWrapper_handleFatal;
+  private static opl_lang_wrapPINVOKE.CallOplErrorHandlerWrapper_handle callOplErrorHandlerWrapper_handleError;
+  private static opl_lang_wrapPINVOKE.CallOplErrorHandlerWrapper_handle callOplErrorHandlerWrapper_handleWarning;
+  private static opl_lang_wrapPINVOKE.CallOplErrorHandlerWrapper_ok callOplErrorHandlerWrapper_ok;
+
+  private static int doCallOplErrorHandlerWrapper_handleFatal(long objectPtr, IntPtr message, IntPtr location) {
+    return ((OplErrorHandlerWrapper)target(objectPtr)).handleFatal(new OplMessage(message, false), new OplLocation(location, false)) ? 1 : 0;
+  }
+
+  private static int doCallOplErrorHandlerWrapper_handleError(long objectPtr, IntPtr message, IntPtr location) {
+    return ((OplErrorHandlerWrapper)target(objectPtr)).handleError(new OplMessage(message, false), new OplLocation(location, false)) ? 1 : 0;
+  }
+
+  private static int doCallOplErrorHandlerWrapper_handleWarning(long objectPtr, IntPtr message, IntPtr location) {
+    return ((OplErrorHandlerWrapper)target(objectPtr)).handleWarning(new OplMessage(message, false), new OplLocation(location, false)) ? 1 : 0;
+  }
+
+  private static int doCallOplErrorHandlerWrapper_ok(long objectPtr) {
+    return ((OplErrorHandlerWrapper)target(objectPtr)).ok() ? 1 : 0;
+  }
+
+  public static InitDirector_OplErrorHandlerWrapper initDirector_OplErrorHandlerWrapper = new InitDirector_OplErrorHandlerWrapper();
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public class InitDirector_OplErrorHandlerWrapper {
+    public InitDirector_OplErrorHandlerWrapper() {
+      callOplErrorHandlerWrapper_handleFatal = doCallOplErrorHandlerWrapper_handleFatal;
+      callOplErrorHandlerWrapper_handleError = doCallOplErrorHandlerWrapper_handleError;
+      callOplErrorHandlerWrapper_handleWarning = doCallOplErrorHandlerWrapper_handleWarning;
+      callOplErrorHandlerWrapper_ok = doCallOplErrorHandlerWrapper_ok;
+      try {
+        opl_lang_wrapPINVOKE.registerCallOplErrorHandlerWrapper_handleFatal(callOplErrorHandlerWrapper_handleFatal);
+        opl_lang_wrapPINVOKE.registerCallOplErrorHandlerWrapper_handleError(callOplErrorHandlerWrapper_handleError);
+        opl_lang_wrapPINVOKE.registerCallOplErrorHandlerWrapper_handleWarning(callOplErrorHandlerWrapper_handleWarning);
+        opl_lang_wrapPINVOKE.registerCallOplErrorHandlerWrapper_ok(callOplErrorHandlerWrapper_ok);
       } catch (Exception) {}
     }
   }

@@ -27,6 +27,8 @@ class opl_lang_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
   public delegate int CallOplCustomDataHandlerWrapper_handle(long objectPtr, string connId, string subId, string spec);
   public delegate bool CallOplCustomDataHandlerWrapper_handleInvoke(long objectPtr, string name, string funcname);
   public delegate int CallOplCustomDataHandlerWrapper_free(long objectPtr);
+  public delegate int CallOplErrorHandlerWrapper_handle(long objectPtr, System.IntPtr message, System.IntPtr location);
+  public delegate int CallOplErrorHandlerWrapper_ok(long objectPtr);
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplConflictIterator_Attach__SWIG_0")]
   public static extern void OplConflictIterator_Attach__SWIG_0(System.IntPtr jarg1, System.IntPtr jarg2, System.IntPtr jarg3);
@@ -3180,6 +3182,21 @@ class opl_lang_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplCustomDataHandlerWrapper_free")]
   public static extern void registerCallOplCustomDataHandlerWrapper_free(CallOplCustomDataHandlerWrapper_free jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplErrorHandlerWrapper_handleFatal")]
+  public static extern void registerCallOplErrorHandlerWrapper_handleFatal(CallOplErrorHandlerWrapper_handle jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplErrorHandlerWrapper_handleError")]
+  public static extern void registerCallOplErrorHandlerWrapper_handleError(CallOplErrorHandlerWrapper_handle jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplErrorHandlerWrapper_handleWarning")]
+  public static extern void registerCallOplErrorHandlerWrapper_handleWarning(CallOplErrorHandlerWrapper_handle jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplErrorHandlerWrapper_ok")]
+  public static extern void registerCallOplErrorHandlerWrapper_ok(CallOplErrorHandlerWrapper_ok jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplErrorHandlerWrapper_setDotnetObjectPtr")]
+  public static extern void OplErrorHandlerWrapper_setDotnetObjectPtr(System.IntPtr jarg1, long jarg2);
 
 }
 

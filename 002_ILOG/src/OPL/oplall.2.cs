@@ -231,6 +231,24 @@ public class OplErrorHandlerWrapper : OplErrorHandlerBaseI {
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   public OplErrorHandlerWrapper(IntPtr cPtr, bool cMemoryOwn) : base(opl_lang_wrapPINVOKE.OplErrorHandlerWrapperUpcast(cPtr), cMemoryOwn) {
     swigCPtr = cPtr;
+    opl_lang_wrap.initDirector_OplErrorHandlerWrapper.ToString();
+    initCppCallback();
+  }
+
+  private System.Runtime.InteropServices.GCHandle _thisHandle;
+
+  private void initCppCallback() {
+    _thisHandle = System.Runtime.InteropServices.GCHandle.Alloc(this);
+    setDotnetObjectPtr(((IntPtr)_thisHandle).ToInt64());
+  }
+
+  public void free() {
+    _thisHandle.Free();
+  }
+
+  public void setDotnetObjectPtr(long dotnetObjectPtr) {
+    opl_lang_wrapPINVOKE.OplErrorHandlerWrapper_setDotnetObjectPtr(swigCPtr, dotnetObjectPtr);
+    if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
