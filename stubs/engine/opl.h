@@ -38,8 +38,9 @@ struct OSchema : Obj {
   }
 };
 
-// Collections: ranges (op INTRANGE, bounds in lb/ub), sets (INTSET with the numbers in v too, NUMSET,
-// ANYSET of strings, TUPLESET) and maps (arrays, op EXTRA: items indexed by the index collection).
+// Collections: ranges (op INTRANGE, bounds in lb/ub), sets (INTSET, NUMSET, ANYSET of strings,
+// TUPLESET; v mirrors the members as the Concert collections keep them) and maps (arrays, op EXTRA:
+// items indexed by the index collection).
 enum CK { C_RANGE, C_SET, C_MAP };
 struct OColl : Node {
   int ck = C_SET;
@@ -50,7 +51,7 @@ struct OColl : Node {
   int size() const { return ck == C_RANGE ? (ub >= lb ? (int)(ub - lb + 1) : 0) : (int)items.size(); }
   OVal at(int i) const { return ck == C_RANGE ? OVal::num(lb + i, true) : items[i]; }
   int find(const OVal& key) const;   // position of a member (maps: of an index value), -1 if none
-  void sync();                       // keeps Node::v in step with an int set
+  void sync();                       // keeps Node::v in step with the members of a set
 };
 OColl* mkColl(Env* e, int ck, int elem);
 std::string showVal(const OVal& v, int precision = -1);

@@ -36,9 +36,10 @@ int OColl::find(const OVal& key) const {
 }
 
 void OColl::sync() {
-  if (op != INTSET && op != NUMSET) return;
+  // the Concert collection queries read a set's members (numbers) or positions (strings, tuples) in v
   v.clear();
-  for (const OVal& x : items) v.push_back(x.n);
+  for (size_t i = 0; i < items.size(); i++) v.push_back(op == INTSET || op == NUMSET ? items[i].n : (double)i);
+  if (op == TUPLESET) flag = 1;
 }
 
 static std::string num(double d, int precision) {

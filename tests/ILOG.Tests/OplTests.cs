@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using ILOG.Concert;
 using ILOG.CP;
@@ -9,12 +10,13 @@ namespace IlogTests
 {
     public class OplTests
     {
+        static OplTests() { OplFactory.DebugModeWarning = false; }
+
         static string Data(string name) => Path.Combine(AppContext.BaseDirectory, "data", "opl", name);
 
         [Fact]
         public void O01_RunModelWithData()
         {
-            OplFactory.DebugModeWarning = false;
             OplFactory f = new OplFactory();
             var log = new StringWriter();
             f.SetOut(log);
@@ -57,6 +59,77 @@ namespace IlogTests
             var outs = new StringWriter();
             opl.PrintSolution(outs);
             Assert.Contains("x = [0 4 3];", outs.ToString());
+            f.End();
+        }
+
+        static int Val(CP cp, IIntVar v)
+        {
+            ISolution s = cp.Solution();
+            s.Add(v);
+            cp.Store(s);
+            return s.GetValue(v);
+        }
+
+        [Fact]
+        public void O02_ResultsThroughElements()
+        {
+            OplFactory f = new OplFactory();
+            OplSettings settings = f.CreateOplSettings(f.CreateOplErrorHandler(new StringWriter()));
+            CP cp = f.CreateCP();
+            OplModel opl = f.CreateOplModel(f.CreateOplModelDefinition(f.CreateOplModelSource(Data("items.mod")), settings), cp);
+            opl.AddDataSource(f.CreateOplDataSource(Data("items.dat")));
+            opl.Generate();
+            Assert.True(cp.Solve());
+            // data: scalars, arrays as maps, sets of tuples
+            Assert.Equal(3, opl.GetElement("n").AsInt());
+            Assert.Equal(0.5, opl.GetElement("bonus").AsNum());
+            Assert.Equal("knapsack", opl.GetElement("title").AsString());
+            Assert.Equal(0, opl.GetElement("limit").AsIntMap().Get(3));
+            Assert.Equal(2.5, opl.GetElement("price").AsNumMap().Get(2));
+            ITupleSet items = opl.GetElement("items").AsTupleSet();
+            Assert.Equal(3, items.Size);
+            var rows = new List<string>();
+            foreach (ITuple t in items)
+                rows.Add(t.GetStringValue("name") + " " + t.GetIntValue("weight") + " " + t.GetNumValue("value"));
+            Assert.Equal(new[] { "pen 2 3.5", "book 4 5", "cup 3 4.5" }, rows);
+            // decisions with their solution values: pen and book fit in 6, the cup is not allowed
+            IIntVarMap take = opl.GetElement("take").AsIntVarMap();
+            Assert.Equal(new[] { 1, 1, 0 }, new[] { Val(cp, take.Get(1)), Val(cp, take.Get(2)), Val(cp, take.Get(3)) });
+            Assert.Equal(9, opl.GetElement("worth").AsNum());
+            Assert.True(opl.GetElement("worth").IsDecisionExpression);
+            Assert.Equal("weight", opl.GetElement("weight").AsConstraint().Name);
+            Assert.Equal("cap[2]", opl.GetElement("cap").AsConstraintMap().Get(2).Name);
+            var names = new List<string>();
+            for (var it = opl.GetElementEnumerator(); it.MoveNext();)
+                names.Add(((OplElement)it.Current).Name + ":" + ((OplElement)it.Current).ElementType);
+            Assert.Equal("Item:TUPLE_SCHEMA items:SET_TUPLE n:INT R:RANGE_INT capacity:INT title:STRING bonus:NUM limit:MAP_INT " +
+                         "price:MAP_NUM tags:SET_SYMBOL take:MAP_INT worth:NUM weight:CONSTRAINT cap:MAP_CONSTRAINT", string.Join(" ", names));
+            // what an element is not, and what it lacks, raise exceptions
+            Assert.False(opl.hasElement("nope"));
+            Assert.ThrowsAny<IloException>(() => opl.GetElement("nope"));
+            Assert.ThrowsAny<IloException>(() => opl.GetElement("price").AsIntMap());
+            Assert.ThrowsAny<IloException>(() => opl.GetElement("title").AsInt());
+            Assert.ThrowsAny<IloException>(() => opl.GetElement("limit").AsIntMap().Get(4));
+            Assert.ThrowsAny<IloException>(() => items.MakeTuple(0).GetIntValue("name"));
+            f.End();
+        }
+
+        [Fact]
+        public void O02_LpResultsThroughElements()
+        {
+            OplFactory f = new OplFactory();
+            OplSettings settings = f.CreateOplSettings(f.CreateOplErrorHandler(new StringWriter()));
+            Selvato selvato = f.CreateSelvato();
+            OplModel opl = f.CreateOplModel(f.CreateOplModelDefinition(f.CreateOplModelSource(Data("lp.mod")), settings), selvato);
+            opl.AddDataSource(f.CreateOplDataSource(Data("lp.dat")));
+            opl.Generate();
+            Assert.True(selvato.Solve());
+            INumVarMap x = opl.GetElement("x").AsNumVarMap();
+            Assert.Equal(3, selvato.GetValue(x.Get(1)), 6);
+            Assert.Equal(1, selvato.GetValue(x.Get(2)), 6);
+            // a constraint with a bound is a range: the resource is used up, the bound of x[2] is not
+            Assert.Equal(0, selvato.GetSlack((IRange)opl.GetElement("resource").AsConstraint()), 6);
+            Assert.Equal(2, selvato.GetSlack((IRange)opl.GetElement("bound").AsConstraintMap().Get(2)), 6);
             f.End();
         }
 

@@ -1,0 +1,220 @@
+// Stand-in for the native engine (not the real engine): the elements of a generated OPL model and
+// the collections the Opl_Core wrappers read (maps indexed by a range or a set, tuple sets, tuples).
+#include "opl.h"
+
+// ---- elements ------------------------------------------------------------------------------------------
+static OElem* E(P p) { return (OElem*)p; }
+static std::string elemName(OElem* e) { return "OplElement '" + e->name + "'"; }
+// The element's scalar value (a decision's solution value).
+static OVal scalarOf(OElem* e, const char* what) {
+  OVal v = e->val;
+  if (v.k == V_NODE && (e->kind == E_DVAR || e->kind == E_DEXPR)) {
+    if (!e->model->algo || !e->model->algo->hasSol) {
+      oplError(elemName(e) + ": no solution available");
+      return OVal();
+    }
+    v = OVal::num(e->model->algo->value(v.node), e->type != T_FLOAT && e->type != T_FLOATP);
+  }
+  if ((strcmp(what, "a string") == 0) != (v.k == V_STR) || (v.k != V_STR && !v.isNum())) {
+    oplError(elemName(e) + " is not " + what);
+    return OVal();
+  }
+  return v;
+}
+API int CSharp_OplElement_AsInt(P e) {
+  OVal v = scalarOf(E(e), "an int");
+  if (v.k == V_NUM && v.n != std::floor(v.n)) oplError(elemName(E(e)) + " is not an int");
+  return (int)v.n;
+}
+API double CSharp_OplElement_AsNum(P e) { return scalarOf(E(e), "a number").n; }
+API char* CSharp_OplElement_AsString(P e) {
+  OVal v = scalarOf(E(e), "a string");
+  return dupstr(v.s);
+}
+// The element's collection when it is of the kind asked for (variable maps: of int or float variables).
+static P collOf(P p, int ck, int elem, int kind, const char* what) {
+  OElem* e = E(p);
+  OColl* c = e->val.coll();
+  bool ok = c && c->ck == ck && c->elem == elem && e->kind == kind;
+  if (ok && kind == E_DVAR) ok = (strstr(what, "int") != nullptr) == (e->type == T_INT || e->type == T_BOOL);
+  if (!ok) {
+    oplError(elemName(e) + " is not " + what);
+    return nullptr;
+  }
+  return c;
+}
+API P CSharp_OplElement_cpp_asIntMap(P e) { return collOf(e, C_MAP, V_INT, E_DATA, "an int map"); }
+API P CSharp_OplElement_cpp_asNumMap(P e) { return collOf(e, C_MAP, V_NUM, E_DATA, "a float map"); }
+API P CSharp_OplElement_cpp_asIntVarMap(P e) { return collOf(e, C_MAP, V_NODE, E_DVAR, "an int variable map"); }
+API P CSharp_OplElement_cpp_asNumVarMap(P e) { return collOf(e, C_MAP, V_NODE, E_DVAR, "a float variable map"); }
+API P CSharp_OplElement_cpp_asConstraintMap(P e) { return collOf(e, C_MAP, V_NODE, E_CT, "a constraint map"); }
+API P CSharp_OplElement_cpp_asTupleSet(P e) { return collOf(e, C_SET, V_TUPLE, E_DATA, "a tuple set"); }
+// The element's modeling object.
+static P nodeOf(P p, int kind, const char* what) {
+  OElem* e = E(p);
+  if (e->val.k != V_NODE || (kind >= 0 && e->kind != kind)) {
+    oplError(elemName(e) + " is not " + what);
+    return nullptr;
+  }
+  return e->val.node;
+}
+API P CSharp_OplElement_cpp_asConstraint(P e) { return nodeOf(e, E_CT, "a constraint"); }
+API P CSharp_OplElement_cpp_asNumVar(P e) { return nodeOf(e, E_DVAR, "a decision variable"); }
+API P CSharp_OplElement_cpp_asIntVar(P e) { return nodeOf(e, E_DVAR, "a decision variable"); }
+API P CSharp_OplElement_cpp_asNumExpr(P e) { return nodeOf(e, -1, "an expression"); }
+API P CSharp_OplElement_cpp_asIntExpr(P e) { return nodeOf(e, -1, "an expression"); }
+API char* CSharp_OplElement_getName(P e) { return dupstr(E(e)->name); }
+API int CSharp_OplElement_GetElementType(P e) { return E(e)->elementType(); }
+API Bool CSharp_OplElement_isDecisionVariable(P e) { return E(e)->kind == E_DVAR; }
+API Bool CSharp_OplElement_isDecisionExpression(P e) { return E(e)->kind == E_DEXPR; }
+API Bool CSharp_OplElement_isMap(P e) { return E(e)->val.coll() && E(e)->val.coll()->ck == C_MAP; }
+API Bool CSharp_OplElement_isExternalData(P e) { return E(e)->kind == E_DATA && E(e)->external; }
+API Bool CSharp_OplElement_isInternalData(P e) { return E(e)->kind == E_DATA && !E(e)->external; }
+API Bool CSharp_OplElement_isPostProcessing(P e) { return false; }
+API P CSharp_OplElement_getEnv(P e) { return envOf(e); }
+API void CSharp_OplElement_End(P e) {}
+NODELETE(OplElement)
+
+// The elements of a model, in declaration order.
+struct ElemIter : Obj {
+  std::vector<OElem*> items;
+  size_t i = 0;
+};
+static ElemIter* newElemIter(P m) {
+  ElemIter* it = own(envOf(m), new ElemIter());
+  it->items = ((OModel*)m)->order;
+  return it;
+}
+API P CSharp_OplModel_makeElementIterator__SWIG_0(P m) { return newElemIter(m); }
+API P CSharp_OplModel_makeElementIterator__SWIG_1(P m, Bool own) { return newElemIter(m); }
+API Bool CSharp_OplElementIterator_ok(P it) { return ((ElemIter*)it)->i < ((ElemIter*)it)->items.size(); }
+API void CSharp_OplElementIterator_operator_next(P it) { ((ElemIter*)it)->i++; }
+API P CSharp_OplElementIterator_operator_current(P it) {
+  ElemIter* e = (ElemIter*)it;
+  return e->i < e->items.size() ? e->items[e->i] : nullptr;
+}
+NODELETE(OplElementIterator)
+
+// ---- maps ----------------------------------------------------------------------------------------------
+struct OTuple : Obj {
+  OColl* set = nullptr;
+  int index = 0;
+  OVal value() const { return set && index >= 0 && index < set->size() ? set->at(index) : OVal(); }
+};
+static OColl* C(P p) { return (OColl*)p; }
+static const OVal* mapAt(P m, const OVal& key) {
+  OColl* c = C(m);
+  int i = c->find(key);
+  if (i < 0) {
+    iloError("IloMap " + c->name + ": no item at index " + showVal(key));
+    return nullptr;
+  }
+  return &c->items[i];
+}
+static double numAt(const OVal* v) { return v ? v->n : 0; }
+static int intAt(const OVal* v) { return v ? (int)v->n : 0; }
+static P nodeAt(const OVal* v) { return v ? v->node : nullptr; }
+static OVal tupleKey(P t) { return ((OTuple*)t)->value(); }
+// The int, double, string and tuple forms of a lookup by index value (tup: the tuple form's number).
+#define MAPGET(fn, T, conv, tup)                                                                           \
+  API T CSharp_##fn##__SWIG_0(P m, int i) { return conv(mapAt(m, OVal::num(i, true))); }                  \
+  API T CSharp_##fn##__SWIG_1(P m, double d) { return conv(mapAt(m, OVal::num(d, false))); }              \
+  API T CSharp_##fn##__SWIG_2(P m, const char* s) { return conv(mapAt(m, OVal::str(cstr(s)))); }          \
+  API T CSharp_##fn##__SWIG_##tup(P m, P t) { return conv(mapAt(m, tupleKey(t))); }
+MAPGET(IloIntMapBase_get_IloMap, int, intAt, 3)
+MAPGET(IloIntMap_get_IloIntMap, int, intAt, 4)
+MAPGET(IloNumMapBase_get_IloMap, double, numAt, 3)
+MAPGET(IloNumMap_get_IloNumMap, double, numAt, 4)
+MAPGET(IloExtractableMapBase_get_IloMap, P, nodeAt, 3)
+MAPGET(IloIntVarMap_get_IloIntVarMap, P, nodeAt, 4)
+MAPGET(IloNumVarMap_get_IloNumVarMap, P, nodeAt, 4)
+MAPGET(IloConstraintMap_get_IloConstraintMap, P, nodeAt, 4)
+#define MAPINFO(cls)                                                                                       \
+  UPCAST(cls)                                                                                              \
+  NODELETE(cls)                                                                                            \
+  NODELETE(cls##Base)                                                                                      \
+  API int CSharp_##cls##Base_getSize(P m) { return C(m)->size(); }                                         \
+  API int CSharp_##cls##Base_getTotalSize(P m) { return C(m)->size(); }                                    \
+  API int CSharp_##cls##Base_getNbDim(P m) { return 1; }                                                   \
+  API char* CSharp_##cls##Base_getName(P m) { return dupstr(C(m)->name); }
+MAPINFO(IloIntMap)
+MAPINFO(IloNumMap)
+MAPINFO(IloExtractableMap)
+UPCAST(IloIntVarMap)
+UPCAST(IloNumVarMap)
+UPCAST(IloConstraintMap)
+NODELETE(IloIntVarMap)
+NODELETE(IloNumVarMap)
+NODELETE(IloConstraintMap)
+
+// ---- tuple sets and tuples ------------------------------------------------------------------------------
+static OTuple* T(P p) { return (OTuple*)p; }
+static P newTuple(OColl* set, int i) {
+  OTuple* t = own(set->env, new OTuple());
+  t->set = set;
+  t->index = i;
+  return t;
+}
+UPCAST(IloTupleSet)
+UPCAST(IloTupleCollection)
+UPCAST(IloAnyCollection)
+NODELETE(IloTupleSet)
+API int CSharp_IloTupleSet_getSize(P s) { return C(s)->size(); }
+API char* CSharp_IloTupleSet_getName(P s) { return dupstr(C(s)->name); }
+API P CSharp_IloTupleSet_getSchema_cpp(P s) { return C(s)->schema; }
+API P CSharp_IloTupleSet_makeFirst_cpp(P s) { return newTuple(C(s), 0); }
+API P CSharp_IloTupleSet_makeLast_cpp(P s) { return newTuple(C(s), C(s)->size() - 1); }
+API P CSharp_IloTupleSet_makeTuple_cpp(P s, int i) {
+  if (i < 0 || i >= C(s)->size()) {
+    iloError("IloTupleSet " + C(s)->name + ": no tuple at position " + std::to_string(i));
+    return nullptr;
+  }
+  return newTuple(C(s), i);
+}
+API int CSharp_IloTupleSet_getIndex_cpp(P s, P t) { return C(s)->find(T(t)->value()); }
+API char* CSharp_IloTupleSet_ToString(P s) { return dupstr(showVal(OVal::of(C(s), V_COLL))); }
+
+NODELETE(IloTuple)
+API void CSharp_IloTuple_end(P t) {}
+API int CSharp_IloTuple_getIndex(P t) { return T(t)->index; }
+API void CSharp_IloTuple_setIndex(P t, int i) { T(t)->index = i; }
+API P CSharp_IloTuple_getSchemaCpp(P t) { return T(t)->set ? T(t)->set->schema : nullptr; }
+API char* CSharp_IloTuple_ToString(P t) { return dupstr(showVal(T(t)->value())); }
+// A field of a tuple by position or by column name, of the kind asked for.
+static OVal field(P p, int i, const char* col, bool str) {
+  OVal t = T(p)->value();
+  if (t.k != V_TUPLE) {
+    iloError("IloTuple: no tuple at this position");
+    return OVal();
+  }
+  if (col) i = t.schema ? t.schema->col(col) : -1;
+  if (i < 0 || i >= (int)t.f.size()) {
+    iloError(std::string("IloTuple: no column ") + (col ? std::string("'") + col + "'" : std::to_string(i)));
+    return OVal();
+  }
+  if ((t.f[i].k == V_STR) != str) {
+    iloError("IloTuple: column " + (t.schema ? t.schema->cols[i] : std::to_string(i)) + " is " + (str ? "not a string" : "a string"));
+    return OVal();
+  }
+  return t.f[i];
+}
+API int CSharp_IloTuple_GetIntValue__SWIG_0(P t, int i) { return (int)field(t, i, nullptr, false).n; }
+API int CSharp_IloTuple_GetIntValue__SWIG_2(P t, const char* c) { return (int)field(t, 0, cstr(c), false).n; }
+API double CSharp_IloTuple_GetNumValue__SWIG_0(P t, int i) { return field(t, i, nullptr, false).n; }
+API double CSharp_IloTuple_GetNumValue__SWIG_2(P t, const char* c) { return field(t, 0, cstr(c), false).n; }
+API char* CSharp_IloTuple_GetStringValue__SWIG_0(P t, int i) { return dupstr(field(t, i, nullptr, true).s); }
+API char* CSharp_IloTuple_GetStringValue__SWIG_2(P t, const char* c) { return dupstr(field(t, 0, cstr(c), true).s); }
+
+static OSchema* Sch(P p) { return (OSchema*)p; }
+NODELETE(IloTupleSchema)
+API int CSharp_IloTupleSchema_getSize(P s) { return (int)Sch(s)->cols.size(); }
+API char* CSharp_IloTupleSchema_getName(P s) { return dupstr(Sch(s)->name); }
+API char* CSharp_IloTupleSchema_getColumnName(P s, int i) {
+  if (i < 0 || i >= (int)Sch(s)->cols.size()) {
+    iloError("IloTupleSchema: no column " + std::to_string(i));
+    return nullptr;
+  }
+  return dupstr(Sch(s)->cols[i]);
+}
+API int CSharp_IloTupleSchema_getColumnIndex(P s, const char* c) { return Sch(s)->col(cstr(c)); }
+ENUMV(get_OplElementType_UNKNOWN, 0)
