@@ -11,6 +11,7 @@
 enum VK { V_NONE, V_INT, V_NUM, V_STR, V_TUPLE, V_COLL, V_NODE };
 struct OColl;
 struct OSchema;
+struct OCustom;
 struct OVal {
   int k = V_NONE;
   double n = 0;
@@ -54,6 +55,12 @@ struct OColl : Node {
   void sync();                       // keeps Node::v in step with the members of a set
 };
 OColl* mkColl(Env* e, int ck, int elem);
+// A tuple handle: a position in a tuple set (the managed tuple enumerator moves it).
+struct OTuple : Obj {
+  OColl* set = nullptr;
+  int index = 0;
+  OVal value() const { return set && index >= 0 && index < set->size() ? set->at(index) : OVal(); }
+};
 std::string showVal(const OVal& v, int precision = -1);
 
 // ---- the parsed model ------------------------------------------------------------------------------
@@ -95,6 +102,7 @@ struct OSettings;
 struct OplFail {
   std::string msg, source;
   int line;
+  bool reported = false;     // already given to the error handler
 };
 struct OModelDef : Obj {
   std::string source, text;
@@ -127,15 +135,21 @@ struct DatItem {
   std::string conn, spec;
   int line = 0;
 };
+struct OElem;
+struct ODataHandler;
+// A model source or a data source: a .dat text (file or stream), a custom source (its data comes
+// from the managed read through its data handler) or data elements set from code.
 struct OSource : Obj {
   std::string source, text;
   IStream* in = nullptr;     // read at the first use
   bool fromFile = false, loaded = false, parsed = false;
   std::deque<Ex> ast;
   std::vector<DatItem> items;
-  long handle = 0;           // a custom data source's director
-  int kind = 0;              // 0 .dat text, 1 custom source, 2 data elements
-  std::map<std::string, OVal> elems;   // data elements (kind 2)
+  OSource* impl = nullptr;   // a custom source's implementation (a wrapper with a director)
+  OSource* owner = nullptr;  // a wrapper's source
+  long handle = 0;           // a wrapper's GCHandle
+  ODataHandler* handler = nullptr;
+  std::map<std::string, OElem*> elems;   // data given by elements or by the data handler
 };
 void parseDat(OSource* s);
 // The text of a source: its file, or its stream read once. Throws OplFail.
@@ -184,7 +198,9 @@ struct OModel : Obj {
   std::vector<OElem*> order;          // declaration order
   Node* outer = nullptr;              // the MODEL extracted to the engine
   Node* objective = nullptr;
-  std::map<std::string, long> handlers;   // custom data handlers by id
+  std::map<std::string, OCustom*> handlers;   // custom data handlers by id
+  struct Publish { OCustom* h; std::string conn, name, spec, src; int line; };
+  std::vector<Publish> publish;       // NAME to CONN("spec") statements, done at PostProcess
   OHandler* handler() const { return settings && settings->handler ? settings->handler : def->handler; }
   OElem* elem(const std::string& name) const {
     auto it = elems.find(name);
@@ -195,6 +211,37 @@ struct OModel : Obj {
   void printSolution(OStream& o);
   double value(Node* n);              // the solution value of a modeling object
 };
+// A data handler: builds the values given item by item (StartElement, AddIntItem, StartArray …) into
+// elements of a source, or (a serializer) prints them as .dat text.
+struct ODataHandler : Obj {
+  OModel* model = nullptr;             // answers getElement
+  OSource* target = nullptr;           // receives the elements
+  OStream* out = nullptr;              // a serializer's stream
+  std::string elem, error;             // the element being given; the first misuse
+  std::vector<OVal> open;              // the containers (arrays, sets, tuples) being filled
+  OVal value;
+  bool started = false, has = false;
+  void add(const OVal& v);
+  void fail(const std::string& m) { if (error.empty()) error = m; }
+};
+// A custom data handler, or its implementation (a wrapper with a director).
+struct OCustom : Obj {
+  OCustom* impl = nullptr;
+  long handle = 0;
+  ODataHandler* dh = nullptr;
+  OModel* model = nullptr;             // the model whose data it reads or publishes
+  std::string error;                   // a raised error, reported when the call returns
+  std::string src;                     // where the .dat statement being handled is
+  int line = 0;
+};
+// Runs the custom parts of a source during generation: a custom source's read and the custom data
+// handler statements of a .dat. Puts the data they give into s->elems. Throws OplFail.
+void readCustom(OModel* m, OSource* s);
+void publishCustom(OModel* m);
+// A value as .dat text.
+std::string datText(const OVal& v);
+OVal copyVal(Env* e, const OVal& v);
+
 // Iterator variables bound while evaluating (sum, forall).
 typedef std::map<std::string, OVal> Scope;
 // Evaluates an expression: data gives numbers, strings and collections, decisions give Nodes;

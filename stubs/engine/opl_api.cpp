@@ -35,7 +35,7 @@ bool OHandler::report(int severity, const std::string& msg, const std::string& s
 }
 
 void oplFail(OHandler* h, const OplFail& f) {
-  if (h) h->report(1, f.msg, f.source, f.line);
+  if (h && !f.reported) h->report(1, f.msg, f.source, f.line);
   std::string where = f.source.empty() ? "" : f.line > 0 ? f.source + ":" + std::to_string(f.line) + ": " : f.source + ": ";
   oplError(where + f.msg);
 }

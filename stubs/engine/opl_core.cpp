@@ -96,11 +96,6 @@ API P CSharp_OplElementIterator_operator_current(P it) {
 NODELETE(OplElementIterator)
 
 // ---- maps ----------------------------------------------------------------------------------------------
-struct OTuple : Obj {
-  OColl* set = nullptr;
-  int index = 0;
-  OVal value() const { return set && index >= 0 && index < set->size() ? set->at(index) : OVal(); }
-};
 static OColl* C(P p) { return (OColl*)p; }
 static const OVal* mapAt(P m, const OVal& key) {
   OColl* c = C(m);
@@ -218,3 +213,19 @@ API char* CSharp_IloTupleSchema_getColumnName(P s, int i) {
 }
 API int CSharp_IloTupleSchema_getColumnIndex(P s, const char* c) { return Sch(s)->col(cstr(c)); }
 ENUMV(get_OplElementType_UNKNOWN, 0)
+// The element's value as text (decisions: their solution values).
+API char* CSharp_OplElement_ToString(P p) {
+  OElem* e = E(p);
+  std::string s;
+  try {
+    Scope sc;
+    Ex x;
+    x.t = X_NAME;
+    x.s = e->name;
+    bool values = (e->kind == E_DVAR || e->kind == E_DEXPR) && e->model && e->model->algo && e->model->algo->hasSol;
+    s = showVal(e->model && e->model->elem(e->name) == e ? evalEx(e->model, &x, sc, values) : e->val);
+  } catch (OplFail& f) {
+    iloError(elemName(e) + ": " + f.msg);
+  }
+  return dupstr(s);
+}

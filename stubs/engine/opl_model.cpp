@@ -358,30 +358,37 @@ int OElem::elementType() const {
 void OModel::generate() {
   if (generated) throw OplFail{"the model is already generated", def->source, 0};
   Env* env = outer->env;
+  elems.clear();
+  order.clear();
   // the data of all sources: name -> value, with where it was given
   struct Given { OVal v; std::string src; int line; };
   std::map<std::string, Given> data;
+  publish.clear();
   for (OSource* s : sources) {
-    if (s->kind == 0 && !s->parsed) {
+    if ((s->fromFile || s->in) && !s->parsed) {
       s->parsed = true;
       s->text = sourceText(s);
       parseDat(s);
     }
+    readCustom(this, s);
     OModel tmp;   // .dat values are literals: evaluated without the model's names
     tmp.def = def;
     tmp.outer = outer;
     Scope sc;
+    auto give = [&](const std::string& name, const OVal& v, int line) {
+      if (data.count(name)) throw OplFail{"'" + name + "' is given data twice", s->source, line};
+      data[name] = {v, s->source, line};
+    };
     for (const DatItem& it : s->items) {
       if (it.kind != 0) continue;
-      if (data.count(it.name)) throw OplFail{"'" + it.name + "' is given data twice", s->source, it.line};
       try {
-        data[it.name] = {evalEx(&tmp, it.value, sc), s->source, it.line};
+        give(it.name, evalEx(&tmp, it.value, sc), it.line);
       } catch (OplFail& f) {
         f.source = s->source;
         throw;
       }
     }
-    for (auto& e : s->elems) data[e.first] = {e.second, s->source, 0};
+    for (auto& e : s->elems) give(e.first, e.second->val, 0);
   }
   auto add = [&](const ODecl& d, int kind) {
     OElem* el = own(env, new OElem());
@@ -512,6 +519,7 @@ void OModel::generate() {
 void OModel::postProcess() {
   if (!generated) throw OplFail{"the model is not generated", def->source, 0};
   for (const OScript& s : def->execs) runScript(this, s);
+  publishCustom(this);
 }
 
 void OModel::printSolution(OStream& o) {

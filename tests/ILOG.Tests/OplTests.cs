@@ -175,5 +175,183 @@ namespace IlogTests
             Assert.Contains("bad.dat:2:", text.ToString());
             f.End();
         }
+
+        static OplModel Run(OplFactory f, string mod, OplDataSource data, out CP cp)
+        {
+            OplSettings settings = f.CreateOplSettings(f.CreateOplErrorHandler(new StringWriter()));
+            cp = f.CreateCP();
+            OplModel opl = f.CreateOplModel(f.CreateOplModelDefinition(f.CreateOplModelSource(Data(mod)), settings), cp);
+            opl.AddDataSource(data);
+            opl.Generate();
+            Assert.True(cp.Solve());
+            return opl;
+        }
+
+        static string Solution(OplModel opl)
+        {
+            var outs = new StringWriter();
+            opl.PrintSolution(outs);
+            return outs.ToString();
+        }
+
+        [Fact]
+        public void O03_DataFromCode()
+        {
+            OplFactory f = new OplFactory();
+            OplModel first = Run(f, "cp.mod", f.CreateOplDataSource(Data("cp.dat")), out CP cp);
+            // scalars made here, the array taken from the first model's data: the same solved model
+            OplDataElements data = f.CreateOplDataElements();
+            data.AddElement(data.MakeElement("n", 3));
+            data.AddElement(data.MakeElement("total", 7));
+            data.AddElement(first.MakeDataElements().GetElement("cap"));
+            Assert.Equal(7, data.GetElement("total").AsInt());
+            OplModel second = Run(f, "cp.mod", data, out cp);
+            Assert.Equal(17, cp.GetCPImpl().getObjValue(0));
+            Assert.Equal(Solution(first), Solution(second));
+            // SetElement replaces an element, AddElement refuses a second one of a name
+            data.SetElement(data.MakeElement("total", 4));
+            Assert.ThrowsAny<IloException>(() => data.AddElement(data.MakeElement("n", 2)));
+            Run(f, "cp.mod", data, out cp);
+            Assert.Equal(3 * 3 + 2 * 1, cp.GetCPImpl().getObjValue(0));
+            f.End();
+        }
+
+        class ItemsSource : CustomOplDataSource
+        {
+            public bool Unended;
+            public ItemsSource(OplFactory f) : base(f) { }
+            public override void CustomRead()
+            {
+                OplDataHandler h = DataHandler;
+                h.StartElement("items");
+                h.StartSet();
+                foreach (var (id, name, w, v) in new[] { (1, "pen", 2, 3.5), (2, "book", 4, 5.0), (3, "cup", 3, 4.5) })
+                {
+                    h.StartTuple();
+                    h.AddIntItem(id);
+                    h.AddStringItem(name);
+                    h.AddIntItem(w);
+                    h.AddNumItem(v);
+                    h.EndTuple();
+                }
+                h.EndSet();
+                h.EndElement();
+                h.StartElement("n");
+                h.AddIntItem(3);
+                h.EndElement();
+                h.StartElement("capacity");
+                h.AddIntItem(6);
+                h.EndElement();
+                h.StartElement("title");
+                h.AddStringItem("knapsack");
+                h.EndElement();
+                h.StartElement("bonus");
+                h.AddNumItem(0.5);
+                h.EndElement();
+                h.StartElement("limit");
+                h.StartArray();
+                foreach (int l in new[] { 1, 1, 0 })
+                    h.AddIntItem(l);
+                if (!Unended)
+                    h.EndArray();
+                h.EndElement();
+            }
+        }
+
+        [Fact]
+        public void O04_CustomDataSource()
+        {
+            OplFactory f = new OplFactory();
+            OplModel fromDat = Run(f, "items.mod", f.CreateOplDataSource(Data("items.dat")), out CP cp);
+            OplModel fromCode = Run(f, "items.mod", new ItemsSource(f), out cp);
+            Assert.Equal(9, cp.GetCPImpl().getObjValue(0));
+            Assert.Equal(Solution(fromDat), Solution(fromCode));
+            Assert.Equal("book", fromCode.GetElement("items").AsTupleSet().MakeTuple(1).GetStringValue("name"));
+            // an element left open is an error of the source, raised once its read returns
+            var e = Assert.ThrowsAny<IloException>(() => Run(f, "items.mod", new ItemsSource(f) { Unended = true }, out cp));
+            Assert.Contains("'limit' is not closed", e.Message);
+            f.End();
+        }
+
+        class MemoryHandler : CustomOplDataHandler
+        {
+            public List<string> Calls = new List<string>();
+            public MemoryHandler(OplFactory f) : base(f) { }
+            public override void HandleConnection(string connId, string subId, string spec) { Calls.Add("connect " + connId + " " + subId + " " + spec); }
+            public override void HandleReadElement(string connId, string name, string spec)
+            {
+                Calls.Add("read " + name + " from " + connId);
+                OplDataHandler h = DataHandler;
+                h.StartElement(name);
+                if (name == "n")
+                    h.AddIntItem(3);
+                else if (name == "cap")
+                {
+                    h.StartArray();
+                    foreach (int c in new[] { 5, 4, 3 })
+                        h.AddIntItem(c);
+                    h.EndArray();
+                }
+                else
+                    RaiseError("no data named " + name);
+                h.EndElement();
+            }
+            public override void HandlePublishElement(string connId, string name, string spec)
+            {
+                Calls.Add("publish " + name + " " + DataHandler.getElement(name).ToString());
+            }
+            public override bool HandleInvoke(string name, string funcname) { return false; }
+        }
+
+        [Fact]
+        public void O05_CustomDataHandler()
+        {
+            OplFactory f = new OplFactory();
+            var errors = new StringWriter();
+            OplSettings settings = f.CreateOplSettings(f.CreateOplErrorHandler(errors));
+            OplModelDefinition def = f.CreateOplModelDefinition(f.CreateOplModelSource(Data("cp.mod")), settings);
+            CP cp = f.CreateCP();
+            OplModel opl = f.CreateOplModel(def, cp);
+            var handler = new MemoryHandler(f);
+            opl.registerCustomDataHandler("Mem", handler);
+            opl.AddDataSource(f.CreateOplDataSource(Data("custom.dat")));
+            opl.Generate();
+            Assert.True(cp.Solve());
+            Assert.Equal(17, cp.GetCPImpl().getObjValue(0));
+            opl.PostProcess();
+            Assert.Equal(new[] { "connect conn Mem memory", "read n from conn", "read cap from conn", "publish x [0 4 3]" }, handler.Calls);
+            // RaiseError reaches the error handler, and Generate throws it
+            OplModel bad = f.CreateOplModel(def, f.CreateCP());
+            bad.registerCustomDataHandler("Mem", new MemoryHandler(f));
+            bad.AddDataSource(f.CreateOplDataSourceFromString("Mem conn(\"memory\");\nn from conn(\"n\");\ncap from conn(\"cap\");\ntotal from conn(\"t\");\n", "bad.dat"));
+            var e = Assert.ThrowsAny<IloException>(() => bad.Generate());
+            Assert.Contains("bad.dat:4: no data named total", e.Message);
+            Assert.Contains("bad.dat:4: no data named total", errors.ToString());
+            f.End();
+        }
+
+        [Fact]
+        public void O08_DataSerializer()
+        {
+            OplFactory f = new OplFactory();
+            OplModel opl = Run(f, "items.mod", f.CreateOplDataSource(Data("items.dat")), out CP cp);
+            var text = new StringWriter();
+            OplDataSerializer ser = f.CreateOplDataSerializer(opl.Settings, text);
+            for (var it = opl.GetElementEnumerator(); it.MoveNext();)
+                if (((OplElement)it.Current).IsExternalData)
+                    ser.PrintElement((OplElement)it.Current);
+            Assert.Equal("items = {<1, \"pen\", 2, 3.5>, <2, \"book\", 4, 5>, <3, \"cup\", 3, 4.5>};\nn = 3;\ncapacity = 6;\n" +
+                         "title = \"knapsack\";\nbonus = 0.5;\nlimit = [1, 1, 0];\n", text.ToString().Replace("\r", ""));
+            // the text read back as a .dat gives the same elements and the same solved model
+            OplModel back = Run(f, "items.mod", f.CreateOplDataSourceFromString(text.ToString(), "back.dat"), out cp);
+            Assert.Equal(Solution(opl), Solution(back));
+            Assert.Equal(opl.GetElement("items").ToString(), back.GetElement("items").ToString());
+            var one = new StringWriter();
+            ser = f.CreateOplDataSerializer(opl.Settings, one);
+            ser.PrintTuple(opl.GetElement("items").AsTupleSet().MakeTuple(1));
+            ser.PrintArray(opl.GetElement("price").AsNumMap());
+            Assert.Equal("<2, \"book\", 4, 5>[1.5, 2.5, 3.5]", one.ToString());
+            f.End();
+        }
     }
 }
