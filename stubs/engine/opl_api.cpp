@@ -51,11 +51,8 @@ API P CSharp_new_OplErrorHandler__SWIG_0(P impl) {
   h->impl = H(impl);
   return h;
 }
-API P CSharp_new_OplErrorHandler__SWIG_1(P env) { return newHandler(env, nullptr); }
 API P CSharp_new_OplErrorHandler__SWIG_2(P env, P out) { return newHandler(env, out); }
 API void CSharp_OplErrorHandler_setImpl__SWIG_1(P h, P impl) { H(h)->impl = H(impl); }
-API P CSharp_OplErrorHandler_getEnv(P h) { return envOf(h); }
-API void CSharp_OplErrorHandler_End(P h) {}
 API Bool CSharp_OplErrorHandler_ok(P h) {
   OHandler* w = H(h)->impl;
   if (w && w->handle && g_ehOk) return g_ehOk(w->handle) != 0;
@@ -72,15 +69,10 @@ NODELETE(OplErrorHandlerI)
 NODELETE(IloRttiEnvObjectI)
 
 API char* CSharp_OplMessage_getLocalized(P m) { return dupstr(((OMsg*)m)->text); }
-API char* CSharp_OplMessage_getMessageCatalogId(P m) { return dupstr(((OMsg*)m)->id); }
 NODELETE(OplMessage)
 static OLoc* L(P p) { return (OLoc*)p; }
 API int CSharp_OplLocation_getLine(P l) { return L(l)->line; }
-API int CSharp_OplLocation_getColumn(P l) { return L(l)->col; }
-API int CSharp_OplLocation_getEndLine(P l) { return L(l)->line; }
-API int CSharp_OplLocation_getEndColumn(P l) { return L(l)->col; }
 API char* CSharp_OplLocation_getSource(P l) { return dupstr(L(l)->source); }
-API Bool CSharp_OplLocation_isUnknown(P l) { return L(l)->line <= 0; }
 NODELETE(OplLocation)
 
 // ---- settings ----------------------------------------------------------------------------------------
@@ -89,9 +81,6 @@ API P CSharp_new_OplSettings(P env, P handler) {
   s->handler = H(handler);
   return s;
 }
-API P CSharp_OplSettings_GetErrorHandler(P s) { return ((OSettings*)s)->handler; }
-API P CSharp_OplSettings_getEnv(P s) { return envOf(s); }
-API void CSharp_OplSettings_End(P s) {}
 NODELETE(OplSettings)
 
 // ---- model sources and definitions -------------------------------------------------------------------
@@ -118,10 +107,6 @@ std::string sourceText(OSource* s) {
 }
 API P CSharp_new_OplModelSource__SWIG_0(P env, const char* file) { return newSource(env, file, nullptr, true); }
 API P CSharp_new_OplModelSource__SWIG_1(P env, P in, const char* name) { return newSource(env, name, in, false); }
-API char* CSharp_OplModelSource_getName(P s) { return dupstr(((OSource*)s)->source); }
-API P CSharp_OplModelSource_getEnv(P s) { return envOf(s); }
-API Bool CSharp_OplModelSource_isCompiled(P s) { return false; }
-API void CSharp_OplModelSource_End(P s) {}
 NODELETE(OplModelSource)
 
 static OModelDef* D(P p) { return (OModelDef*)p; }
@@ -141,23 +126,12 @@ static P newDefinition(P src, OSettings* settings, OHandler* handler) {
   return d;
 }
 API P CSharp_new_OplModelDefinition__SWIG_0(P src, P settings) { return newDefinition(src, (OSettings*)settings, nullptr); }
-API P CSharp_new_OplModelDefinition__SWIG_1(P src, P handler) { return newDefinition(src, nullptr, H(handler)); }
-API P CSharp_OplModelDefinition_getEnv(P d) { return envOf(d); }
-API char* CSharp_OplModelDefinition_getName(P d) { return dupstr(D(d)->source); }
-API Bool CSharp_OplModelDefinition_hasMain(P d) { return D(d)->hasMain; }
-API Bool CSharp_OplModelDefinition_hasObjective(P d) { return D(d)->objective != nullptr; }
 API Bool CSharp_OplModelDefinition_isUsingCP(P d) { return D(d)->usingCP; }
-API Bool CSharp_OplModelDefinition_isUsingSelvato(P d) { return !D(d)->usingCP; }
-API Bool CSharp_OplModelDefinition_hasElementDefinition(P d, const char* name) { return D(d)->decl(cstr(name)) != nullptr; }
-API void CSharp_OplModelDefinition_End(P d) {}
 NODELETE(OplModelDefinition)
 
 // ---- data sources --------------------------------------------------------------------------------------
 API P CSharp_new_OplDataSource__SWIG_1(P env, const char* file) { return newSource(env, file, nullptr, true); }
 API P CSharp_new_OplDataSource__SWIG_2(P env, P in, const char* name) { return newSource(env, name, in, false); }
-API P CSharp_OplDataSource_getEnv(P s) { return envOf(s); }
-API char* CSharp_OplDataSource_getDataSourceName(P s) { return dupstr(((OSource*)s)->source); }
-API void CSharp_OplDataSource_End(P s) {}
 NODELETE(OplDataSource)
 
 // ---- models ------------------------------------------------------------------------------------------
@@ -174,32 +148,13 @@ static P newModel(P env, P settings, P def, P algo, bool isCP) {
   return m;
 }
 API P CSharp_new_OplModel__SWIG_0(P def, P algo) { return newModel(nullptr, nullptr, def, algo, false); }
-API P CSharp_new_OplModel__SWIG_1(P env, P def, P algo) { return newModel(env, nullptr, def, algo, false); }
-API P CSharp_new_OplModel__SWIG_2(P settings, P def, P algo) { return newModel(nullptr, settings, def, algo, false); }
-API P CSharp_new_OplModel__SWIG_3(P env, P settings, P def, P algo) { return newModel(env, settings, def, algo, false); }
 API P CSharp_new_OplModel__SWIG_4(P def, P algo) { return newModel(nullptr, nullptr, def, algo, true); }
-API P CSharp_new_OplModel__SWIG_5(P env, P def, P algo) { return newModel(env, nullptr, def, algo, true); }
-API P CSharp_new_OplModel__SWIG_6(P settings, P def, P algo) { return newModel(nullptr, settings, def, algo, true); }
-API P CSharp_new_OplModel__SWIG_7(P env, P settings, P def, P algo) { return newModel(env, settings, def, algo, true); }
 NODELETE(OplModel)
-API void CSharp_OplModel_End(P m) {}
-API P CSharp_OplModel_getEnv(P m) { return envOf(m); }
-API char* CSharp_OplModel_getName(P m) { return dupstr(M(m)->def->source); }
-API char* CSharp_OplModel_getSourceName(P m) { return dupstr(M(m)->def->source); }
-API P CSharp_OplModel_getModelDefinition(P m) { return M(m)->def; }
 API P CSharp_OplModel_getSettings(P m) { return M(m)->settings; }
-API void CSharp_OplModel_setSettings(P m, P s) { M(m)->settings = (OSettings*)s; }
 API void CSharp_OplModel_AddDataSource(P m, P s) { M(m)->sources.push_back((OSource*)s); }
 API Bool CSharp_OplModel_cppHasSelvato(P m) { return M(m)->algo && !M(m)->isCP; }
 API Bool CSharp_OplModel_cppHasCP(P m) { return M(m)->algo && M(m)->isCP; }
-API Bool CSharp_OplModel_isUsingSelvato(P m) { return !M(m)->def->usingCP; }
-API Bool CSharp_OplModel_isUsingCP(P m) { return M(m)->def->usingCP; }
-API P CSharp_OplModel_getCppSelvato(P m) { return M(m)->isCP ? nullptr : M(m)->algo; }
-API P CSharp_OplModel_getCppCP(P m) { return M(m)->isCP ? M(m)->algo : nullptr; }
-API P CSharp_OplModel_getModel(P m) { return M(m)->outer; }
 API P CSharp_OplModel_getOuterModel(P m) { return M(m)->outer; }
-API P CSharp_OplModel_getCppObjective(P m) { return M(m)->objective; }
-API Bool CSharp_OplModel_isGenerated(P m) { return M(m)->generated; }
 API void CSharp_OplModel_cppGenerate__SWIG_0(P m) {
   try {
     M(m)->generate();

@@ -59,20 +59,10 @@ static P nodeOf(P p, int kind, const char* what) {
   return e->val.node;
 }
 API P CSharp_OplElement_cpp_asConstraint(P e) { return nodeOf(e, E_CT, "a constraint"); }
-API P CSharp_OplElement_cpp_asNumVar(P e) { return nodeOf(e, E_DVAR, "a decision variable"); }
-API P CSharp_OplElement_cpp_asIntVar(P e) { return nodeOf(e, E_DVAR, "a decision variable"); }
-API P CSharp_OplElement_cpp_asNumExpr(P e) { return nodeOf(e, -1, "an expression"); }
-API P CSharp_OplElement_cpp_asIntExpr(P e) { return nodeOf(e, -1, "an expression"); }
 API char* CSharp_OplElement_getName(P e) { return dupstr(E(e)->name); }
 API int CSharp_OplElement_GetElementType(P e) { return E(e)->elementType(); }
-API Bool CSharp_OplElement_isDecisionVariable(P e) { return E(e)->kind == E_DVAR; }
 API Bool CSharp_OplElement_isDecisionExpression(P e) { return E(e)->kind == E_DEXPR; }
-API Bool CSharp_OplElement_isMap(P e) { return E(e)->val.coll() && E(e)->val.coll()->ck == C_MAP; }
 API Bool CSharp_OplElement_isExternalData(P e) { return E(e)->kind == E_DATA && E(e)->external; }
-API Bool CSharp_OplElement_isInternalData(P e) { return E(e)->kind == E_DATA && !E(e)->external; }
-API Bool CSharp_OplElement_isPostProcessing(P e) { return false; }
-API P CSharp_OplElement_getEnv(P e) { return envOf(e); }
-API void CSharp_OplElement_End(P e) {}
 NODELETE(OplElement)
 
 // The elements of a model, in declaration order.
@@ -86,7 +76,6 @@ static ElemIter* newElemIter(P m) {
   return it;
 }
 API P CSharp_OplModel_makeElementIterator__SWIG_0(P m) { return newElemIter(m); }
-API P CSharp_OplModel_makeElementIterator__SWIG_1(P m, Bool own) { return newElemIter(m); }
 API Bool CSharp_OplElementIterator_ok(P it) { return ((ElemIter*)it)->i < ((ElemIter*)it)->items.size(); }
 API void CSharp_OplElementIterator_operator_next(P it) { ((ElemIter*)it)->i++; }
 API P CSharp_OplElementIterator_operator_current(P it) {
@@ -154,11 +143,7 @@ UPCAST(IloTupleSet)
 UPCAST(IloTupleCollection)
 UPCAST(IloAnyCollection)
 NODELETE(IloTupleSet)
-API int CSharp_IloTupleSet_getSize(P s) { return C(s)->size(); }
-API char* CSharp_IloTupleSet_getName(P s) { return dupstr(C(s)->name); }
-API P CSharp_IloTupleSet_getSchema_cpp(P s) { return C(s)->schema; }
 API P CSharp_IloTupleSet_makeFirst_cpp(P s) { return newTuple(C(s), 0); }
-API P CSharp_IloTupleSet_makeLast_cpp(P s) { return newTuple(C(s), C(s)->size() - 1); }
 API P CSharp_IloTupleSet_makeTuple_cpp(P s, int i) {
   if (i < 0 || i >= C(s)->size()) {
     iloError("IloTupleSet " + C(s)->name + ": no tuple at position " + std::to_string(i));
@@ -166,52 +151,28 @@ API P CSharp_IloTupleSet_makeTuple_cpp(P s, int i) {
   }
   return newTuple(C(s), i);
 }
-API int CSharp_IloTupleSet_getIndex_cpp(P s, P t) { return C(s)->find(T(t)->value()); }
-API char* CSharp_IloTupleSet_ToString(P s) { return dupstr(showVal(OVal::of(C(s), V_COLL))); }
 
 NODELETE(IloTuple)
 API void CSharp_IloTuple_end(P t) {}
-API int CSharp_IloTuple_getIndex(P t) { return T(t)->index; }
 API void CSharp_IloTuple_setIndex(P t, int i) { T(t)->index = i; }
-API P CSharp_IloTuple_getSchemaCpp(P t) { return T(t)->set ? T(t)->set->schema : nullptr; }
-API char* CSharp_IloTuple_ToString(P t) { return dupstr(showVal(T(t)->value())); }
-// A field of a tuple by position or by column name, of the kind asked for.
-static OVal field(P p, int i, const char* col, bool str) {
+// A field of a tuple by column name, of the kind asked for.
+static OVal field(P p, const char* col, bool str) {
   OVal t = T(p)->value();
-  if (t.k != V_TUPLE) {
-    iloError("IloTuple: no tuple at this position");
-    return OVal();
-  }
-  if (col) i = t.schema ? t.schema->col(col) : -1;
-  if (i < 0 || i >= (int)t.f.size()) {
-    iloError(std::string("IloTuple: no column ") + (col ? std::string("'") + col + "'" : std::to_string(i)));
+  int i = t.k == V_TUPLE && t.schema ? t.schema->col(col) : -1;
+  if (i < 0) {
+    iloError(std::string("IloTuple: no column '") + col + "'");
     return OVal();
   }
   if ((t.f[i].k == V_STR) != str) {
-    iloError("IloTuple: column " + (t.schema ? t.schema->cols[i] : std::to_string(i)) + " is " + (str ? "not a string" : "a string"));
+    iloError(std::string("IloTuple: column '") + col + "' is " + (str ? "not a string" : "a string"));
     return OVal();
   }
   return t.f[i];
 }
-API int CSharp_IloTuple_GetIntValue__SWIG_0(P t, int i) { return (int)field(t, i, nullptr, false).n; }
-API int CSharp_IloTuple_GetIntValue__SWIG_2(P t, const char* c) { return (int)field(t, 0, cstr(c), false).n; }
-API double CSharp_IloTuple_GetNumValue__SWIG_0(P t, int i) { return field(t, i, nullptr, false).n; }
-API double CSharp_IloTuple_GetNumValue__SWIG_2(P t, const char* c) { return field(t, 0, cstr(c), false).n; }
-API char* CSharp_IloTuple_GetStringValue__SWIG_0(P t, int i) { return dupstr(field(t, i, nullptr, true).s); }
-API char* CSharp_IloTuple_GetStringValue__SWIG_2(P t, const char* c) { return dupstr(field(t, 0, cstr(c), true).s); }
+API int CSharp_IloTuple_GetIntValue__SWIG_2(P t, const char* c) { return (int)field(t, cstr(c), false).n; }
+API double CSharp_IloTuple_GetNumValue__SWIG_2(P t, const char* c) { return field(t, cstr(c), false).n; }
+API char* CSharp_IloTuple_GetStringValue__SWIG_2(P t, const char* c) { return dupstr(field(t, cstr(c), true).s); }
 
-static OSchema* Sch(P p) { return (OSchema*)p; }
-NODELETE(IloTupleSchema)
-API int CSharp_IloTupleSchema_getSize(P s) { return (int)Sch(s)->cols.size(); }
-API char* CSharp_IloTupleSchema_getName(P s) { return dupstr(Sch(s)->name); }
-API char* CSharp_IloTupleSchema_getColumnName(P s, int i) {
-  if (i < 0 || i >= (int)Sch(s)->cols.size()) {
-    iloError("IloTupleSchema: no column " + std::to_string(i));
-    return nullptr;
-  }
-  return dupstr(Sch(s)->cols[i]);
-}
-API int CSharp_IloTupleSchema_getColumnIndex(P s, const char* c) { return Sch(s)->col(cstr(c)); }
 ENUMV(get_OplElementType_UNKNOWN, 0)
 // The element's value as text (decisions: their solution values).
 API char* CSharp_OplElement_ToString(P p) {

@@ -120,8 +120,6 @@ API P CSharp_OplDataHandler_getElement(P h, const char* name) {
   if (!e) d->fail("OplDataHandler: no element named '" + std::string(cstr(name)) + "'");
   return e;
 }
-API P CSharp_OplDataHandler_getEnv(P h) { return envOf(h); }
-API void CSharp_OplDataHandler_End(P h) {}
 NODELETE(OplDataHandler)
 static ODataHandler* handlerOf(OSource* s) {
   if (!s->handler) s->handler = own(s->env, new ODataHandler());
@@ -149,7 +147,6 @@ static P makeElement(P de, const char* name, const OVal& v, int type) {
 API P CSharp_OplDataElements_MakeElement__SWIG_0(P de, const char* name, int v) { return makeElement(de, name, OVal::num(v, true), T_INT); }
 API P CSharp_OplDataElements_MakeElement__SWIG_1(P de, const char* name, double v) { return makeElement(de, name, OVal::num(v, false), T_FLOAT); }
 API P CSharp_OplDataElements_MakeElement__SWIG_2(P de, const char* name, const char* v) { return makeElement(de, name, OVal::str(cstr(v)), T_STRING); }
-API P CSharp_OplDataElements_cpp_MakeElement(P de, const char* name, P t) { return makeElement(de, name, ((OTuple*)t)->value(), T_TUPLE); }
 static void addElement(P de, const std::string& name, P el, bool replace) {
   if (!el) return iloError("OplDataElements: no element");
   if (!replace && S(de)->elems.count(name)) return iloError("OplDataElements: element '" + name + "' already exists");
@@ -161,7 +158,6 @@ static void addElement(P de, const std::string& name, P el, bool replace) {
   S(de)->elems[name] = e;
 }
 API void CSharp_OplDataElements_AddElement(P de, P el) { addElement(de, el ? ((OElem*)el)->name : "", el, false); }
-API void CSharp_OplDataElements_AddElementAs(P de, const char* name, P el) { addElement(de, cstr(name), el, false); }
 API void CSharp_OplDataElements_SetElement(P de, P el) { addElement(de, el ? ((OElem*)el)->name : "", el, true); }
 API P CSharp_OplDataElements_GetElement(P de, const char* name) {
   auto it = S(de)->elems.find(cstr(name));
@@ -200,7 +196,6 @@ API void CSharp_OplDataSourceWrapper_setDotnetObjectPtr(P w, long h) { S(w)->han
 UPCAST(OplDataSourceWrapper)
 NODELETE(OplDataSourceBaseI)
 API P CSharp_OplDataSource_getDataHandler(P s) { return handlerOf(S(s)); }
-API P CSharp_OplDataSourceBaseI_getDataHandler(P w) { return handlerOf(S(w)->owner ? S(w)->owner : S(w)); }
 
 // ---- custom data handlers ---------------------------------------------------------------------------------------
 typedef int (*CdhCb)(long, const char*, const char*, const char*);
@@ -234,7 +229,6 @@ API void CSharp_OplCustomDataHandlerBaseI_raiseError(P w, const char* msg) {
   if (c->error.empty()) c->error = cstr(msg);
 }
 API void CSharp_OplModel_registerCustomDataHandler(P m, const char* id, P h) { ((OModel*)m)->handlers[cstr(id)] = CU(h); }
-API void CSharp_OplModel_unregisterCustomDataHandler(P m, const char* id) { ((OModel*)m)->handlers.erase(cstr(id)); }
 
 // Calls one of a custom handler's methods for a .dat statement, and raises what it reported.
 static void callCustom(OModel* m, OCustom* c, CdhCb cb, const DatItem& it, const std::string& subId, const std::string& src,
@@ -327,6 +321,5 @@ API void CSharp_OplDataSerializer_cpp_printElement(P d, P el) {
   *DH(d)->out << ";\n";
 }
 API void CSharp_OplDataSerializer_cpp_printArray__SWIG_0(P d, P m) { print(d, OVal::of((Node*)m, V_COLL)); }
-API void CSharp_OplDataSerializer_cpp_printArray__SWIG_1(P d, P m) { print(d, OVal::of((Node*)m, V_COLL)); }
 API void CSharp_OplDataSerializer_cpp_printSet__SWIG_3(P d, P s) { print(d, OVal::of((Node*)s, V_COLL)); }
 API void CSharp_OplDataSerializer_cpp_printTuple(P d, P t) { print(d, ((OTuple*)t)->value()); }

@@ -232,7 +232,7 @@ OVal evalEx(OModel* m, Ex* e, Scope& sc, bool values) {
       return t;
     }
     case X_CALL:
-      if ((e->s == "cplex.getObjValue" || e->s == "cp.getObjValue") && e->a.empty()) {
+      if ((e->s == "selvato.getObjValue" || e->s == "cp.getObjValue") && e->a.empty()) {
         if (!m->algo || !m->algo->hasSol) fail(m, e->line, "no solution available");
         return OVal::num(m->algo->obj, false);
       }
@@ -253,7 +253,7 @@ void runScript(OModel* m, const OScript& s) {
       fail(m, st->line, "unsupported script statement '" + f + "'");
     } else if (f == "thisOplModel.generate" && st->a.empty()) {
       m->generate();
-    } else if ((f == "cplex.solve" || f == "cp.solve") && st->a.empty()) {
+    } else if ((f == "selvato.solve" || f == "cp.solve") && st->a.empty()) {
       if (!m->generated) fail(m, st->line, "the model is not generated");
       m->algo->solve();
     } else if (f == "thisOplModel.postProcess" && st->a.empty()) {

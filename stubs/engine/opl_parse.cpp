@@ -294,8 +294,8 @@ struct Parser {
       int line = cur().line;
       if (accept("using")) {
         std::string engine = ident();
-        if (engine == "CP") d->usingCP = true;
-        else if (engine != "CPLEX") fail("unknown engine '" + engine + "'");
+        if (engine != "CP") fail("unknown engine '" + engine + "'");
+        d->usingCP = true;
         expect(";");
       } else if (accept("tuple")) {
         ODecl dc;

@@ -198,21 +198,25 @@ namespace IlogTests
         public void O03_DataFromCode()
         {
             OplFactory f = new OplFactory();
-            OplModel first = Run(f, "cp.mod", f.CreateOplDataSource(Data("cp.dat")), out CP cp);
-            // scalars made here, the array taken from the first model's data: the same solved model
+            OplModel first = Run(f, "items.mod", f.CreateOplDataSource(Data("items.dat")), out CP cp);
+            // scalars made here, the tuple set and the array taken from the first model's data
             OplDataElements data = f.CreateOplDataElements();
             data.AddElement(data.MakeElement("n", 3));
-            data.AddElement(data.MakeElement("total", 7));
-            data.AddElement(first.MakeDataElements().GetElement("cap"));
-            Assert.Equal(7, data.GetElement("total").AsInt());
-            OplModel second = Run(f, "cp.mod", data, out cp);
-            Assert.Equal(17, cp.GetCPImpl().getObjValue(0));
+            data.AddElement(data.MakeElement("capacity", 6));
+            data.AddElement(data.MakeElement("title", "knapsack"));
+            data.AddElement(data.MakeElement("bonus", 0.5));
+            OplDataElements given = first.MakeDataElements();
+            data.AddElement(given.GetElement("items"));
+            data.AddElement(given.GetElement("limit"));
+            Assert.Equal(6, data.GetElement("capacity").AsInt());
+            OplModel second = Run(f, "items.mod", data, out cp);
+            Assert.Equal(9, cp.GetCPImpl().getObjValue(0));
             Assert.Equal(Solution(first), Solution(second));
             // SetElement replaces an element, AddElement refuses a second one of a name
-            data.SetElement(data.MakeElement("total", 4));
+            data.SetElement(data.MakeElement("capacity", 5));
             Assert.ThrowsAny<IloException>(() => data.AddElement(data.MakeElement("n", 2)));
-            Run(f, "cp.mod", data, out cp);
-            Assert.Equal(3 * 3 + 2 * 1, cp.GetCPImpl().getObjValue(0));
+            Run(f, "items.mod", data, out cp);
+            Assert.Equal(5.5, cp.GetCPImpl().getObjValue(0));
             f.End();
         }
 
@@ -350,7 +354,8 @@ namespace IlogTests
             ser = f.CreateOplDataSerializer(opl.Settings, one);
             ser.PrintTuple(opl.GetElement("items").AsTupleSet().MakeTuple(1));
             ser.PrintArray(opl.GetElement("price").AsNumMap());
-            Assert.Equal("<2, \"book\", 4, 5>[1.5, 2.5, 3.5]", one.ToString());
+            ser.PrintSet(opl.GetElement("items").AsTupleSet());
+            Assert.Equal("<2, \"book\", 4, 5>[1.5, 2.5, 3.5]{<1, \"pen\", 2, 3.5>, <2, \"book\", 4, 5>, <3, \"cup\", 3, 4.5>}", one.ToString());
             f.End();
         }
     }
