@@ -156,7 +156,7 @@ void parseDat(OSource* s);
 std::string sourceText(OSource* s);
 
 // ---- errors, settings ------------------------------------------------------------------------------
-struct OMsg : Obj { std::string id, text; };
+struct OMsg : Obj { std::string text; };
 struct OLoc : Obj { std::string source; int line = 0, col = 0; };
 struct OHandler : Obj {
   OStream* out = nullptr;    // the default handler's stream (null: the environment's error stream)

@@ -21,7 +21,6 @@ bool OHandler::report(int severity, const std::string& msg, const std::string& s
   EhCb cb = severity == 2 ? g_ehFatal : severity == 1 ? g_ehError : g_ehWarning;
   if (w && w->handle && cb) {
     OMsg* m = own(w->env, new OMsg());
-    m->id = severity == 0 ? "warning" : "error";
     m->text = msg;
     OLoc* l = own(w->env, new OLoc());
     l->source = source;
@@ -110,12 +109,12 @@ API P CSharp_new_OplModelSource__SWIG_1(P env, P in, const char* name) { return 
 NODELETE(OplModelSource)
 
 static OModelDef* D(P p) { return (OModelDef*)p; }
-static P newDefinition(P src, OSettings* settings, OHandler* handler) {
+API P CSharp_new_OplModelDefinition__SWIG_0(P src, P settings) {
   OSource* s = (OSource*)src;
   OModelDef* d = own(envOf(src), new OModelDef());
   d->source = s->source;
-  d->settings = settings;
-  d->handler = handler ? handler : settings ? settings->handler : nullptr;
+  d->settings = (OSettings*)settings;
+  d->handler = d->settings ? d->settings->handler : nullptr;
   try {
     d->text = sourceText(s);
     parseModel(d);
@@ -125,7 +124,6 @@ static P newDefinition(P src, OSettings* settings, OHandler* handler) {
   }
   return d;
 }
-API P CSharp_new_OplModelDefinition__SWIG_0(P src, P settings) { return newDefinition(src, (OSettings*)settings, nullptr); }
 API Bool CSharp_OplModelDefinition_isUsingCP(P d) { return D(d)->usingCP; }
 NODELETE(OplModelDefinition)
 
@@ -136,19 +134,20 @@ NODELETE(OplDataSource)
 
 // ---- models ------------------------------------------------------------------------------------------
 static OModel* M(P p) { return (OModel*)p; }
-static P newModel(P env, P settings, P def, P algo, bool isCP) {
-  Env* e = env ? (Env*)env : envOf(def);
+// A model of a definition, generated into the given engine (Selvato or CP).
+static P newModel(P def, P algo, bool isCP) {
+  Env* e = envOf(def);
   OModel* m = own(e, new OModel());
   m->def = D(def);
   m->algo = (Algo*)algo;
   m->isCP = isCP;
-  m->settings = settings ? (OSettings*)settings : D(def)->settings;
+  m->settings = D(def)->settings;
   m->outer = mk(e, MODEL);
   if (!D(def)->parsed) oplError("OplModel: the model definition has errors");
   return m;
 }
-API P CSharp_new_OplModel__SWIG_0(P def, P algo) { return newModel(nullptr, nullptr, def, algo, false); }
-API P CSharp_new_OplModel__SWIG_4(P def, P algo) { return newModel(nullptr, nullptr, def, algo, true); }
+API P CSharp_new_OplModel__SWIG_0(P def, P algo) { return newModel(def, algo, false); }
+API P CSharp_new_OplModel__SWIG_4(P def, P algo) { return newModel(def, algo, true); }
 NODELETE(OplModel)
 API P CSharp_OplModel_getSettings(P m) { return M(m)->settings; }
 API void CSharp_OplModel_AddDataSource(P m, P s) { M(m)->sources.push_back((OSource*)s); }

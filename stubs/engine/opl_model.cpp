@@ -366,9 +366,10 @@ void OModel::generate() {
   publish.clear();
   for (OSource* s : sources) {
     if ((s->fromFile || s->in) && !s->parsed) {
-      s->parsed = true;
       s->text = sourceText(s);
+      s->items.clear();
       parseDat(s);
+      s->parsed = true;
     }
     readCustom(this, s);
     OModel tmp;   // .dat values are literals: evaluated without the model's names
