@@ -4,6 +4,8 @@
 #include "lp.h"
 #include "engine.h"
 
+IterState g_iterState;
+
 namespace {
 const double EPS = 1e-9, FEAS = 1e-7;
 
@@ -13,6 +15,7 @@ struct Simplex {
   std::vector<double> lo, hi, x, cost, sgn;
   std::vector<int> head, pos;             // basic column of each row; row of a column (-1: nonbasic)
   long iters = 0;
+  const LP* lp = nullptr;
 
   void basics() {
     for (int i = 0; i < m; i++) {
@@ -52,7 +55,7 @@ struct Simplex {
       }
       if (q < 0) return LP_OPTIMAL;
       if (iters >= limit) return LP_ITLIM;
-      if (hook && !hook(iters)) return LP_ABORTED;
+      if (hook && (note(), !hook(iters))) return LP_ABORTED;
       iters++;
       double t = hi[q] - lo[q];
       int r = -1;
@@ -76,6 +79,19 @@ struct Simplex {
       pivot(r, q);
     }
   }
+  // Records the state the hook sees.
+  void note() const {
+    IterState& st = g_iterState;
+    st = IterState();
+    st.obj = lp->c0;
+    for (int j = 0; j < n; j++) st.obj += lp->c[j] * x[j];
+    for (int i = 0; i < m; i++) st.infeas += x[n + m + i];
+    for (int j = 0; j < N; j++) {
+      if (pos[j] >= 0) continue;
+      double d = reduced(j);
+      if ((d < -EPS && x[j] < hi[j] - EPS) || (d > EPS && x[j] > lo[j] + EPS)) st.dualInfeas += std::fabs(d);
+    }
+  }
   int status(int j) const {
     if (pos[j] >= 0) return BS_BASIC;
     if (x[j] == lo[j]) return BS_LOWER;
@@ -94,6 +110,7 @@ void duals(const LP& lp, LPSol& s, const std::vector<double>& grad) {
 
 void solveLP(const LP& lp, LPSol& s, long itLimit, const IterHook& hook) {
   Simplex S;
+  S.lp = &lp;
   int n = lp.n, m = lp.m;
   S.n = n, S.m = m, S.N = n + 2 * m;
   S.lo = lp.lo, S.hi = lp.hi;

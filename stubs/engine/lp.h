@@ -36,6 +36,12 @@ struct LPSol {
 
 // Called before each simplex iteration with the iteration count; false stops the solve (LP_ABORTED).
 typedef std::function<bool(long)> IterHook;
+// The simplex's state when it last called the hook: objective (minimized form), sum of the
+// primal infeasibilities, sum of the reduced costs of the wrong sign.
+struct IterState {
+  double obj = 0, infeas = 0, dualInfeas = 0;
+};
+extern IterState g_iterState;
 void solveLP(const LP& lp, LPSol& s, long itLimit, const IterHook& hook);
 // Exact for convex Q on small models; reports a non-convex Q through iloError.
 void solveQP(const LP& lp, LPSol& s, long itLimit, const IterHook& hook);

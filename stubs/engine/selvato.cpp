@@ -17,7 +17,7 @@ bool Problem::isMIP() const {
 }
 
 // A linear constraint as lo <= f <= hi (f without constant); false when c is no such constraint.
-static bool rowOf(Node* c, LinForm& f, double& lo, double& hi) {
+bool rowOf(Node* c, LinForm& f, double& lo, double& hi) {
   switch (c->op) {
     case RANGE:
       if (!linearize(c->expr(), f)) return false;
@@ -213,10 +213,13 @@ struct Search {
     LP lp = p.lp;
     lp.lo = nd.lo, lp.hi = nd.hi;
     for (auto& r : extra) lp.addRow(r.first, r.second.first, r.second.second);
+    for (const CutRow& r : s.rows) lp.addRow(r.a, r.lo, r.hi);
+    for (const CutRow& r : nd.rows) lp.addRow(r.a, r.lo, r.hi);
     return lp;
   }
-  // Solves a node's relaxation, adding violated user cuts (and lazy constraints at integer points).
-  int solveNode(const BBNode& nd, LPSol& sol, bool checkLazy) {
+  // Solves a node's relaxation, adding violated user cuts (and lazy constraints at integer points),
+  // then the rows the hooks add.
+  int solveNode(BBNode& nd, LPSol& sol, bool checkLazy) {
     for (size_t j = 0; j < nd.lo.size(); j++)
       if (nd.lo[j] > nd.hi[j] + 1e-9) return sol.status = LP_INFEASIBLE;
     for (;;) {
@@ -234,6 +237,11 @@ struct Search {
       if (sol.status != LP_OPTIMAL) return sol.status;
       if (addViolated(s.cuts, activeCuts, sol.x)) continue;
       if (checkLazy && fractional(sol.x, nd) < 0 && addViolated(s.lazy, activeLazy, sol.x)) continue;
+      bool again = false;
+      for (SelvatoHooks* h : s.hooks)
+        if (checkLazy && h->cut(s, nd, sol, candidate(sol.x, nd))) again = true;
+      if (s.aborted()) return sol.status = LP_ABORTED;
+      if (again) continue;
       return LP_OPTIMAL;
     }
   }
@@ -354,6 +362,11 @@ bool Selvato::run(bool populating) {
   o() << "Selvato (stand-in): " << (int)p.cols.size() << " columns, " << p.lp.m << " rows, " << p.nnz << " nonzeros"
       << (p.lp.Q.empty() ? "" : ", quadratic objective") << "\n";
   Search S(*this);
+  rows.clear();
+  proposed.clear();
+  if (ownAborter) ownAborter->aborted = false;
+  solveNode = [&](BBNode& nd, LPSol& sol) { return S.solveNode(nd, sol, true); };
+  candidate = [&](const BBNode& nd, const std::vector<double>& x) { return S.candidate(x, nd); };
   double inc = INFINITY, tolPruned = INFINITY;
   std::vector<double> incX;
   LPSol incLP;
@@ -361,17 +374,18 @@ bool Selvato::run(bool populating) {
   int stop = 0, found = 0;
   double agap = param(PRM_EPAGAP), rgap = param(PRM_EPGAP);
   auto tol = [&](double v) { return std::max(agap, rgap * std::fabs(v)); };
+  // False when a hook rejects the solution.
   auto accept = [&](BBNode& nd, LPSol& sol) {
     if (populating) {
       std::vector<long> key = poolKey(p, sol.x);
       for (PoolSol& q : pool)
-        if (poolKey(p, q.x) == key) return;
+        if (poolKey(p, q.x) == key) return true;
       double gap = std::min(param(PRM_POOLAGAP), param(PRM_POOLGAP) * std::fabs(std::min(inc, sol.obj)));
-      if (sol.obj > std::min(inc, sol.obj) + gap) return;
+      if (sol.obj > std::min(inc, sol.obj) + gap) return true;
     } else {
+      if (sol.obj >= inc) return true;
       for (SelvatoHooks* h : hooks)
-        if (!h->incumbent(*this, nd, sol)) return;
-      if (sol.obj >= inc) return;
+        if (!h->incumbent(*this, nd, sol)) return false;
     }
     if (sol.obj < inc) {
       inc = sol.obj, incX = sol.x, incLP = sol;
@@ -379,7 +393,7 @@ bool Selvato::run(bool populating) {
       x = incX, obj = p.sense * inc, hasSol = true;  // the incumbent, for queries during the search
       if (mip) o() << "  incumbent " << p.sense * inc << " at node " << nd.id << "\n";
     }
-    if (!mip) return;
+    if (!mip) return true;
     PoolSol ps{sol.x, p.sense * sol.obj};
     if ((double)pool.size() >= param(PRM_POOLCAPACITY)) {
       size_t out = 0;
@@ -391,45 +405,60 @@ bool Selvato::run(bool populating) {
     }
     pool.push_back(ps);
     found++;
+    return true;
   };
   BBNode root;
   root.lo = p.lp.lo, root.hi = p.lp.hi;
-  // MIP starts: each one whose values extend to a feasible solution is a first incumbent.
-  if (mip && !populating)
-    for (Start& st : starts) {
-      BBNode nd = root;
-      nd.id = -1;
-      std::vector<std::pair<int, double>> vals;
-      for (auto& v : st.vals)
-        if (p.colIndex.count(v.first)) vals.push_back({p.colIndex[v.first], v.second});
-      for (auto& v : st.named) {
-        size_t j = 0;
-        while (j < p.cols.size() && colName(p, j) != v.first) j++;
-        if (j < p.cols.size()) vals.push_back({(int)j, v.second});
-        else w() << "Warning: MIP start '" << st.name << "' names an unknown variable '" << v.first << "': ignored\n";
-      }
-      for (auto& v : vals) {
-        int j = v.first;
-        double x = p.integral(j) ? std::round(v.second) : v.second;
-        if (p.integral(j) || p.sclb[j] > 0 || !p.sos.empty()) nd.lo[j] = nd.hi[j] = x;
-      }
-      LPSol sol;
-      long it0 = iters;
-      S.solveNode(nd, sol, true);
-      iters = it0;
-      if (sol.status == LP_OPTIMAL && S.candidate(sol.x, nd)) accept(nd, sol);
-      else w() << "Warning: MIP start '" << st.name << "' is infeasible: ignored\n";
+  // MIP starts (and solutions proposed during the search, at node id): each one whose values
+  // extend to a feasible solution is a candidate incumbent.
+  auto tryStart = [&](Start& st, int id) {
+    BBNode nd = root;
+    nd.id = id;
+    std::vector<std::pair<int, double>> vals;
+    for (auto& v : st.vals)
+      if (p.colIndex.count(v.first)) vals.push_back({p.colIndex[v.first], v.second});
+    for (auto& v : st.named) {
+      size_t j = 0;
+      while (j < p.cols.size() && colName(p, j) != v.first) j++;
+      if (j < p.cols.size()) vals.push_back({(int)j, v.second});
+      else w() << "Warning: MIP start '" << st.name << "' names an unknown variable '" << v.first << "': ignored\n";
     }
+    for (auto& v : vals) {
+      int j = v.first;
+      double x = p.integral(j) ? std::round(v.second) : v.second;
+      if (p.integral(j) || p.sclb[j] > 0 || !p.sos.empty()) nd.lo[j] = nd.hi[j] = x;
+    }
+    LPSol sol;
+    long it0 = iters;
+    S.solveNode(nd, sol, true);
+    iters = it0;
+    if (sol.status == LP_OPTIMAL && S.candidate(sol.x, nd)) accept(nd, sol);
+    else if (id < 0) w() << "Warning: MIP start '" << st.name << "' is infeasible: ignored\n";
+  };
+  auto tryProposed = [&](int id) {
+    std::vector<Start> q;
+    q.swap(proposed);
+    for (Start& st : q) tryStart(st, id);
+  };
+  if (mip && !populating)
+    for (Start& st : starts) tryStart(st, -1);
   std::vector<BBNode> stack{root};
-  int nextId = 1;
+  open = &stack;
+  nextNode = 1;
   long nodeLim = (long)param(PRM_NODELIM);
   long popLim = (long)param(PRM_POPULATELIM);
   while (!stack.empty()) {
     if (aborted()) { stop = SS_ABORTUSER; break; }
     if (mip && nodes >= nodeLim) { stop = SS_NODELIMFEAS; break; }
     if (populating && found >= popLim) { stop = SS_POPULATESOLLIM; break; }
-    BBNode nd = stack.back();
-    stack.pop_back();
+    size_t k = stack.size() - 1;
+    for (SelvatoHooks* h : hooks) {
+      int c = h->choose(*this, stack);
+      if (c >= 0 && c < (int)stack.size()) k = c;
+    }
+    if (aborted()) { stop = SS_ABORTUSER; break; }
+    BBNode nd = stack[k];
+    stack.erase(stack.begin() + k);
     if (!populating && nd.bound >= inc - tol(inc)) {
       if (nd.bound < inc) tolPruned = std::min(tolPruned, nd.bound);
       continue;
@@ -439,20 +468,32 @@ bool Selvato::run(bool populating) {
     if (!go) continue;
     nodes++;
     LPSol sol;
-    int st = S.solveNode(nd, sol, true);
+    bool solved = false;
+    for (SelvatoHooks* h : hooks) solved = solved || h->solve(*this, nd, sol);
+    int st = aborted() ? LP_ABORTED : solved ? sol.status : S.solveNode(nd, sol, true);
     if (st == LP_ABORTED) { stop = SS_ABORTUSER; break; }
     if (st == LP_ITLIM) { stop = SS_ABORTITLIM; break; }
     if (st == LP_UNBOUNDED && nd.id == 0) rootUnbounded = true;
     if (st != LP_OPTIMAL) continue;
     for (SelvatoHooks* h : hooks) h->nodeSolved(*this, nd, sol);
+    tryProposed(nd.id);
     if (!populating && sol.obj >= inc - tol(inc)) {
       if (sol.obj < inc) tolPruned = std::min(tolPruned, sol.obj);
       continue;
     }
+    std::vector<BBNode> kids;
+    int given = 0;
+    for (SelvatoHooks* h : hooks) given = given ? given : h->expand(*this, nd, sol, kids);
+    tryProposed(nd.id);
+    if (given) {
+      for (BBNode& c : kids) c.id = nextNode++;
+      for (size_t i = kids.size(); i-- > 0;) stack.push_back(kids[i]);
+      continue;
+    }
     if (S.candidate(sol.x, nd)) {
-      accept(nd, sol);
-      if (!populating) continue;
-      // Populate goes on with the integer columns not yet fixed: below, at and above their value.
+      if (accept(nd, sol) && !populating) continue;
+      // Populate goes on (and a rejected candidate is split) with the integer columns not yet
+      // fixed: below, at and above their value.
       int j = -1;
       for (size_t c = 0; c < sol.x.size() && j < 0; c++)
         if (p.integral(c) && nd.lo[c] < nd.hi[c]) j = (int)c;
@@ -467,15 +508,18 @@ bool Selvato::run(bool populating) {
         else c.lo[j] = c.hi[j] = v;
         if (c.lo[j] <= c.hi[j]) ch.push_back(c);
       }
-      for (BBNode& c : ch) c.id = nextId++, stack.push_back(c);
+      for (BBNode& c : ch) c.id = nextNode++, stack.push_back(c);
       continue;
     }
     std::vector<BBNode> ch = S.branch(nd, sol.x, sol.obj);
-    for (SelvatoHooks* h : hooks) h->branched(*this, nd, ch);
-    for (BBNode& c : ch) c.id = nextId++;
+    for (SelvatoHooks* h : hooks) h->branched(*this, nd, sol, ch);
+    for (BBNode& c : ch) c.id = nextNode++;
     for (size_t i = ch.size(); i-- > 0;) stack.push_back(ch[i]);
   }
   nodesLeft = (long)stack.size();
+  open = nullptr;
+  solveNode = nullptr;
+  candidate = nullptr;
   for (BBNode& nd : stack) tolPruned = std::min(tolPruned, nd.bound);
   if (!mip) nodes = 0;
   hasSol = !incX.empty();

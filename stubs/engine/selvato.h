@@ -40,11 +40,29 @@ struct Problem {
   bool integral(int j) const { return kind[j] != K_FLOAT; }
 };
 
+// A linear row over the columns: lo <= a x <= hi.
+struct CutRow {
+  std::vector<double> a;
+  double lo, hi;
+};
+
+struct SvGoal;
+struct SvEvaluator;
 // A node of the branch-and-bound tree: the column bounds it imposes.
 struct BBNode {
   int id = 0, depth = 0, parent = -1;
   std::vector<double> lo, hi;
   double bound = -INFINITY;           // relaxation objective of the parent (minimized form)
+  std::vector<CutRow> rows;           // local cuts and constraints (callbacks, goals)
+  int var = -1;                       // the column whose bound made this node (-1: none)
+  double estimate = -INFINITY;        // estimated objective (minimized form)
+  double infSum = 0;                  // integer infeasibility of the parent's relaxation
+  int nInf = 0;
+  P data = nullptr;                   // the node data a branch callback gave
+  std::vector<SvGoal*> goals;         // the goal stack (top last)
+  SvEvaluator* eval = nullptr;        // the node evaluator of the subtree
+  double evalValue = 0;
+  bool evaluated = false;
 };
 
 // The places where callbacks and goals plug into the search. The base class does nothing.
@@ -52,10 +70,14 @@ struct Selvato;
 struct SelvatoHooks {
   virtual ~SelvatoHooks() {}
   virtual bool iteration(Selvato&, long) { return true; }          // each simplex iteration; false aborts
+  virtual int choose(Selvato&, std::vector<BBNode>&) { return -1; } // the open node to process (-1: the last)
   virtual bool node(Selvato&, BBNode&) { return true; }             // before a node's LP; false prunes it
-  virtual void nodeSolved(Selvato&, BBNode&, LPSol&) {}             // after a node's LP (cuts, heuristics)
+  virtual bool solve(Selvato&, BBNode&, LPSol&) { return false; }   // true: the hook solved the node's LP
+  virtual bool cut(Selvato&, BBNode&, LPSol&, bool) { return false; } // rows added: solve again (bool: a candidate)
+  virtual void nodeSolved(Selvato&, BBNode&, LPSol&) {}             // after a node's LP (heuristics)
+  virtual int expand(Selvato&, BBNode&, LPSol&, std::vector<BBNode>&) { return 0; } // 1: the children are given
   virtual bool incumbent(Selvato&, BBNode&, LPSol&) { return true; }  // false rejects a new incumbent
-  virtual void branched(Selvato&, BBNode&, std::vector<BBNode>&) {} // may reorder or replace the children
+  virtual void branched(Selvato&, BBNode&, LPSol&, std::vector<BBNode>&) {} // may replace the children
 };
 
 struct PoolSol {
@@ -90,7 +112,16 @@ struct Selvato : Algo {
   };
   std::vector<Start> starts;
   Aborter* aborter = nullptr;
+  Aborter* ownAborter = nullptr;      // callbacks abort through it; each solve clears it
   std::vector<SelvatoHooks*> hooks;
+  // During the search: global rows added by callbacks and goals, solutions they propose, the
+  // open nodes, the solver of a node's relaxation and the test of a candidate solution.
+  std::vector<CutRow> rows;
+  std::vector<Start> proposed;
+  std::vector<BBNode>* open = nullptr;
+  int nextNode = 1;                   // the id of the next node made
+  std::function<int(BBNode&, LPSol&)> solveNode;
+  std::function<bool(const BBNode&, const std::vector<double>&)> candidate;  // integer and SOS feasible
 
   double param(int id) const;
   bool build(Problem& p);             // from the model; false (error reported) when it can't be solved
@@ -99,7 +130,9 @@ struct Selvato : Algo {
   bool solveFixed(int soln);
   // The search (populate: enumerate the distinct integer solutions).
   bool run(bool populating);
-  bool aborted() const { return aborter && aborter->aborted; }
+  bool aborted() const { return (aborter && aborter->aborted) || (ownAborter && ownAborter->aborted); }
 };
 
 Selvato* SV(P p);
+// A linear constraint as lo <= f <= hi (f without constant); false when c is no such constraint.
+bool rowOf(Node* c, LinForm& f, double& lo, double& hi);

@@ -226,7 +226,7 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
           } catch(System.Exception ex) {
             _owner._selvato.exceptionInCallback(ex);
           }
-          return new IloSelvato__Goal((IloSelvato__GoalBaseI)null);
+          return null;
         }
 
         public override String ToString() {

@@ -746,7 +746,8 @@ namespace ILOG.OPL
 
         private void exceptionInCallback(Exception ex)
         {
-            throw new Selvato.CallbackRethrowException(ex);
+            getSelvatoImpl().getAborter().abort();
+            ILOG.SELVATO.Cppimpl.selvato_wrapPINVOKE.SWIGPendingException.Set(new Selvato.CallbackRethrowException(ex));
         }
 
         /// <summary>Writes the extracted model to the specified file.

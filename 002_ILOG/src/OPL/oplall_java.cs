@@ -47,12 +47,13 @@ public virtual bool Solve() {
      }
 
 public bool Solve(Selvato.Goal goal) {
+    bool _wrap19 = false;
     try {
-        getExtractedSelvatoImpl().solve(goal.getCppHandle(this));
+        _wrap19 = getExtractedSelvatoImpl().solve(goal.getCppHandle(this));
         } catch ( Selvato.CallbackRethrowException _wrap20 ) {
         _wrap20.rethrowException();
         }
-    return false;
+    return _wrap19;
 }
 
 

@@ -1,12 +1,31 @@
 namespace ILOG.SELVATO.Cppimpl {
 using System;
+using System.Runtime.InteropServices;
 
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public class GoalWrapper : IloSelvato__GoalI {
   private IntPtr swigCPtr;
+  private GCHandle _thisHandle;
 
   public GoalWrapper(IntPtr cPtr, bool cMemoryOwn) : base(selvato_wrapPINVOKE.GoalWrapperUpcast(cPtr), cMemoryOwn) {
     swigCPtr = cPtr;
+    selvato_wrap.initDirector_GoalWrapper.ToString();
+    initCppCallback();
+  }
+
+  private void initCppCallback() {
+    _thisHandle = GCHandle.Alloc(this);
+    long dotnetObjectPtr = ((IntPtr)_thisHandle).ToInt64();
+    this.setDotnetObjectPtr(dotnetObjectPtr);
+  }
+
+  public void free() {
+    _thisHandle.Free();
+  }
+
+  public void setDotnetObjectPtr(long dotnetObjectPtr) {
+    selvato_wrapPINVOKE.GoalWrapper_setDotnetObjectPtr(swigCPtr, dotnetObjectPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static IntPtr getCPtr(GoalWrapper obj) {

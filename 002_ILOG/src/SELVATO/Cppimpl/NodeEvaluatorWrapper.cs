@@ -1,12 +1,31 @@
 namespace ILOG.SELVATO.Cppimpl {
 using System;
+using System.Runtime.InteropServices;
 
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 public class NodeEvaluatorWrapper : IloSelvato__NodeEvaluatorI {
   private IntPtr swigCPtr;
+  private GCHandle _thisHandle;
 
   public NodeEvaluatorWrapper(IntPtr cPtr, bool cMemoryOwn) : base(selvato_wrapPINVOKE.NodeEvaluatorWrapperUpcast(cPtr), cMemoryOwn) {
     swigCPtr = cPtr;
+    selvato_wrap.initDirector_NodeEvaluatorWrapper.ToString();
+    initCppCallback();
+  }
+
+  private void initCppCallback() {
+    _thisHandle = GCHandle.Alloc(this);
+    long dotnetObjectPtr = ((IntPtr)_thisHandle).ToInt64();
+    this.setDotnetObjectPtr(dotnetObjectPtr);
+  }
+
+  public void free() {
+    _thisHandle.Free();
+  }
+
+  public void setDotnetObjectPtr(long dotnetObjectPtr) {
+    selvato_wrapPINVOKE.NodeEvaluatorWrapper_setDotnetObjectPtr(swigCPtr, dotnetObjectPtr);
+    if (selvato_wrapPINVOKE.SWIGPendingException.Pending) throw selvato_wrapPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static IntPtr getCPtr(NodeEvaluatorWrapper obj) {

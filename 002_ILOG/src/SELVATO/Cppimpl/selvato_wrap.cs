@@ -694,6 +694,88 @@ public class selvato_wrap {
     }
   }
 
+  // Callback for GoalWrapper::execute
+  private static selvato_wrapPINVOKE.CallGoalWrapper_execute callGoalWrapper_execute = null;
+
+  // Callback for GoalWrapper::duplicateGoal
+  private static selvato_wrapPINVOKE.CallGoalWrapper_duplicateGoal callGoalWrapper_duplicateGoal = null;
+
+  // Callback for GoalWrapper::free
+  private static selvato_wrapPINVOKE.CallGoalWrapper_free callGoalWrapper_free = null;
+
+  private static System.IntPtr doCallGoalWrapper_execute(long objectPtr) {
+    return IloSelvato__Goal.getCPtr((((System.Runtime.InteropServices.GCHandle)new System.IntPtr(objectPtr)).Target as GoalWrapper).execute());
+  }
+
+  private static System.IntPtr doCallGoalWrapper_duplicateGoal(long objectPtr) {
+    return IloSelvato__Goal.getCPtr((((System.Runtime.InteropServices.GCHandle)new System.IntPtr(objectPtr)).Target as GoalWrapper).duplicateGoal());
+  }
+
+  private static int doCallGoalWrapper_free(long objectPtr) {
+    (((System.Runtime.InteropServices.GCHandle)new System.IntPtr(objectPtr)).Target as GoalWrapper).free();
+    return 0;
+  }
+
+  [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+  public class InitDirector_GoalWrapper {
+    public InitDirector_GoalWrapper() {
+      callGoalWrapper_execute = doCallGoalWrapper_execute;
+      callGoalWrapper_duplicateGoal = doCallGoalWrapper_duplicateGoal;
+      callGoalWrapper_free = doCallGoalWrapper_free;
+      try {
+        selvato_wrapPINVOKE.registerCallGoalWrapper_execute(callGoalWrapper_execute);
+        selvato_wrapPINVOKE.registerCallGoalWrapper_duplicateGoal(callGoalWrapper_duplicateGoal);
+        selvato_wrapPINVOKE.registerCallGoalWrapper_free(callGoalWrapper_free);
+      } catch (System.Exception) {}
+    }
+  }
+
+  // Callback for NodeEvaluatorWrapper::evaluate
+  private static selvato_wrapPINVOKE.CallNodeEvaluatorWrapper_evaluate callNodeEvaluatorWrapper_evaluate = null;
+
+  // Callback for NodeEvaluatorWrapper::init
+  private static selvato_wrapPINVOKE.CallNodeEvaluatorWrapper_init callNodeEvaluatorWrapper_init = null;
+
+  // Callback for NodeEvaluatorWrapper::subsume
+  private static selvato_wrapPINVOKE.CallNodeEvaluatorWrapper_subsume callNodeEvaluatorWrapper_subsume = null;
+
+  // Callback for NodeEvaluatorWrapper::free
+  private static selvato_wrapPINVOKE.CallNodeEvaluatorWrapper_free callNodeEvaluatorWrapper_free = null;
+
+  private static double doCallNodeEvaluatorWrapper_evaluate(long objectPtr) {
+    return (((System.Runtime.InteropServices.GCHandle)new System.IntPtr(objectPtr)).Target as NodeEvaluatorWrapper).evaluate();
+  }
+
+  private static int doCallNodeEvaluatorWrapper_init(long objectPtr) {
+    (((System.Runtime.InteropServices.GCHandle)new System.IntPtr(objectPtr)).Target as NodeEvaluatorWrapper).init();
+    return 0;
+  }
+
+  private static bool doCallNodeEvaluatorWrapper_subsume(long objectPtr, double evalBest, double evalCurrent) {
+    return (((System.Runtime.InteropServices.GCHandle)new System.IntPtr(objectPtr)).Target as NodeEvaluatorWrapper).subsume(evalBest, evalCurrent);
+  }
+
+  private static int doCallNodeEvaluatorWrapper_free(long objectPtr) {
+    (((System.Runtime.InteropServices.GCHandle)new System.IntPtr(objectPtr)).Target as NodeEvaluatorWrapper).free();
+    return 0;
+  }
+
+  [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+  public class InitDirector_NodeEvaluatorWrapper {
+    public InitDirector_NodeEvaluatorWrapper() {
+      callNodeEvaluatorWrapper_evaluate = doCallNodeEvaluatorWrapper_evaluate;
+      callNodeEvaluatorWrapper_init = doCallNodeEvaluatorWrapper_init;
+      callNodeEvaluatorWrapper_subsume = doCallNodeEvaluatorWrapper_subsume;
+      callNodeEvaluatorWrapper_free = doCallNodeEvaluatorWrapper_free;
+      try {
+        selvato_wrapPINVOKE.registerCallNodeEvaluatorWrapper_evaluate(callNodeEvaluatorWrapper_evaluate);
+        selvato_wrapPINVOKE.registerCallNodeEvaluatorWrapper_init(callNodeEvaluatorWrapper_init);
+        selvato_wrapPINVOKE.registerCallNodeEvaluatorWrapper_subsume(callNodeEvaluatorWrapper_subsume);
+        selvato_wrapPINVOKE.registerCallNodeEvaluatorWrapper_free(callNodeEvaluatorWrapper_free);
+      } catch (System.Exception) {}
+    }
+  }
+
   public static InitDirector_MIPInfoCallbackWrapper initDirector_MIPInfoCallbackWrapper = new InitDirector_MIPInfoCallbackWrapper();
   public static InitDirector_MIPCallbackWrapper initDirector_MIPCallbackWrapper = new InitDirector_MIPCallbackWrapper();
   public static InitDirector_NetworkCallbackWrapper initDirector_NetworkCallbackWrapper = new InitDirector_NetworkCallbackWrapper();
@@ -717,6 +799,8 @@ public class selvato_wrap {
   public static InitDirector_SimplexCallbackWrapper initDirector_SimplexCallbackWrapper = new InitDirector_SimplexCallbackWrapper();
   public static InitDirector_BarrierCallbackWrapper initDirector_BarrierCallbackWrapper = new InitDirector_BarrierCallbackWrapper();
   public static InitDirector_UserCutCallbackWrapper initDirector_UserCutCallbackWrapper = new InitDirector_UserCutCallbackWrapper();
+  public static InitDirector_GoalWrapper initDirector_GoalWrapper = new InitDirector_GoalWrapper();
+  public static InitDirector_NodeEvaluatorWrapper initDirector_NodeEvaluatorWrapper = new InitDirector_NodeEvaluatorWrapper();
 
 }
 

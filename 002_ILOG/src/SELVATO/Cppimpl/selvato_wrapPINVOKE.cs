@@ -41,6 +41,9 @@ class selvato_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
   public delegate int CallFractionalCutCallbackWrapper_free(long objectPtr);
   public delegate int CallFractionalCutInfoCallbackWrapper_callbackImpl(long objectPtr);
   public delegate int CallFractionalCutInfoCallbackWrapper_free(long objectPtr);
+  public delegate System.IntPtr CallGoalWrapper_execute(long objectPtr);
+  public delegate System.IntPtr CallGoalWrapper_duplicateGoal(long objectPtr);
+  public delegate int CallGoalWrapper_free(long objectPtr);
   public delegate int CallHeuristicCallbackWrapper_callbackImpl(long objectPtr);
   public delegate int CallHeuristicCallbackWrapper_free(long objectPtr);
   public delegate int CallIncumbentCallbackWrapper_callbackImpl(long objectPtr);
@@ -55,6 +58,10 @@ class selvato_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
   public delegate int CallNetworkCallbackWrapper_free(long objectPtr);
   public delegate int CallNodeCallbackWrapper_callbackImpl(long objectPtr);
   public delegate int CallNodeCallbackWrapper_free(long objectPtr);
+  public delegate double CallNodeEvaluatorWrapper_evaluate(long objectPtr);
+  public delegate int CallNodeEvaluatorWrapper_init(long objectPtr);
+  public delegate bool CallNodeEvaluatorWrapper_subsume(long objectPtr, double evalBest, double evalCurrent);
+  public delegate int CallNodeEvaluatorWrapper_free(long objectPtr);
   public delegate int CallProbingCallbackWrapper_callbackImpl(long objectPtr);
   public delegate int CallProbingCallbackWrapper_free(long objectPtr);
   public delegate int CallProbingInfoCallbackWrapper_callbackImpl(long objectPtr);
@@ -989,6 +996,9 @@ class selvato_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_GoalWrapper_execute")]
   public static extern System.IntPtr GoalWrapper_execute(System.IntPtr jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_GoalWrapper_setDotnetObjectPtr")]
+  public static extern void GoalWrapper_setDotnetObjectPtr(System.IntPtr jarg1, long jarg2);
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_GoalWrapper_setEnv")]
   public static extern void GoalWrapper_setEnv(System.IntPtr jarg1, System.IntPtr jarg2);
@@ -4242,6 +4252,9 @@ class selvato_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_NodeEvaluatorWrapper_init")]
   public static extern void NodeEvaluatorWrapper_init(System.IntPtr jarg1);
 
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_NodeEvaluatorWrapper_setDotnetObjectPtr")]
+  public static extern void NodeEvaluatorWrapper_setDotnetObjectPtr(System.IntPtr jarg1, long jarg2);
+
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_NodeEvaluatorWrapper_subsume")]
   public static extern bool NodeEvaluatorWrapper_subsume(System.IntPtr jarg1, double jarg2, double jarg3);
 
@@ -6711,6 +6724,15 @@ class selvato_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallFractionalCutInfoCallbackWrapper_free")]
   public static extern void registerCallFractionalCutInfoCallbackWrapper_free(CallFractionalCutInfoCallbackWrapper_free jarg1);
 
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallGoalWrapper_duplicateGoal")]
+  public static extern void registerCallGoalWrapper_duplicateGoal(CallGoalWrapper_duplicateGoal jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallGoalWrapper_execute")]
+  public static extern void registerCallGoalWrapper_execute(CallGoalWrapper_execute jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallGoalWrapper_free")]
+  public static extern void registerCallGoalWrapper_free(CallGoalWrapper_free jarg1);
+
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallHeuristicCallbackWrapper_callbackImpl")]
   public static extern void registerCallHeuristicCallbackWrapper_callbackImpl(CallHeuristicCallbackWrapper_callbackImpl jarg1);
 
@@ -6752,6 +6774,18 @@ class selvato_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallNodeCallbackWrapper_free")]
   public static extern void registerCallNodeCallbackWrapper_free(CallNodeCallbackWrapper_free jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallNodeEvaluatorWrapper_evaluate")]
+  public static extern void registerCallNodeEvaluatorWrapper_evaluate(CallNodeEvaluatorWrapper_evaluate jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallNodeEvaluatorWrapper_free")]
+  public static extern void registerCallNodeEvaluatorWrapper_free(CallNodeEvaluatorWrapper_free jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallNodeEvaluatorWrapper_init")]
+  public static extern void registerCallNodeEvaluatorWrapper_init(CallNodeEvaluatorWrapper_init jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallNodeEvaluatorWrapper_subsume")]
+  public static extern void registerCallNodeEvaluatorWrapper_subsume(CallNodeEvaluatorWrapper_subsume jarg1);
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallProbingCallbackWrapper_callbackImpl")]
   public static extern void registerCallProbingCallbackWrapper_callbackImpl(CallProbingCallbackWrapper_callbackImpl jarg1);
