@@ -520,6 +520,7 @@ bool Selvato::run(bool populating) {
   open = nullptr;
   solveNode = nullptr;
   candidate = nullptr;
+  if (ownAborter) ownAborter->aborted = false;
   for (BBNode& nd : stack) tolPruned = std::min(tolPruned, nd.bound);
   if (!mip) nodes = 0;
   hasSol = !incX.empty();

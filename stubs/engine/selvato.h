@@ -112,7 +112,7 @@ struct Selvato : Algo {
   };
   std::vector<Start> starts;
   Aborter* aborter = nullptr;
-  Aborter* ownAborter = nullptr;      // callbacks abort through it; each solve clears it
+  Aborter* ownAborter = nullptr;      // aborts the running solve (callbacks); cleared around each solve
   std::vector<SelvatoHooks*> hooks;
   // During the search: global rows added by callbacks and goals, solutions they propose, the
   // open nodes, the solver of a node's relaxation and the test of a candidate solution.

@@ -18,7 +18,7 @@ namespace IlogTests
             return s;
         }
 
-        static int[] counts = new int[16];
+        static int[] counts = new int[13];
         class MipInfo : Selvato.MIPInfoCallback
         {
             public int Calls, LastNodes = -1;
@@ -41,13 +41,14 @@ namespace IlogTests
         {
             public int LastIteration = -1;
             public double LastObj;
-            public bool Feasible;
+            public bool Feasible, WasInfeasible;
             protected override void Main()
             {
                 Assert.Equal(LastIteration + 1, GetNiterations());
                 LastIteration = GetNiterations();
                 LastObj = GetObjValue();
                 Feasible = IsFeasible();
+                WasInfeasible |= !Feasible;
             }
         }
 
@@ -80,8 +81,8 @@ namespace IlogTests
             Assert.Equal(s.Niterations - 1, simplex.LastIteration);
             s.End();
 
-            // On an LP the simplex callback sees the phases: infeasible first, then the objective
-            // climbing to the optimum.
+            // On an LP (x=y=0 violates x+y>=4) the simplex callback sees infeasible iterates first,
+            // then feasible ones below the optimum.
             s = new Selvato();
             INumVar x = s.NumVar(0, 10, "x"), y = s.NumVar(0, 10, "y");
             s.AddGe(s.Sum(x, y), 4);
@@ -91,6 +92,7 @@ namespace IlogTests
             s.Use(lp);
             Assert.True(s.Solve());
             Assert.Equal(s.Niterations - 1, lp.LastIteration);
+            Assert.True(lp.WasInfeasible);
             Assert.True(lp.Feasible);
             Assert.True(lp.LastObj <= s.ObjValue + 1e-9);
             // A callback's Abort stops that solve only.
@@ -367,8 +369,8 @@ namespace IlogTests
         }
         class Deepest : Selvato.NodeEvaluator
         {
-            public int Evaluated, Inits;
-            protected override double Evaluate() { Evaluated++; return GetDepth(); }
+            public int Evaluated, Inits, MaxDepth;
+            protected override double Evaluate() { Evaluated++; MaxDepth = Math.Max(MaxDepth, GetDepth()); return GetDepth(); }
             protected override void Init() { Inits++; }
         }
         class FailingGoal : Selvato.Goal
@@ -396,6 +398,7 @@ namespace IlogTests
             Assert.True(s.Solve(s.Apply(new BranchGoal(x), d)));
             Assert.Equal(21, s.ObjValue, 6);
             Assert.True(d.Evaluated > 0);
+            Assert.True(d.MaxDepth > 0);
             Assert.Equal(1, d.Inits);
 
             // A global cut x2+x3<=1 with the solver's branching: 19; a solution goal then a failure

@@ -15,7 +15,8 @@ public class NodeEvaluatorWrapper : IloSelvato__NodeEvaluatorI {
 
   private void initCppCallback() {
     _thisHandle = GCHandle.Alloc(this);
-    long dotnetObjectPtr = ((IntPtr)_thisHandle).ToInt64();
+    IntPtr ptr = (IntPtr)_thisHandle;
+    long dotnetObjectPtr = ((System.IntPtr)ptr).ToInt64();
     this.setDotnetObjectPtr(dotnetObjectPtr);
   }
 
