@@ -69,9 +69,9 @@ namespace ILOG.SELVATO {
       _matrixModel = new IloModel(_selvato.getEnvImpl(), "LPMatrix");
 #pragma warning restore 612,618
     }
-    public IloLPMatrixImpl(ILOG.OPL.Selvato selvato, string name) {
+    public IloLPMatrixImpl(ILOG.OPL.Selvato selvato, string name) : this(selvato) {
 #pragma warning disable 612,618
-      _selvato = selvato;
+      _selvato.getModelImpl().add(_matrixModel);
 #pragma warning restore 612,618
       _name = name;
     }
@@ -187,6 +187,7 @@ namespace ILOG.SELVATO {
     }
     virtual public void RemoveRow(int ind) {
 #pragma warning disable 612,618
+      _matrixModel.remove(_importedRanges.operator_get_IloRangeArray(ind));
       _importedRanges.remove(ind);
 #pragma warning restore 612,618
     }
