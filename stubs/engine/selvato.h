@@ -91,6 +91,16 @@ struct Selvato : Algo {
   std::vector<Start> starts;
   Aborter* aborter = nullptr;
   std::vector<SelvatoHooks*> hooks;
+  // Annotations (values by variable, constraint or objective) and the VM configuration: selvato_files.cpp.
+  struct Annotation {
+    std::string name;
+    bool isLong;
+    double def;
+    std::map<Node*, double> vals;
+  };
+  std::vector<Annotation> annotations;
+  std::string vmConfig;
+  bool hasVMConfig = false;
 
   double param(int id) const;
   bool build(Problem& p);             // from the model; false (error reported) when it can't be solved
