@@ -122,6 +122,16 @@ struct Selvato : Algo {
   int nextNode = 1;                   // the id of the next node made
   std::function<int(BBNode&, LPSol&)> solveNode;
   std::function<bool(const BBNode&, const std::vector<double>&)> candidate;  // integer and SOS feasible
+  // Annotations (values by variable, constraint or objective) and the VM configuration: selvato_files.cpp.
+  struct Annotation {
+    std::string name;
+    bool isLong;
+    double def;
+    std::map<Node*, double> vals;
+  };
+  std::vector<Annotation> annotations;
+  std::string vmConfig;
+  bool hasVMConfig = false;
 
   double param(int id) const;
   bool build(Problem& p);             // from the model; false (error reported) when it can't be solved

@@ -21,10 +21,12 @@ using System.ComponentModel;
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public class cp_wrap {
 
-  static cp_wrap() {
+  public static void touch() {
   }
 
-  public static void touch() {
+  // An explicit static constructor makes a call to touch() run the static initializers (the
+  // exception helper and the directors register their callbacks there).
+  static cp_wrap() {
   }
 
   /// <summary>
