@@ -109,6 +109,9 @@ API P CSharp_new_IloIntVar__SWIG_3(P env, int lb) { return intVar(env, lb, IntMa
 API P CSharp_new_IloIntVar__SWIG_4(P env) { return intVar(env, 0, IntMax, nullptr); }
 API P CSharp_new_IloIntVar__SWIG_13(P var) { return var; }
 
+// Empty handles (no object yet).
+API P CSharp_new_IloNumVar__SWIG_0() { return nullptr; }
+API P CSharp_new_IloConstraint() { return nullptr; }
 API P CSharp_new_IloNumVar__SWIG_1(P impl) { return impl; }
 API P CSharp_new_IloNumVar__SWIG_2(P env, double lb, double ub, int type, const char* name) {
   return mkVar((Env*)env, lb, ub, type, name);

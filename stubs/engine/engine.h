@@ -87,6 +87,7 @@ enum Op {
   PULSE, STEPAT, STEPATSTART, STEPATEND, CUMULSUM, CUMULNEG,
   // other extractables
   OBJECTIVE = 220, MODEL, KPI,
+  BOUND,   // a bound of a variable (IloBound): the variable in k[0], flag 0 lower, 1 upper
   // data and collections
   ARRAY = 240, NUMARRAY, INTSET, NUMSET, INTRANGE, NUMRANGE, TUPLESET, ANYSET,
   SEGFN, STEPFN, TRANSITION, SYMBOL, COLUMN, EXTRA

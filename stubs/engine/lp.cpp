@@ -1,6 +1,6 @@
 // Stand-in for the native engine (not the real engine): a dense bounded-variable primal simplex
-// (phase 1 on artificial variables, Bland's rule) and an exact active-set search for small convex
-// quadratic programs.
+// (phase 1 on artificial variables, Bland's rule; or a feasible starting basis given) and an exact
+// active-set search for small convex quadratic programs.
 #include "lp.h"
 #include "engine.h"
 
@@ -84,6 +84,34 @@ struct Simplex {
   }
 };
 
+// Starts from the basis lp gives: nonbasic columns at the bound their status names, the basic ones
+// pivoted in for the artificials; false when that basis is singular or not primal feasible.
+bool warm(Simplex& S, const LP& lp) {
+  int n = lp.n, m = lp.m;
+  if ((int)lp.cstat0.size() != n || (int)lp.rstat0.size() != m) return false;
+  auto st = [&](int j) { return j < n ? lp.cstat0[j] : lp.rstat0[j - n]; };
+  for (int j = 0; j < n + m; j++) {
+    if (st(j) == BS_BASIC) continue;
+    double v = st(j) == BS_UPPER ? S.hi[j] : st(j) == BS_LOWER ? S.lo[j] : 0;
+    S.x[j] = std::isfinite(v) ? v : std::isfinite(S.lo[j]) ? S.lo[j] : std::isfinite(S.hi[j]) ? S.hi[j] : 0;
+  }
+  for (int j = 0; j < n + m; j++) {
+    if (st(j) != BS_BASIC) continue;
+    int r = -1;
+    for (int i = 0; i < m; i++)
+      if (S.head[i] >= n + m && std::fabs(S.T[i][j]) > 1e-9 && (r < 0 || std::fabs(S.T[i][j]) > std::fabs(S.T[r][j]))) r = i;
+    if (r < 0) return false;
+    S.x[S.head[r]] = 0;
+    S.pivot(r, j);
+  }
+  S.basics();
+  for (int i = 0; i < m; i++) {
+    int b = S.head[i];
+    if (S.x[b] < S.lo[b] - FEAS || S.x[b] > (b >= n + m ? 0 : S.hi[b]) + FEAS) return false;   // artificials at 0
+  }
+  return true;
+}
+
 // The row duals and reduced costs of x: d = grad - A'y.
 void duals(const LP& lp, LPSol& s, const std::vector<double>& grad) {
   s.d = grad;
@@ -125,7 +153,13 @@ void solveLP(const LP& lp, LPSol& s, long itLimit, const IterHook& hook) {
   S.cost.assign(S.N, 0.0);
   for (int i = 0; i < m; i++) S.cost[n + m + i] = 1;
   s = LPSol();
-  int st = S.run(itLimit, hook);
+  bool warmed = false;    // a starting basis given: phase 1 is not needed when it is feasible
+  if (!lp.cstat0.empty()) {
+    Simplex cold = S;
+    warmed = warm(S, lp);
+    if (!warmed) S = cold;
+  }
+  int st = warmed ? (int)LP_OPTIMAL : S.run(itLimit, hook);
   s.phase1 = S.iters;
   if (st != LP_OPTIMAL) {
     s.status = st;

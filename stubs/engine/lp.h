@@ -12,6 +12,7 @@ struct LP {
   std::vector<double> c, lo, hi, rlo, rhi;
   std::vector<std::vector<double>> Q;   // n x n symmetric, or empty for a linear objective
   double c0 = 0;
+  std::vector<int> cstat0, rstat0;      // a starting basis (statuses by column and row), or empty
   void addRow(const std::vector<double>& a, double l, double u) {
     A.push_back(a);
     rlo.push_back(l);
@@ -21,8 +22,8 @@ struct LP {
 };
 
 enum LpStatus { LP_OPTIMAL, LP_INFEASIBLE, LP_UNBOUNDED, LP_ITLIM, LP_ABORTED };
-// Basis statuses, in the order of IloSelvato::BasisStatus.
-enum { BS_NONE, BS_BASIC, BS_LOWER, BS_UPPER, BS_FREE };
+// Basis statuses: the values the managed Selvato.BasisStatus hard-codes.
+enum { BS_NONE = -1, BS_LOWER = 0, BS_BASIC = 1, BS_UPPER = 2, BS_FREE = 3 };
 
 struct LPSol {
   int status = LP_INFEASIBLE;

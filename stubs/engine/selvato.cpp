@@ -168,13 +168,13 @@ double Selvato::param(int id) const {
     case PRM_EPAGAP: return 1e-6;
     case PRM_POOLGAP: case PRM_POOLAGAP: return 1e75;
     case PRM_POPULATELIM: return 20;
-    default: return 0;
+    default: return prmDefault(id);
   }
 }
 
 // ---- the search ----------------------------------------------------------------------------------
 namespace {
-const double INTTOL = 1e-6;
+double INTTOL = 1e-6;   // the integrality tolerance of the current search (EpInt)
 
 struct Search {
   Selvato& s;
@@ -221,7 +221,7 @@ struct Search {
       if (nd.lo[j] > nd.hi[j] + 1e-9) return sol.status = LP_INFEASIBLE;
     for (;;) {
       LP lp = nodeLP(nd);
-      long left = (long)s.param(PRM_ITLIM) - s.iters;
+      long left = s.iterBudget();
       long base = s.iters;
       solveRelaxation(lp, sol, left, [&](long it) {
         if (s.aborted()) return false;
@@ -326,6 +326,9 @@ static const char* statusName(int st) {
     case SS_INFORUNBD: return "InfOrUnbd";
     case SS_ABORTUSER: return "AbortUser";
     case SS_ABORTITLIM: return "AbortItLim";
+    case SS_ABORTTIMELIM: return "AbortTimeLim";
+    case SS_ABORTDETTIMELIM: return "AbortDetTimeLim";
+    case SS_SOLLIM: return "SolLim";
     case SS_NODELIMFEAS: return "NodeLimFeas";
     case SS_NODELIMINFEAS: return "NodeLimInfeas";
     case SS_POPULATESOLLIM: return "PopulateSolLim";
@@ -351,10 +354,12 @@ bool Selvato::run(bool populating) {
   }
   Problem& p = pb;
   bool mip = p.isMIP();
+  INTTOL = param(PRM_EPINT);
+  startFrom(*this, p);
   o() << "Selvato (stand-in): " << (int)p.cols.size() << " columns, " << p.lp.m << " rows, " << p.nnz << " nonzeros"
       << (p.lp.Q.empty() ? "" : ", quadratic objective") << "\n";
   Search S(*this);
-  double inc = INFINITY, tolPruned = INFINITY;
+  double inc = mip && !populating ? cutoff() : INFINITY, tolPruned = INFINITY;
   std::vector<double> incX;
   LPSol incLP;
   bool rootUnbounded = false;
@@ -427,6 +432,7 @@ bool Selvato::run(bool populating) {
   while (!stack.empty()) {
     if (aborted()) { stop = SS_ABORTUSER; break; }
     if (mip && nodes >= nodeLim) { stop = SS_NODELIMFEAS; break; }
+    if (mip && !populating && found >= param(PRM_INTSOLLIM)) { stop = SS_SOLLIM; break; }
     if (populating && found >= popLim) { stop = SS_POPULATESOLLIM; break; }
     BBNode nd = stack.back();
     stack.pop_back();
@@ -441,7 +447,7 @@ bool Selvato::run(bool populating) {
     LPSol sol;
     int st = S.solveNode(nd, sol, true);
     if (st == LP_ABORTED) { stop = SS_ABORTUSER; break; }
-    if (st == LP_ITLIM) { stop = SS_ABORTITLIM; break; }
+    if (st == LP_ITLIM) { stop = limitStatus(); break; }
     if (st == LP_UNBOUNDED && nd.id == 0) rootUnbounded = true;
     if (st != LP_OPTIMAL) continue;
     for (SelvatoHooks* h : hooks) h->nodeSolved(*this, nd, sol);
@@ -737,16 +743,6 @@ API int CSharp_IloSelvato_getNiterations(P s) { return (int)SV(s)->iters; }
 API int CSharp_IloSelvato_getNphaseOneIterations(P s) { return (int)SV(s)->phase1; }
 API int CSharp_IloSelvato_getNnodes(P s) { return (int)SV(s)->nodes; }
 API int CSharp_IloSelvato_getNnodesLeft(P s) { return (int)SV(s)->nodesLeft; }
-
-// parameters
-API void CSharp_IloSelvato_setIntParam(P s, int id, int v) { SV(s)->prm[id] = v; }
-API void CSharp_IloSelvato_setLongParam(P s, int id, long v) { SV(s)->prm[id] = (double)v; }
-API void CSharp_IloSelvato_setNumParam(P s, int id, double v) { SV(s)->prm[id] = v; }
-API void CSharp_IloSelvato_setBoolParam(P s, int id, Bool v) { SV(s)->prm[id] = v != 0; }
-API int CSharp_IloSelvato_getIntParam(P s, int id) { return (int)SV(s)->param(id); }
-API long CSharp_IloSelvato_getLongParam(P s, int id) { return (long)SV(s)->param(id); }
-API double CSharp_IloSelvato_getNumParam(P s, int id) { return SV(s)->param(id); }
-API Bool CSharp_IloSelvato_getBoolParam(P s, int id) { return SV(s)->param(id) != 0; }
 
 // priorities and branch directions
 static void eachVar(P vars, P vals, const std::function<void(Node*, double)>& f) {

@@ -9,13 +9,18 @@
 enum {
   SS_UNKNOWN = 0, SS_OPTIMAL = 1, SS_UNBOUNDED = 2, SS_INFEASIBLE = 3, SS_INFORUNBD = 4, SS_ABORTITLIM = 10,
   SS_ABORTUSER = 13, SS_OPTIMALTOL = 102, SS_NODELIMFEAS = 105, SS_NODELIMINFEAS = 106,
-  SS_POPULATESOLLIM = 128, SS_OPTIMALPOPULATEDTOL = 130
+  SS_POPULATESOLLIM = 128, SS_OPTIMALPOPULATEDTOL = 130,
+  SS_ABORTTIMELIM = 11, SS_ABORTDETTIMELIM = 25, SS_SOLLIM = 104, SS_CONFLICTFEASIBLE = 30, SS_CONFLICTMINIMAL = 31
 };
 // Parameter ids (likewise).
 enum {
   PRM_ITLIM = 1020, PRM_BRDIR = 2001, PRM_EPAGAP = 2008, PRM_EPGAP = 2009, PRM_NODELIM = 2017,
-  PRM_POOLCAPACITY = 2103, PRM_POOLREPLACE = 2104, PRM_POOLGAP = 2105, PRM_POOLAGAP = 2106, PRM_POPULATELIM = 2108
+  PRM_POOLCAPACITY = 2103, PRM_POOLREPLACE = 2104, PRM_POOLGAP = 2105, PRM_POOLAGAP = 2106, PRM_POPULATELIM = 2108,
+  PRM_ADVIND = 1001, PRM_TILIM = 1039, PRM_DETTILIM = 1127, PRM_CUTLO = 2006, PRM_CUTUP = 2007, PRM_EPINT = 2010,
+  PRM_INTSOLLIM = 2015, PRM_FEASOPTMODE = 1084
 };
+// The default of a parameter (selvato_params.cpp).
+double prmDefault(int id);
 // Variable kinds in a Problem.
 enum { K_INT = 0, K_FLOAT = 1, K_BOOL = 2 };
 
@@ -91,8 +96,16 @@ struct Selvato : Algo {
   std::vector<Start> starts;
   Aborter* aborter = nullptr;
   std::vector<SelvatoHooks*> hooks;
+  // selvato_analysis.cpp: a starting basis for the next LP solve (by column and row), and the last
+  // refined conflict (each candidate with its ConflictStatus).
+  std::map<Node*, int> startCstat, startRstat;
+  std::vector<std::pair<Node*, int>> conflict;
+  bool refined = false;
 
   double param(int id) const;
+  long iterBudget() const;            // simplex iterations left under the iteration and (work unit) time limits
+  int limitStatus() const;            // the status of the limit reached
+  double cutoff() const;
   bool build(Problem& p);             // from the model; false (error reported) when it can't be solved
   bool solve() override;
   bool populate();
@@ -103,3 +116,5 @@ struct Selvato : Algo {
 };
 
 Selvato* SV(P p);
+// Before a solve: the starting basis given (selvato_analysis.cpp).
+void startFrom(Selvato& s, Problem& p);

@@ -697,7 +697,9 @@ namespace ILOG.OPL
         public virtual double DualFarkas(ILOG.Concert.IConstraint[] rng, double[] y)
         {
             ILOG.Concert.Cppimpl.IloNumArray numArray = ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloNumArray(getEnvImpl(), y);
-            return getSelvatoImpl().dualFarkas(ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloConstraintArray(getEnvImpl(), rng, 0, rng.Length), numArray);
+            double proof = getSelvatoImpl().dualFarkas(ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloConstraintArray(getEnvImpl(), rng, 0, rng.Length), numArray);
+            ILOG.Concert.Cppimpl.IloConcertUtils.CopyFromCppIloNumArray(numArray, y);
+            return proof;
         }
 
         public void EndModel()
