@@ -122,7 +122,7 @@ namespace IlogTests
             Assert.True(s.Nnodes > 1);
             Assert.InRange(s.IncumbentNode, 0, s.Nnodes - 1);
             Assert.ThrowsAny<IloException>(() => s.GetDual(cap));        // no duals for a MIP ...
-            s.SolveFixed();                                           // ... until the integers are fixed
+            Assert.True(s.SolveFixed());                              // ... until the integers are fixed
             Assert.Equal(1, s.GetDual(cap), 6);
             Assert.Equal(12, s.ObjValue, 6);
 

@@ -58,21 +58,23 @@ public bool Solve(Selvato.Goal goal) {
 
 
 public virtual bool SolveFixed() {
+    bool _wrapFixed = false;
     try {
-        getExtractedSelvatoImpl().solveFixed();
+        _wrapFixed = getExtractedSelvatoImpl().solveFixed();
         } catch ( Selvato.CallbackRethrowException _wrap14 ) {
         _wrap14.rethrowException();
         }
-    return false;
+    return _wrapFixed;
 }
 
 public virtual bool SolveFixed(int soln) {
+    bool _wrapFixed = false;
     try {
-        getExtractedSelvatoImpl().solveFixed(soln);
+        _wrapFixed = getExtractedSelvatoImpl().solveFixed(soln);
         } catch ( Selvato.CallbackRethrowException _wrap15 ) {
         _wrap15.rethrowException();
         }
-    return false;
+    return _wrapFixed;
 }
 
 [System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never) ]
