@@ -926,3 +926,6 @@ API P CSharp_IloSelvato_use__SWIG_0(P s, P a) {
   SV(s)->aborter = (Aborter*)a;
   return a;
 }
+
+// The licence server always refuses: no key is valid for the stand-in.
+API int CSharp_CPXRegisterLicense(const char*, int) { return 1; }

@@ -367,5 +367,11 @@ namespace IlogTests
             Assert.Equal(len, log.ToString().Length);
             s.End();
         }
-    }
+    
+        [Fact]
+        public void S20_LicenceRefused()
+        {
+            Assert.Throws<IloException>(() => Selvato.RegisterLicense("any key", 1234));
+        }
+}
 }
