@@ -1,9 +1,11 @@
 using System;
+using System.IO;
 using ILOG.Concert;
 using ILOG.CP;
 using ILOG.OPL;
 
-// A caller of the library: a small integer model solved with CP, and a small LP solved with Selvato.
+// A caller of the library: a small integer model solved with CP, a small LP solved with Selvato,
+// and a model in the modeling language run with its data (mix.mod, mix.dat).
 class Program
 {
     static void Main()
@@ -37,5 +39,23 @@ class Program
         else
             Console.WriteLine("LP: no solution");
         lp.End();
+
+        OplFactory.DebugModeWarning = false;
+        OplFactory factory = new OplFactory();
+        OplErrorHandler handler = factory.CreateOplErrorHandler(Console.Out);
+        OplSettings settings = factory.CreateOplSettings(handler);
+        OplModelDefinition definition = factory.CreateOplModelDefinition(factory.CreateOplModelSource(Path.Combine(AppContext.BaseDirectory, "mix.mod")), settings);
+        Selvato selvato = factory.CreateSelvato();
+        OplModel model = factory.CreateOplModel(definition, selvato);
+        model.AddDataSource(factory.CreateOplDataSource(Path.Combine(AppContext.BaseDirectory, "mix.dat")));
+        model.Generate();
+        if (selvato.Solve())
+        {
+            model.PostProcess();
+            model.PrintSolution(Console.Out);
+        }
+        else
+            Console.WriteLine("OPL: no solution");
+        factory.End();
     }
 }
