@@ -11,6 +11,9 @@ bool cpStop(CPSolver* cp);              // a search limit is reached (until the 
 void cpFailed(CPSolver* cp, Node* ct);  // ct failed: explained when asked (ExplainFailure)
 void cpSearchEnd(CPSolver* cp);         // a search ended: solve time; status under a limit
 unsigned cpRandom(CPSolver* cp);        // the solver's seeded random generator
+// Text of modeling objects in the modeling language's syntax; a model as text (model files, conflicts).
+std::string cpText(Node* n);
+void cpWriteModel(OStream& o, const std::vector<Node*>& vars, Node* objective, const std::vector<Node*>& cts);
 
 // ---- search strategies (search phases, choosers, selectors, evaluators) --------------------------
 enum EvalKind {

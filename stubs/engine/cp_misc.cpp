@@ -364,6 +364,20 @@ static std::string text(Node* n) {
   return s + ")";
 }
 static std::string labelled(Node* c) { return (c->name.empty() ? "" : c->name + ": ") + text(c); }
+std::string cpText(Node* n) { return text(n); }
+// Variables, an objective (may be null) and constraints, in the modeling language's syntax.
+void cpWriteModel(OStream& o, const std::vector<Node*>& vars, Node* objective, const std::vector<Node*>& cts) {
+  for (Node* v : vars) {
+    if (v->op != VAR) continue;
+    o << "dvar " << (v->type == 2 ? "boolean " : v->type == 1 ? "float " : "int ") << varName(v);
+    if (v->type != 2 && !(std::isinf(v->lb) && std::isinf(v->ub))) o << " in " << fmtNum(v->lb) << ".." << fmtNum(v->ub);
+    o << ";\n";
+  }
+  if (objective) o << (objective->flag == 1 ? "maximize " : "minimize ") << text(objective->expr()) << ";\n";
+  o << "subject to {\n";
+  for (Node* c : cts) o << "  " << labelled(c) << ";\n";
+  o << "}\n";
+}
 
 // ---- failure explanations ----------------------------------------------------------------------
 void cpFailed(CPSolver* cp, Node* ct) {
@@ -497,16 +511,9 @@ API void CSharp_IloCP_exportConflict(P cp, P s) {
   o << "// Conflict of " << (C(cp)->model && !C(cp)->model->name.empty() ? C(cp)->model->name : std::string("the model"))
     << (m->conflictFound ? "" : ": none, the model is feasible") << "\nusing CP;\n";
   if (!m->conflictFound) return;
-  for (Node* v : m->conflictVars) {
-    if (v->op != VAR) continue;
-    o << "dvar " << (v->type == 2 ? "boolean " : v->type == 1 ? "float " : "int ") << varName(v);
-    if (v->type != 2) o << " in " << fmtNum(v->lb) << ".." << fmtNum(v->ub);
-    o << ";\n";
-  }
-  o << "subject to {\n";
-  for (int st : {CONFLICT_MEMBER, CONFLICT_POSSIBLE})
-    for (Node* c : withStatus(m, st)) o << "  " << labelled(c) << ";\n";
-  o << "}\n";
+  std::vector<Node*> cts = withStatus(m, CONFLICT_MEMBER), possible = withStatus(m, CONFLICT_POSSIBLE);
+  cts.insert(cts.end(), possible.begin(), possible.end());
+  cpWriteModel(o, m->conflictVars, nullptr, cts);
 }
 
 // ---- KPIs --------------------------------------------------------------------------------------
