@@ -1,8 +1,10 @@
 // Stand-in for the native engine (not the real engine): a dense bounded-variable primal simplex
-// (phase 1 on artificial variables, Bland's rule) and an exact active-set search for small convex
-// quadratic programs.
+// (phase 1 on artificial variables, Bland's rule; or a feasible starting basis given) and an exact
+// active-set search for small convex quadratic programs.
 #include "lp.h"
 #include "engine.h"
+
+IterState g_iterState;
 
 namespace {
 const double EPS = 1e-9, FEAS = 1e-7;
@@ -13,6 +15,7 @@ struct Simplex {
   std::vector<double> lo, hi, x, cost, sgn;
   std::vector<int> head, pos;             // basic column of each row; row of a column (-1: nonbasic)
   long iters = 0;
+  const LP* lp = nullptr;
 
   void basics() {
     for (int i = 0; i < m; i++) {
@@ -52,7 +55,7 @@ struct Simplex {
       }
       if (q < 0) return LP_OPTIMAL;
       if (iters >= limit) return LP_ITLIM;
-      if (hook && !hook(iters)) return LP_ABORTED;
+      if (hook && (note(), !hook(iters))) return LP_ABORTED;
       iters++;
       double t = hi[q] - lo[q];
       int r = -1;
@@ -76,6 +79,19 @@ struct Simplex {
       pivot(r, q);
     }
   }
+  // Records the state the hook sees.
+  void note() const {
+    IterState& st = g_iterState;
+    st = IterState();
+    st.obj = lp->c0;
+    for (int j = 0; j < n; j++) st.obj += lp->c[j] * x[j];
+    for (int i = 0; i < m; i++) st.infeas += x[n + m + i];
+    for (int j = 0; j < N; j++) {
+      if (pos[j] >= 0) continue;
+      double d = reduced(j);
+      if ((d < -EPS && x[j] < hi[j] - EPS) || (d > EPS && x[j] > lo[j] + EPS)) st.dualInfeas += std::fabs(d);
+    }
+  }
   int status(int j) const {
     if (pos[j] >= 0) return BS_BASIC;
     if (x[j] == lo[j]) return BS_LOWER;
@@ -83,6 +99,34 @@ struct Simplex {
     return BS_FREE;
   }
 };
+
+// Starts from the basis lp gives: nonbasic columns at the bound their status names, the basic ones
+// pivoted in for the artificials; false when that basis is singular or not primal feasible.
+bool warm(Simplex& S, const LP& lp) {
+  int n = lp.n, m = lp.m;
+  if ((int)lp.cstat0.size() != n || (int)lp.rstat0.size() != m) return false;
+  auto st = [&](int j) { return j < n ? lp.cstat0[j] : lp.rstat0[j - n]; };
+  for (int j = 0; j < n + m; j++) {
+    if (st(j) == BS_BASIC) continue;
+    double v = st(j) == BS_UPPER ? S.hi[j] : st(j) == BS_LOWER ? S.lo[j] : 0;
+    S.x[j] = std::isfinite(v) ? v : std::isfinite(S.lo[j]) ? S.lo[j] : std::isfinite(S.hi[j]) ? S.hi[j] : 0;
+  }
+  for (int j = 0; j < n + m; j++) {
+    if (st(j) != BS_BASIC) continue;
+    int r = -1;
+    for (int i = 0; i < m; i++)
+      if (S.head[i] >= n + m && std::fabs(S.T[i][j]) > 1e-9 && (r < 0 || std::fabs(S.T[i][j]) > std::fabs(S.T[r][j]))) r = i;
+    if (r < 0) return false;
+    S.x[S.head[r]] = 0;
+    S.pivot(r, j);
+  }
+  S.basics();
+  for (int i = 0; i < m; i++) {
+    int b = S.head[i];
+    if (S.x[b] < S.lo[b] - FEAS || S.x[b] > (b >= n + m ? 0 : S.hi[b]) + FEAS) return false;   // artificials at 0
+  }
+  return true;
+}
 
 // The row duals and reduced costs of x: d = grad - A'y.
 void duals(const LP& lp, LPSol& s, const std::vector<double>& grad) {
@@ -94,6 +138,7 @@ void duals(const LP& lp, LPSol& s, const std::vector<double>& grad) {
 
 void solveLP(const LP& lp, LPSol& s, long itLimit, const IterHook& hook) {
   Simplex S;
+  S.lp = &lp;
   int n = lp.n, m = lp.m;
   S.n = n, S.m = m, S.N = n + 2 * m;
   S.lo = lp.lo, S.hi = lp.hi;
@@ -125,7 +170,13 @@ void solveLP(const LP& lp, LPSol& s, long itLimit, const IterHook& hook) {
   S.cost.assign(S.N, 0.0);
   for (int i = 0; i < m; i++) S.cost[n + m + i] = 1;
   s = LPSol();
-  int st = S.run(itLimit, hook);
+  bool warmed = false;    // a starting basis given: phase 1 is not needed when it is feasible
+  if (!lp.cstat0.empty()) {
+    Simplex cold = S;
+    warmed = warm(S, lp);
+    if (!warmed) S = cold;
+  }
+  int st = warmed ? (int)LP_OPTIMAL : S.run(itLimit, hook);
   s.phase1 = S.iters;
   if (st != LP_OPTIMAL) {
     s.status = st;

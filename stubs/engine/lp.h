@@ -12,6 +12,7 @@ struct LP {
   std::vector<double> c, lo, hi, rlo, rhi;
   std::vector<std::vector<double>> Q;   // n x n symmetric, or empty for a linear objective
   double c0 = 0;
+  std::vector<int> cstat0, rstat0;      // a starting basis (statuses by column and row), or empty
   void addRow(const std::vector<double>& a, double l, double u) {
     A.push_back(a);
     rlo.push_back(l);
@@ -21,8 +22,8 @@ struct LP {
 };
 
 enum LpStatus { LP_OPTIMAL, LP_INFEASIBLE, LP_UNBOUNDED, LP_ITLIM, LP_ABORTED };
-// Basis statuses, in the order of IloSelvato::BasisStatus.
-enum { BS_NONE, BS_BASIC, BS_LOWER, BS_UPPER, BS_FREE };
+// Basis statuses: the values the managed Selvato.BasisStatus hard-codes.
+enum { BS_NONE = -1, BS_LOWER = 0, BS_BASIC = 1, BS_UPPER = 2, BS_FREE = 3 };
 
 struct LPSol {
   int status = LP_INFEASIBLE;
@@ -36,6 +37,12 @@ struct LPSol {
 
 // Called before each simplex iteration with the iteration count; false stops the solve (LP_ABORTED).
 typedef std::function<bool(long)> IterHook;
+// The simplex's state when it last called the hook: objective (minimized form), sum of the
+// primal infeasibilities, sum of the reduced costs of the wrong sign.
+struct IterState {
+  double obj = 0, infeas = 0, dualInfeas = 0;
+};
+extern IterState g_iterState;
 void solveLP(const LP& lp, LPSol& s, long itLimit, const IterHook& hook);
 // Exact for convex Q on small models; reports a non-convex Q through iloError.
 void solveQP(const LP& lp, LPSol& s, long itLimit, const IterHook& hook);

@@ -47,31 +47,34 @@ public virtual bool Solve() {
      }
 
 public bool Solve(Selvato.Goal goal) {
+    bool _wrap19 = false;
     try {
-        getExtractedSelvatoImpl().solve(goal.getCppHandle(this));
+        _wrap19 = getExtractedSelvatoImpl().solve(goal.getCppHandle(this));
         } catch ( Selvato.CallbackRethrowException _wrap20 ) {
         _wrap20.rethrowException();
         }
-    return false;
+    return _wrap19;
 }
 
 
 public virtual bool SolveFixed() {
+    bool _wrapFixed = false;
     try {
-        getExtractedSelvatoImpl().solveFixed();
+        _wrapFixed = getExtractedSelvatoImpl().solveFixed();
         } catch ( Selvato.CallbackRethrowException _wrap14 ) {
         _wrap14.rethrowException();
         }
-    return false;
+    return _wrapFixed;
 }
 
 public virtual bool SolveFixed(int soln) {
+    bool _wrapFixed = false;
     try {
-        getExtractedSelvatoImpl().solveFixed(soln);
+        _wrapFixed = getExtractedSelvatoImpl().solveFixed(soln);
         } catch ( Selvato.CallbackRethrowException _wrap15 ) {
         _wrap15.rethrowException();
         }
-    return false;
+    return _wrapFixed;
 }
 
 [System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never) ]
