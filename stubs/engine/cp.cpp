@@ -224,6 +224,7 @@ bool CPSolver::run() {
 }
 
 bool CPSolver::solve() {
+  SolveScope scope(this);
   searching = false;
   if (!model || !prepare()) {
     status = ST_ERROR;

@@ -9,6 +9,7 @@
 #include <cstdio>
 #include <cstdlib>
 #include <cstring>
+#include <functional>
 #include <map>
 #include <set>
 #include <string>
@@ -173,6 +174,7 @@ struct Algo : Obj {
   std::map<Node*, double> sol;      // variable values of the last solution
   double obj = 0;                   // objective value of the last solution
   bool hasSol = false;
+  std::function<void(bool)> onSolve;  // called as each solve begins (true) and ends (false): the OPL profiler
   OStream& o() { return out ? *out : *env->out; }
   OStream& w() { return warn ? *warn : *env->warning; }
   OStream& e() { return err ? *err : *env->error; }
@@ -181,6 +183,12 @@ struct Algo : Obj {
   virtual void end() {}
   // The value of an expression at the last solution.
   virtual double value(Node* n);
+};
+// Calls an algorithm's onSolve around a solve.
+struct SolveScope {
+  Algo* a;
+  explicit SolveScope(Algo* x) : a(x) { if (a->onSolve) a->onSolve(true); }
+  ~SolveScope() { if (a->onSolve) a->onSolve(false); }
 };
 // An IloSolution: the variables added to it and the values stored in it.
 struct Sol : Obj {

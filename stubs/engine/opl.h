@@ -119,6 +119,7 @@ struct OModelDef : Obj {
   OScript main;
   OSettings* settings = nullptr;
   OHandler* handler = nullptr;
+  std::vector<Obj*> defs;    // element definitions (opl_analysis.cpp), made at the first query
   const ODecl* decl(const std::string& name) const;
 };
 // Reads a model text in the subset; throws OplFail on the first error.
@@ -166,8 +167,10 @@ struct OHandler : Obj {
   // Reports a message; returns what a custom handler answered (true for the default one).
   bool report(int severity, const std::string& msg, const std::string& source, int line);
 };
+struct OProfiler;
 struct OSettings : Obj {
   OHandler* handler = nullptr;
+  OProfiler* profiler = nullptr;
   std::map<std::string, long> ints;    // flags and display settings by name
   long get(const std::string& k, long dflt) const {
     auto it = ints.find(k);
@@ -249,3 +252,13 @@ typedef std::map<std::string, OVal> Scope;
 OVal evalEx(OModel* m, Ex* e, Scope& sc, bool values = false);
 // Runs script statements (execute blocks, main). Throws OplFail.
 void runScript(OModel* m, const OScript& s);
+
+// ---- profiling (opl_analysis.cpp) ------------------------------------------------------------------
+// Times a section of the profiler of settings s (if it has one) while it lives.
+struct ProfScope {
+  OProfiler* p;
+  ProfScope(OSettings* s, const char* name);
+  ~ProfScope();
+};
+// Times the solves of the model's engine in the profiler of its settings.
+void profileSolves(OModel* m);

@@ -132,6 +132,7 @@ static P newDefinition(P src, OSettings* settings, OHandler* handler) {
   d->settings = settings;
   d->handler = handler ? handler : settings ? settings->handler : nullptr;
   try {
+    ProfScope ps(settings, "parse");
     d->text = sourceText(s);
     parseModel(d);
   } catch (OplFail& f) {

@@ -357,6 +357,7 @@ int OElem::elementType() const {
 
 void OModel::generate() {
   if (generated) throw OplFail{"the model is already generated", def->source, 0};
+  ProfScope ps(settings, "generate");
   Env* env = outer->env;
   elems.clear();
   order.clear();
@@ -512,12 +513,17 @@ void OModel::generate() {
     }
     sc.erase(c.var);
   }
-  if (algo) algo->extract(outer);
+  if (algo) {
+    ProfScope pe(settings, "extract");
+    algo->extract(outer);
+    profileSolves(this);
+  }
   generated = true;
 }
 
 void OModel::postProcess() {
   if (!generated) throw OplFail{"the model is not generated", def->source, 0};
+  ProfScope ps(settings, "post-process");
   for (const OScript& s : def->execs) runScript(this, s);
   publishCustom(this);
 }

@@ -578,6 +578,7 @@ bool Selvato::run(bool populating) {
 }
 
 bool Selvato::solve() {
+  SolveScope scope(this);
   pool.clear();
   poolReplaced = 0;
   return run(false);
