@@ -116,6 +116,7 @@ API P CSharp_new_OplModelDefinition__SWIG_0(P src, P settings) {
   d->settings = (OSettings*)settings;
   d->handler = d->settings ? d->settings->handler : nullptr;
   try {
+    ProfScope ps(settings, "parse");
     d->text = sourceText(s);
     parseModel(d);
   } catch (OplFail& f) {
