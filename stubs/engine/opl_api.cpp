@@ -116,7 +116,7 @@ API P CSharp_new_OplModelDefinition__SWIG_0(P src, P settings) {
   d->settings = (OSettings*)settings;
   d->handler = d->settings ? d->settings->handler : nullptr;
   try {
-    ProfScope ps(settings, "parse");
+    ProfScope ps(d->settings, "parse");
     d->text = sourceText(s);
     parseModel(d);
   } catch (OplFail& f) {
@@ -151,6 +151,7 @@ API P CSharp_new_OplModel__SWIG_0(P def, P algo) { return newModel(def, algo, fa
 API P CSharp_new_OplModel__SWIG_4(P def, P algo) { return newModel(def, algo, true); }
 NODELETE(OplModel)
 API P CSharp_OplModel_getSettings(P m) { return M(m)->settings; }
+API P CSharp_OplModel_getModelDefinition(P m) { return M(m)->def; }
 API void CSharp_OplModel_AddDataSource(P m, P s) { M(m)->sources.push_back((OSource*)s); }
 API Bool CSharp_OplModel_cppHasSelvato(P m) { return M(m)->algo && !M(m)->isCP; }
 API Bool CSharp_OplModel_cppHasCP(P m) { return M(m)->algo && M(m)->isCP; }
