@@ -98,6 +98,7 @@ struct OScript {
 };
 struct OHandler;
 struct OSettings;
+struct OCallback;   // publishers, label callbacks, resource resolvers, decision-expression callbacks
 // A read failure: the message and where it was found.
 struct OplFail {
   std::string msg, source;
@@ -152,8 +153,12 @@ struct OSource : Obj {
   std::map<std::string, OElem*> elems;   // data given by elements or by the data handler
 };
 void parseDat(OSource* s);
-// The text of a source: its file, or its stream read once. Throws OplFail.
-std::string sourceText(OSource* s);
+// The text of a source: its file, or its stream read once. Throws OplFail. A file goes through the
+// resource resolver of st, if any; from is the file that names it ("" for a model).
+std::string sourceText(OSource* s, OSettings* st = nullptr, const std::string& from = "");
+// Asks a resource resolver for a file: true when it gave a stream (its text is put in text);
+// otherwise path is the file to read.
+bool resolveFile(OCallback* r, const std::string& from, const std::string& name, std::string& text, std::string& path);
 
 // ---- errors, settings ------------------------------------------------------------------------------
 struct OMsg : Obj { std::string id, text; };
@@ -168,6 +173,7 @@ struct OHandler : Obj {
 };
 struct OSettings : Obj {
   OHandler* handler = nullptr;
+  OCallback* resolver = nullptr;      // the resource resolver
   std::map<std::string, long> ints;    // flags and display settings by name
   long get(const std::string& k, long dflt) const {
     auto it = ints.find(k);
@@ -201,6 +207,8 @@ struct OModel : Obj {
   std::map<std::string, OCustom*> handlers;   // custom data handlers by id
   struct Publish { OCustom* h; std::string conn, name, spec, src; int line; };
   std::vector<Publish> publish;       // NAME to CONN("spec") statements, done at PostProcess
+  std::vector<OCallback*> publishers; // result publishers, called after PostProcess
+  OCallback* labels = nullptr;        // the label callback of the generation under way
   OHandler* handler() const { return settings && settings->handler ? settings->handler : def->handler; }
   OElem* elem(const std::string& name) const {
     auto it = elems.find(name);
@@ -238,6 +246,10 @@ struct OCustom : Obj {
 // handler statements of a .dat. Puts the data they give into s->elems. Throws OplFail.
 void readCustom(OModel* m, OSource* s);
 void publishCustom(OModel* m);
+// Calls the result publishers of a model (throws OplFail), and the label callback of a generation
+// for a labelled constraint.
+void publishResults(OModel* m);
+void labelled(OModel* m, const std::string& label, Node* ct, bool inForAll);
 // A value as .dat text.
 std::string datText(const OVal& v);
 OVal copyVal(Env* e, const OVal& v);

@@ -102,12 +102,14 @@ static OSource* newSource(P env, const char* name, P in, bool file) {
   s->fromFile = file;
   return s;
 }
-std::string sourceText(OSource* s) {
+std::string sourceText(OSource* s, OSettings* st, const std::string& from) {
   if (s->loaded) return s->text;
   s->loaded = true;
   if (s->fromFile) {
-    std::ifstream f(s->source, std::ios::binary);
-    if (!f) throw OplFail{"cannot open file '" + s->source + "'", "", 0};
+    std::string path = s->source;
+    if (st && st->resolver && resolveFile(st->resolver, from, s->source, s->text, path)) return s->text;
+    std::ifstream f(path, std::ios::binary);
+    if (!f) throw OplFail{"cannot open file '" + path + "'", "", 0};
     std::stringstream b;
     b << f.rdbuf();
     s->text = b.str();
@@ -132,7 +134,7 @@ static P newDefinition(P src, OSettings* settings, OHandler* handler) {
   d->settings = settings;
   d->handler = handler ? handler : settings ? settings->handler : nullptr;
   try {
-    d->text = sourceText(s);
+    d->text = sourceText(s, settings);
     parseModel(d);
   } catch (OplFail& f) {
     if (f.source.empty()) f.source = d->source;

@@ -367,7 +367,7 @@ void OModel::generate() {
   for (OSource* s : sources) {
     if ((s->fromFile || s->in) && !s->parsed) {
       s->parsed = true;
-      s->text = sourceText(s);
+      s->text = sourceText(s, settings, def->source);
       parseDat(s);
     }
     readCustom(this, s);
@@ -483,6 +483,7 @@ void OModel::generate() {
       OVal v = evalEx(this, c.rel, sc);
       v.node->name = name;
       outer->k.push_back(v.node);
+      if (!c.label.empty()) labelled(this, c.label, v.node, c.over != nullptr);
       return v;
     };
     if (!c.over) {
@@ -520,6 +521,7 @@ void OModel::postProcess() {
   if (!generated) throw OplFail{"the model is not generated", def->source, 0};
   for (const OScript& s : def->execs) runScript(this, s);
   publishCustom(this);
+  publishResults(this);
 }
 
 void OModel::printSolution(OStream& o) {

@@ -47,15 +47,15 @@ namespace ILOG.OPL {
 
         public abstract string GetCustomResultPublisherName();
 
-        private OplElement GetElement(string name) {
+        protected OplElement GetElement(string name) {
             return wrapper.getElement( name );
         }
 
-        private OplModel Model {
+        protected OplModel Model {
             get { return wrapper.getOplModel(); }
         }
 
-        private OplErrorHandler ErrorHandler {
+        protected OplErrorHandler ErrorHandler {
             get { return wrapper.getErrorHandler(); }
         }
     }

@@ -9,6 +9,20 @@ public class OplDecisionExprSolutionCallbackWrapper : OplDecisionExprSolutionCal
   [EditorBrowsable(EditorBrowsableState.Never)]
    public OplDecisionExprSolutionCallbackWrapper(IntPtr cPtr, bool cMemoryOwn) : base(opl_lang_wrapPINVOKE.OplDecisionExprSolutionCallbackWrapperUpcast(cPtr), cMemoryOwn) {
     swigCPtr = cPtr;
+    opl_lang_wrap.initDirector_OplDecisionExprSolutionCallbackWrapper.ToString();
+    initCppCallback();
+  }
+
+  private System.Runtime.InteropServices.GCHandle _thisHandle;
+
+  private void initCppCallback() {
+    _thisHandle = System.Runtime.InteropServices.GCHandle.Alloc(this);
+    setDotnetObjectPtr(((IntPtr)_thisHandle).ToInt64());
+  }
+
+  public void setDotnetObjectPtr(long dotnetObjectPtr) {
+    opl_lang_wrapPINVOKE.OplDecisionExprSolutionCallbackWrapper_setDotnetObjectPtr(swigCPtr, dotnetObjectPtr);
+    if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
   }
 
   [EditorBrowsable(EditorBrowsableState.Never)]

@@ -9,6 +9,20 @@ public class OplLabelCallbackWrapper : OplLabelCallbackBaseI {
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   public OplLabelCallbackWrapper(global::System.IntPtr cPtr, bool cMemoryOwn) : base(opl_lang_wrapPINVOKE.OplLabelCallbackWrapperUpcast(cPtr), cMemoryOwn) {
     swigCPtr = cPtr;
+    opl_lang_wrap.initDirector_OplLabelCallbackWrapper.ToString();
+    initCppCallback();
+  }
+
+  private System.Runtime.InteropServices.GCHandle _thisHandle;
+
+  private void initCppCallback() {
+    _thisHandle = System.Runtime.InteropServices.GCHandle.Alloc(this);
+    setDotnetObjectPtr(((IntPtr)_thisHandle).ToInt64());
+  }
+
+  public void setDotnetObjectPtr(long dotnetObjectPtr) {
+    opl_lang_wrapPINVOKE.OplLabelCallbackWrapper_setDotnetObjectPtr(swigCPtr, dotnetObjectPtr);
+    if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
   }
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

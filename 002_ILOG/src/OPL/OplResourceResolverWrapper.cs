@@ -18,6 +18,20 @@ public class OplResourceResolverWrapper : OplResourceResolverBaseI {
   [EditorBrowsable(EditorBrowsableState.Never)]
   public OplResourceResolverWrapper(global::System.IntPtr cPtr, bool cMemoryOwn) : base(opl_lang_wrapPINVOKE.OplResourceResolverWrapperUpcast(cPtr), cMemoryOwn) {
     swigCPtr = cPtr;
+    opl_lang_wrap.initDirector_OplResourceResolverWrapper.ToString();
+    initCppCallback();
+  }
+
+  private System.Runtime.InteropServices.GCHandle _thisHandle;
+
+  private void initCppCallback() {
+    _thisHandle = System.Runtime.InteropServices.GCHandle.Alloc(this);
+    setDotnetObjectPtr(((IntPtr)_thisHandle).ToInt64());
+  }
+
+  public void setDotnetObjectPtr(long dotnetObjectPtr) {
+    opl_lang_wrapPINVOKE.OplResourceResolverWrapper_setDotnetObjectPtr(swigCPtr, dotnetObjectPtr);
+    if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
   }
 
   [EditorBrowsable(EditorBrowsableState.Never)]

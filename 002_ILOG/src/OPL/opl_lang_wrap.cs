@@ -94,6 +94,102 @@ public class opl_lang_wrap {
     }
   }
 
+  // Callbacks for OplLabelCallbackWrapper
+  private static opl_lang_wrapPINVOKE.CallOplLabelCallbackWrapper_main callOplLabelCallbackWrapper_main;
+
+  private static int doCallOplLabelCallbackWrapper_main(long objectPtr, string label) {
+    ((OplLabelCallbackWrapper)target(objectPtr)).main(label);
+    return 0;
+  }
+
+  public static InitDirector_OplLabelCallbackWrapper initDirector_OplLabelCallbackWrapper = new InitDirector_OplLabelCallbackWrapper();
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public class InitDirector_OplLabelCallbackWrapper {
+    public InitDirector_OplLabelCallbackWrapper() {
+      callOplLabelCallbackWrapper_main = doCallOplLabelCallbackWrapper_main;
+      try {
+        opl_lang_wrapPINVOKE.registerCallOplLabelCallbackWrapper_main(callOplLabelCallbackWrapper_main);
+      } catch (Exception) {}
+    }
+  }
+
+  // Callbacks for OplResourceResolverWrapper
+  private static opl_lang_wrapPINVOKE.CallOplResourceResolverWrapper_doResolveStream callOplResourceResolverWrapper_doResolveStream;
+  private static opl_lang_wrapPINVOKE.CallOplResourceResolverWrapper_resolvePath callOplResourceResolverWrapper_resolvePath;
+
+  private static IntPtr doCallOplResourceResolverWrapper_doResolveStream(long objectPtr, string basePath, string name) {
+    return ILOG.Concert.Cppimpl.istream.getCPtr(((OplResourceResolverWrapper)target(objectPtr)).doResolveStream(basePath, name));
+  }
+
+  private static string doCallOplResourceResolverWrapper_resolvePath(long objectPtr, string basePath, string name) {
+    return ((OplResourceResolverWrapper)target(objectPtr)).resolvePath(basePath, name);
+  }
+
+  public static InitDirector_OplResourceResolverWrapper initDirector_OplResourceResolverWrapper = new InitDirector_OplResourceResolverWrapper();
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public class InitDirector_OplResourceResolverWrapper {
+    public InitDirector_OplResourceResolverWrapper() {
+      callOplResourceResolverWrapper_doResolveStream = doCallOplResourceResolverWrapper_doResolveStream;
+      callOplResourceResolverWrapper_resolvePath = doCallOplResourceResolverWrapper_resolvePath;
+      try {
+        opl_lang_wrapPINVOKE.registerCallOplResourceResolverWrapper_doResolveStream(callOplResourceResolverWrapper_doResolveStream);
+        opl_lang_wrapPINVOKE.registerCallOplResourceResolverWrapper_resolvePath(callOplResourceResolverWrapper_resolvePath);
+      } catch (Exception) {}
+    }
+  }
+
+  // Callbacks for OplDecisionExprSolutionCallbackWrapper
+  private static opl_lang_wrapPINVOKE.CallOplDecisionExprSolutionCallbackWrapper_startDecisionExpr callOplDecisionExprSolutionCallbackWrapper_startDecisionExpr;
+  private static opl_lang_wrapPINVOKE.CallOplDecisionExprSolutionCallbackWrapper_num callOplDecisionExprSolutionCallbackWrapper_startSum;
+  private static opl_lang_wrapPINVOKE.CallOplDecisionExprSolutionCallbackWrapper_num callOplDecisionExprSolutionCallbackWrapper_addTerm;
+  private static opl_lang_wrapPINVOKE.CallOplDecisionExprSolutionCallbackWrapper_endSum callOplDecisionExprSolutionCallbackWrapper_endSum;
+  private static opl_lang_wrapPINVOKE.CallOplDecisionExprSolutionCallbackWrapper_endDecisionExpr callOplDecisionExprSolutionCallbackWrapper_endDecisionExpr;
+
+  private static int doCallOplDecisionExprSolutionCallbackWrapper_startDecisionExpr(long objectPtr, string dexprName, double value) {
+    return ((OplDecisionExprSolutionCallbackWrapper)target(objectPtr)).startDecisionExpr(dexprName, value) ? 1 : 0;
+  }
+
+  private static int doCallOplDecisionExprSolutionCallbackWrapper_startSum(long objectPtr, double value) {
+    return ((OplDecisionExprSolutionCallbackWrapper)target(objectPtr)).startSum(value) ? 1 : 0;
+  }
+
+  private static int doCallOplDecisionExprSolutionCallbackWrapper_addTerm(long objectPtr, double value) {
+    ((OplDecisionExprSolutionCallbackWrapper)target(objectPtr)).addTerm(value);
+    return 0;
+  }
+
+  private static int doCallOplDecisionExprSolutionCallbackWrapper_endSum(long objectPtr) {
+    ((OplDecisionExprSolutionCallbackWrapper)target(objectPtr)).endSum();
+    return 0;
+  }
+
+  private static int doCallOplDecisionExprSolutionCallbackWrapper_endDecisionExpr(long objectPtr, string dexprName) {
+    ((OplDecisionExprSolutionCallbackWrapper)target(objectPtr)).endDecisionExpr(dexprName);
+    return 0;
+  }
+
+  public static InitDirector_OplDecisionExprSolutionCallbackWrapper initDirector_OplDecisionExprSolutionCallbackWrapper = new InitDirector_OplDecisionExprSolutionCallbackWrapper();
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public class InitDirector_OplDecisionExprSolutionCallbackWrapper {
+    public InitDirector_OplDecisionExprSolutionCallbackWrapper() {
+      callOplDecisionExprSolutionCallbackWrapper_startDecisionExpr = doCallOplDecisionExprSolutionCallbackWrapper_startDecisionExpr;
+      callOplDecisionExprSolutionCallbackWrapper_startSum = doCallOplDecisionExprSolutionCallbackWrapper_startSum;
+      callOplDecisionExprSolutionCallbackWrapper_addTerm = doCallOplDecisionExprSolutionCallbackWrapper_addTerm;
+      callOplDecisionExprSolutionCallbackWrapper_endSum = doCallOplDecisionExprSolutionCallbackWrapper_endSum;
+      callOplDecisionExprSolutionCallbackWrapper_endDecisionExpr = doCallOplDecisionExprSolutionCallbackWrapper_endDecisionExpr;
+      try {
+        opl_lang_wrapPINVOKE.registerCallOplDecisionExprSolutionCallbackWrapper_startDecisionExpr(callOplDecisionExprSolutionCallbackWrapper_startDecisionExpr);
+        opl_lang_wrapPINVOKE.registerCallOplDecisionExprSolutionCallbackWrapper_startSum(callOplDecisionExprSolutionCallbackWrapper_startSum);
+        opl_lang_wrapPINVOKE.registerCallOplDecisionExprSolutionCallbackWrapper_addTerm(callOplDecisionExprSolutionCallbackWrapper_addTerm);
+        opl_lang_wrapPINVOKE.registerCallOplDecisionExprSolutionCallbackWrapper_endSum(callOplDecisionExprSolutionCallbackWrapper_endSum);
+        opl_lang_wrapPINVOKE.registerCallOplDecisionExprSolutionCallbackWrapper_endDecisionExpr(callOplDecisionExprSolutionCallbackWrapper_endDecisionExpr);
+      } catch (Exception) {}
+    }
+  }
+
   // Callbacks for OplCustomDataHandlerWrapper
   private static opl_lang_wrapPINVOKE.CallOplCustomDataHandlerWrapper_handle callOplCustomDataHandlerWrapper_handleConnection;
   private static opl_lang_wrapPINVOKE.CallOplCustomDataHandlerWrapper_handle callOplCustomDataHandlerWrapper_handleReadElement;

@@ -24,6 +24,13 @@ class opl_lang_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
   public delegate int CallOplResultPublisherWrapper_publish(long objectPtr);
   public delegate string CallOplResultPublisherWrapper_getResultPublisherName(long objectPtr);
   public delegate int CallOplResultPublisherWrapper_free(long objectPtr);
+  public delegate int CallOplLabelCallbackWrapper_main(long objectPtr, string label);
+  public delegate System.IntPtr CallOplResourceResolverWrapper_doResolveStream(long objectPtr, string basePath, string name);
+  public delegate string CallOplResourceResolverWrapper_resolvePath(long objectPtr, string basePath, string name);
+  public delegate int CallOplDecisionExprSolutionCallbackWrapper_startDecisionExpr(long objectPtr, string dexprName, double value);
+  public delegate int CallOplDecisionExprSolutionCallbackWrapper_num(long objectPtr, double value);
+  public delegate int CallOplDecisionExprSolutionCallbackWrapper_endSum(long objectPtr);
+  public delegate int CallOplDecisionExprSolutionCallbackWrapper_endDecisionExpr(long objectPtr, string dexprName);
   public delegate int CallOplCustomDataHandlerWrapper_handle(long objectPtr, string connId, string subId, string spec);
   public delegate bool CallOplCustomDataHandlerWrapper_handleInvoke(long objectPtr, string name, string funcname);
   public delegate int CallOplCustomDataHandlerWrapper_free(long objectPtr);
@@ -536,6 +543,9 @@ class opl_lang_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplDecisionExprSolutionCallbackWrapper_startSum")]
   public static extern bool OplDecisionExprSolutionCallbackWrapper_startSum(System.IntPtr jarg1, double jarg2);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplDecisionExprSolutionCallbackWrapper_setDotnetObjectPtr")]
+  public static extern void OplDecisionExprSolutionCallbackWrapper_setDotnetObjectPtr(System.IntPtr jarg1, long jarg2);
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplDecisionExprSolutionCallback_End")]
   public static extern void OplDecisionExprSolutionCallback_End(System.IntPtr jarg1);
@@ -1118,6 +1128,9 @@ class opl_lang_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplLabelCallbackWrapper_main")]
   public static extern void OplLabelCallbackWrapper_main(System.IntPtr jarg1, string jarg2);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplLabelCallbackWrapper_setDotnetObjectPtr")]
+  public static extern void OplLabelCallbackWrapper_setDotnetObjectPtr(System.IntPtr jarg1, long jarg2);
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplLabelCallback_End")]
   public static extern void OplLabelCallback_End(System.IntPtr jarg1);
@@ -1781,6 +1794,9 @@ class opl_lang_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplResourceResolverWrapper_resolvePath")]
   public static extern string OplResourceResolverWrapper_resolvePath(System.IntPtr jarg1, string jarg2, string jarg3);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplResourceResolverWrapper_setDotnetObjectPtr")]
+  public static extern void OplResourceResolverWrapper_setDotnetObjectPtr(System.IntPtr jarg1, long jarg2);
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplResourceResolver_End")]
   public static extern void OplResourceResolver_End(System.IntPtr jarg1);
@@ -3164,6 +3180,30 @@ class opl_lang_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplResultPublisherWrapper_free")]
   public static extern void registerCallOplResultPublisherWrapper_free(CallOplResultPublisherWrapper_free jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplLabelCallbackWrapper_main")]
+  public static extern void registerCallOplLabelCallbackWrapper_main(CallOplLabelCallbackWrapper_main jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplResourceResolverWrapper_doResolveStream")]
+  public static extern void registerCallOplResourceResolverWrapper_doResolveStream(CallOplResourceResolverWrapper_doResolveStream jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplResourceResolverWrapper_resolvePath")]
+  public static extern void registerCallOplResourceResolverWrapper_resolvePath(CallOplResourceResolverWrapper_resolvePath jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplDecisionExprSolutionCallbackWrapper_startDecisionExpr")]
+  public static extern void registerCallOplDecisionExprSolutionCallbackWrapper_startDecisionExpr(CallOplDecisionExprSolutionCallbackWrapper_startDecisionExpr jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplDecisionExprSolutionCallbackWrapper_startSum")]
+  public static extern void registerCallOplDecisionExprSolutionCallbackWrapper_startSum(CallOplDecisionExprSolutionCallbackWrapper_num jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplDecisionExprSolutionCallbackWrapper_addTerm")]
+  public static extern void registerCallOplDecisionExprSolutionCallbackWrapper_addTerm(CallOplDecisionExprSolutionCallbackWrapper_num jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplDecisionExprSolutionCallbackWrapper_endSum")]
+  public static extern void registerCallOplDecisionExprSolutionCallbackWrapper_endSum(CallOplDecisionExprSolutionCallbackWrapper_endSum jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplDecisionExprSolutionCallbackWrapper_endDecisionExpr")]
+  public static extern void registerCallOplDecisionExprSolutionCallbackWrapper_endDecisionExpr(CallOplDecisionExprSolutionCallbackWrapper_endDecisionExpr jarg1);
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplCustomDataHandlerWrapper_handleConnection")]
   public static extern void registerCallOplCustomDataHandlerWrapper_handleConnection(CallOplCustomDataHandlerWrapper_handle jarg1);
