@@ -367,7 +367,7 @@ void OModel::generate() {
   publish.clear();
   for (OSource* s : sources) {
     if ((s->fromFile || s->in) && !s->parsed) {
-      s->text = sourceText(s);
+      s->text = sourceText(s, settings, def->source);
       s->items.clear();
       parseDat(s);
       s->parsed = true;
@@ -485,6 +485,7 @@ void OModel::generate() {
       OVal v = evalEx(this, c.rel, sc);
       v.node->name = name;
       outer->k.push_back(v.node);
+      if (!c.label.empty()) labelled(this, c.label, v.node, c.over != nullptr);
       return v;
     };
     if (!c.over) {
@@ -527,6 +528,7 @@ void OModel::postProcess() {
   ProfScope ps(settings, "post-process");
   for (const OScript& s : def->execs) runScript(this, s);
   publishCustom(this);
+  publishResults(this);
 }
 
 void OModel::printSolution(OStream& o) {
