@@ -11,6 +11,7 @@ bool cpStop(CPSolver* cp);              // a search limit is reached (until the 
 void cpFailed(CPSolver* cp, Node* ct);  // ct failed: explained when asked (ExplainFailure)
 void cpSearchEnd(CPSolver* cp);         // a search ended: solve time; status under a limit
 unsigned cpRandom(CPSolver* cp);        // the solver's seeded random generator
+bool setCPParam(P cp, const std::string& name, const std::string& value);  // by name (OPL settings files)
 
 // ---- search strategies (search phases, choosers, selectors, evaluators) --------------------------
 enum EvalKind {

@@ -204,6 +204,21 @@ static void setParam(P p, int id, double v, bool isInt) {
   M(C(p))->params[id] = v;
   if (id == ip::RandomSeed) M(C(p))->rng.seed((unsigned)(long long)v);
 }
+// For the OPL layer (opl_run.cpp): a parameter set by its name from a settings file, its value a number
+// or a ParameterValues name; false when no parameter has that name.
+bool setCPParam(P cp, const std::string& name, const std::string& value) {
+#define NAMED(n, v) {#n, v},
+  static const std::map<std::string, int> ids = {INT_PARAMS(NAMED) NUM_PARAMS(NAMED)}, vals = {PARAM_VALUES(NAMED)};
+#undef NAMED
+  auto id = ids.find(name);
+  if (id == ids.end()) return false;
+  auto sym = vals.find(value);
+  char* end = nullptr;
+  double x = sym != vals.end() ? sym->second : strtod(value.c_str(), &end);
+  if (sym == vals.end() && (value.empty() || *end)) iloError("IloCP: bad value '" + value + "' of parameter " + name);
+  else setParam(cp, id->second, x, id->second < 1000);
+  return true;
+}
 API double CSharp_IloCP_getNativeIntMaxAsNum(P) { return IMAX; }
 API double CSharp_IloCP_getIntParameter(P cp, int id) { return getParam(cp, id, true); }
 API double CSharp_IloCP_getIntParameterDefault(P cp, int id) {

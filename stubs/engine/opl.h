@@ -169,6 +169,8 @@ struct OHandler : Obj {
 struct OSettings : Obj {
   OHandler* handler = nullptr;
   std::map<std::string, long> ints;    // flags and display settings by name
+  std::map<std::string, std::string> strs;   // paths and names (opl_run.cpp)
+  OSettings* run = nullptr;            // the run settings (opl_run.cpp)
   long get(const std::string& k, long dflt) const {
     auto it = ints.find(k);
     return it == ints.end() ? dflt : it->second;
@@ -188,8 +190,11 @@ struct OElem : Obj {
   OModel* model = nullptr;
   int elementType() const;   // an OplElementType.Type value
 };
+struct ORun;
 struct OModel : Obj {
   OModelDef* def = nullptr;
+  ORun* run = nullptr;                // listeners (opl_run.cpp)
+  int poolSol = -1;                   // the engine's pool solution the model reads (-1: the current one)
   Algo* algo = nullptr;
   bool isCP = false, generated = false;
   OSettings* settings = nullptr;
@@ -249,3 +254,23 @@ typedef std::map<std::string, OVal> Scope;
 OVal evalEx(OModel* m, Ex* e, Scope& sc, bool values = false);
 // Runs script statements (execute blocks, main). Throws OplFail.
 void runScript(OModel* m, const OScript& s);
+
+// ---- run-time parts (opl_run.cpp) ------------------------------------------------------------------------
+// A section of a model's run (its OplProfilerI.Section value): the progress listener hears of its
+// start and its end.
+enum { SEC_LOAD_MODEL = 2, SEC_POST_PROCESSING = 8, SEC_SELVATO = 12, SEC_CP = 13, SEC_EXECUTE = 18 };
+struct OSection {
+  OModel* m;
+  int section;
+  std::string what;
+  OSection(OModel* m, int section, const std::string& what);
+  ~OSection();
+};
+// Tells m's post-process listeners that post-processing starts.
+void postProcessStarts(OModel* m);
+// The value of a modeling object in the pool solution m reads. Throws OplFail.
+double poolValue(OModel* m, Node* n);
+// The strings of an IloStringArray (null: none) (opl_core.cpp).
+std::vector<std::string> stringsOf(P a);
+// A PrintSolution line cut at spaces into lines of at most width characters (width 0: no limit).
+std::string fitWidth(const std::string& line, int width);

@@ -182,7 +182,6 @@ API P CSharp_new_OplModel__SWIG_5(P env, P def, P algo) { return newModel(env, n
 API P CSharp_new_OplModel__SWIG_6(P settings, P def, P algo) { return newModel(nullptr, settings, def, algo, true); }
 API P CSharp_new_OplModel__SWIG_7(P env, P settings, P def, P algo) { return newModel(env, settings, def, algo, true); }
 NODELETE(OplModel)
-API void CSharp_OplModel_End(P m) {}
 API P CSharp_OplModel_getEnv(P m) { return envOf(m); }
 API char* CSharp_OplModel_getName(P m) { return dupstr(M(m)->def->source); }
 API char* CSharp_OplModel_getSourceName(P m) { return dupstr(M(m)->def->source); }
@@ -214,7 +213,13 @@ API void CSharp_OplModel_PostProcess(P m) {
     oplFail(M(m)->handler(), f);
   }
 }
-API void CSharp_OplModel_printSolution(P m, P os) { M(m)->printSolution(*(OStream*)os); }
+API void CSharp_OplModel_printSolution(P m, P os) {
+  try {
+    M(m)->printSolution(*(OStream*)os);
+  } catch (OplFail& f) {
+    oplFail(M(m)->handler(), f);
+  }
+}
 API Bool CSharp_OplModel_hasElement(P m, const char* name) { return M(m)->elem(cstr(name)) != nullptr; }
 API P CSharp_OplModel_GetElement(P m, const char* name) {
   OElem* e = M(m)->elem(cstr(name));

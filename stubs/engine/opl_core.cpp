@@ -229,3 +229,31 @@ API char* CSharp_OplElement_ToString(P p) {
   }
   return dupstr(s);
 }
+
+// ---- string arrays ----------------------------------------------------------------------------------------
+struct OStrArr : Obj {
+  std::vector<std::string> v;
+};
+static OStrArr* SA(P p) { return (OStrArr*)p; }
+API P CSharp_new_IloStringArray__SWIG_1(P env, int n) {
+  OStrArr* a = own((Env*)env, new OStrArr());
+  a->v.resize(n > 0 ? n : 0);
+  return a;
+}
+API P CSharp_new_IloStringArray__SWIG_2(P env) { return CSharp_new_IloStringArray__SWIG_1(env, 0); }
+UPCAST(IloStringArray)
+NODELETE(IloStringArray)
+NODELETE(IloStringArrayBase)
+API int CSharp_IloStringArrayBase_getSize(P a) { return (int)SA(a)->v.size(); }
+API void CSharp_IloStringArray_add_string(P a, const char* s) { SA(a)->v.push_back(cstr(s)); }
+static bool inArr(P a, int i) {
+  if (i >= 0 && i < (int)SA(a)->v.size()) return true;
+  iloError("IloStringArray: index " + std::to_string(i) + " out of range");
+  return false;
+}
+API char* CSharp_IloStringArray_get_string(P a, int i) { return dupstr(inArr(a, i) ? SA(a)->v[i] : ""); }
+API void CSharp_IloStringArray_set_string(P a, int i, const char* s) {
+  if (inArr(a, i)) SA(a)->v[i] = cstr(s);
+}
+// The strings of an array (null: none).
+std::vector<std::string> stringsOf(P a) { return a ? SA(a)->v : std::vector<std::string>(); }

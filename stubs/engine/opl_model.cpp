@@ -87,7 +87,11 @@ OVal numeric(OModel* m, const OVal& v, int line) {
 
 // The value a decision gives under the current solution.
 OVal solved(OModel* m, const OVal& v) {
-  if (v.k == V_NODE) return OVal::num(m->value(v.node), isIntegral(v.node));
+  if (v.k == V_NODE) {
+    // an integer decision's value, without the engine's rounding noise
+    double x = m->value(v.node);
+    return isIntegral(v.node) ? OVal::num(std::round(x) + 0.0, true) : OVal::num(x, false);
+  }
   if (v.k == V_COLL && v.coll()->ck == C_MAP && v.coll()->elem == V_NODE) {
     OColl* src = v.coll();
     OColl* c = mkColl(m->outer->env, C_MAP, V_NUM);
@@ -241,29 +245,6 @@ OVal evalEx(OModel* m, Ex* e, Scope& sc, bool values) {
   fail(m, e->line, "unsupported expression");
 }
 
-void runScript(OModel* m, const OScript& s) {
-  Scope sc;
-  for (Ex* st : s.body) {
-    const std::string& f = st->s;
-    if (f == "writeln" || f == "write") {
-      std::string line;
-      for (Ex* a : st->a) line += showVal(evalEx(m, a, sc, m->generated && m->algo && m->algo->hasSol));
-      *m->outer->env->out << line << (f == "writeln" ? "\n" : "");
-    } else if (!s.name.empty() || &s != &m->def->main) {
-      fail(m, st->line, "unsupported script statement '" + f + "'");
-    } else if (f == "thisOplModel.generate" && st->a.empty()) {
-      m->generate();
-    } else if ((f == "cplex.solve" || f == "cp.solve") && st->a.empty()) {
-      if (!m->generated) fail(m, st->line, "the model is not generated");
-      m->algo->solve();
-    } else if (f == "thisOplModel.postProcess" && st->a.empty()) {
-      m->postProcess();
-    } else {
-      fail(m, st->line, "unsupported script statement '" + f + "'");
-    }
-  }
-}
-
 // ---- generation ------------------------------------------------------------------------------------
 namespace {
 std::string typeOf(const OVal& v) {
@@ -338,6 +319,7 @@ struct Gen {
 }  // namespace
 
 double OModel::value(Node* n) {
+  if (poolSol >= 0) return poolValue(this, n);
   if (!algo || !algo->hasSol) throw OplFail{"no solution available", def->source, 0};
   return algo->value(n);
 }
@@ -357,6 +339,7 @@ int OElem::elementType() const {
 
 void OModel::generate() {
   if (generated) throw OplFail{"the model is already generated", def->source, 0};
+  OSection sec(this, SEC_LOAD_MODEL, def->source);
   Env* env = outer->env;
   elems.clear();
   order.clear();
@@ -518,6 +501,8 @@ void OModel::generate() {
 
 void OModel::postProcess() {
   if (!generated) throw OplFail{"the model is not generated", def->source, 0};
+  OSection sec(this, SEC_POST_PROCESSING, def->source);
+  postProcessStarts(this);
   for (const OScript& s : def->execs) runScript(this, s);
   publishCustom(this);
 }
@@ -528,9 +513,10 @@ void OModel::printSolution(OStream& o) {
     return;
   }
   int prec = settings ? (int)settings->get("displayPrecision", -1) : -1;
-  if (objective) o << "// solution with objective " << num(algo->obj, prec) << "\n";
+  int width = settings ? (int)settings->get("displayWidth", 0) : 0;
+  if (objective) o << "// solution with objective " << num(value(objective), prec) << "\n";
   for (OElem* el : order) {
     if (el->kind != E_DVAR && el->kind != E_DEXPR) continue;
-    o << el->name << " = " << showVal(solved(this, el->val), prec) << ";\n";
+    o << fitWidth(el->name + " = " + showVal(solved(this, el->val), prec) + ";", width) << "\n";
   }
 }

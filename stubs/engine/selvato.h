@@ -17,10 +17,14 @@ enum {
   PRM_ITLIM = 1020, PRM_BRDIR = 2001, PRM_EPAGAP = 2008, PRM_EPGAP = 2009, PRM_NODELIM = 2017,
   PRM_POOLCAPACITY = 2103, PRM_POOLREPLACE = 2104, PRM_POOLGAP = 2105, PRM_POOLAGAP = 2106, PRM_POPULATELIM = 2108,
   PRM_ADVIND = 1001, PRM_TILIM = 1039, PRM_DETTILIM = 1127, PRM_CUTLO = 2006, PRM_CUTUP = 2007, PRM_EPINT = 2010,
-  PRM_INTSOLLIM = 2015, PRM_FEASOPTMODE = 1084
+  PRM_INTSOLLIM = 2015, PRM_FEASOPTMODE = 1084, PRM_RANDOMSEED = 1124
 };
 // The default of a parameter (selvato_params.cpp).
 double prmDefault(int id);
+// For the OPL layer: a parameter set by name (false: no such name); parameter sets (selvato_params.cpp).
+bool setSelvatoParam(P s, const std::string& name, const std::string& value);
+bool prmSetHas(P set, int id);
+void prmSetCopy(P from, P to);
 // Variable kinds in a Problem.
 enum { K_INT = 0, K_FLOAT = 1, K_BOOL = 2 };
 

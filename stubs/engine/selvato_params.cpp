@@ -279,3 +279,21 @@ API void CSharp_IloSelvato_setParameterSet(P s, P set) {
   for (auto& x : PS(set)->num) SV(s)->prm[x.first] = x.second;
   for (auto& x : PS(set)->str) SV(s)->sprm[x.first] = x.second;
 }
+
+// For the OPL layer (opl_run.cpp): a parameter set by its name from a settings file (false when no
+// parameter has that name), whether a parameter set holds a parameter, and the copy of a set.
+bool setSelvatoParam(P s, const std::string& name, const std::string& value) {
+  const PrmDef* d = byName(name);
+  if (!d) return false;
+  if (d->kind == 's') {
+    SV(s)->sprm[d->id] = value;
+    return true;
+  }
+  char* end = nullptr;
+  double x = strtod(value.c_str(), &end);
+  if (value.empty() || *end) iloError("Selvato: bad value '" + value + "' of parameter " + name);
+  else setNum(s, d->id, x);
+  return true;
+}
+bool prmSetHas(P set, int id) { return PS(set)->num.count(id) > 0; }
+void prmSetCopy(P from, P to) { PS(to)->num = PS(from)->num, PS(to)->str = PS(from)->str; }

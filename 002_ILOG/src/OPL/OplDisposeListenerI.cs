@@ -40,7 +40,25 @@ public class OplDisposeListenerI : IDisposable {
     GC.SuppressFinalize(this);
   }
 
-  public void dispose(OplModel opl) {
+  public OplDisposeListenerI() : this(opl_lang_wrapPINVOKE.new_OplDisposeListenerI(), true) {
+    if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
+    initCppCallback();
+  }
+
+  private System.Runtime.InteropServices.GCHandle _thisHandle;
+
+  private void initCppCallback() {
+    opl_lang_wrap.initDirector_OplListeners.ToString();
+    _thisHandle = System.Runtime.InteropServices.GCHandle.Alloc(this);
+    opl_lang_wrapPINVOKE.OplDisposeListenerI_setDotnetObjectPtr(swigCPtr, ((IntPtr)_thisHandle).ToInt64());
+    if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void free() {
+    _thisHandle.Free();
+  }
+
+  public virtual void dispose(OplModel opl) {
     opl_lang_wrapPINVOKE.OplDisposeListenerI_dispose(swigCPtr, OplModel.getCPtr(opl));
     if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
   }

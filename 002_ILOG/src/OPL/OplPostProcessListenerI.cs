@@ -38,7 +38,25 @@ namespace ILOG.OPL
     GC.SuppressFinalize(this);
   }
 
-    public void startPostProcess() {
+    public OplPostProcessListenerI() : this(opl_lang_wrapPINVOKE.new_OplPostProcessListenerI(), true) {
+      if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
+      initCppCallback();
+    }
+
+    private System.Runtime.InteropServices.GCHandle _thisHandle;
+
+    private void initCppCallback() {
+      opl_lang_wrap.initDirector_OplListeners.ToString();
+      _thisHandle = System.Runtime.InteropServices.GCHandle.Alloc(this);
+      opl_lang_wrapPINVOKE.OplPostProcessListenerI_setDotnetObjectPtr(swigCPtr, ((IntPtr)_thisHandle).ToInt64());
+      if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    public void free() {
+      _thisHandle.Free();
+    }
+
+    public virtual void startPostProcess() {
       opl_lang_wrapPINVOKE.OplPostProcessListenerI_startPostProcess(swigCPtr);
       if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
     }

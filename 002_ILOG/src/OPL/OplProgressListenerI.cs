@@ -37,18 +37,32 @@ namespace ILOG.OPL {
             GC.SuppressFinalize(this);
         }
 
-  public void notifyEnterSection(OplProfilerI.Section section, string qualifier, double time) {
+  public virtual void notifyEnterSection(OplProfilerI.Section section, string qualifier, double time) {
     opl_lang_wrapPINVOKE.OplProgressListenerI_notifyEnterSection(swigCPtr, section.swigValue, qualifier, time);
     if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void notifyExitSection(OplProfilerI.Section section, string qualifier, double time) {
+  public virtual void notifyExitSection(OplProfilerI.Section section, string qualifier, double time) {
     opl_lang_wrapPINVOKE.OplProgressListenerI_notifyExitSection(swigCPtr, section.swigValue, qualifier, time);
     if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public OplProgressListenerI() : this(opl_lang_wrapPINVOKE.new_OplProgressListenerI(), true) {
     if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
+    initCppCallback();
+  }
+
+  private System.Runtime.InteropServices.GCHandle _thisHandle;
+
+  private void initCppCallback() {
+    opl_lang_wrap.initDirector_OplListeners.ToString();
+    _thisHandle = System.Runtime.InteropServices.GCHandle.Alloc(this);
+    opl_lang_wrapPINVOKE.OplProgressListenerI_setDotnetObjectPtr(swigCPtr, ((IntPtr)_thisHandle).ToInt64());
+    if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void free() {
+    _thisHandle.Free();
   }
 
 }

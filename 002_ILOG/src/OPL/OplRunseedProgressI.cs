@@ -40,7 +40,25 @@ public class OplRunseedProgressI : IDisposable {
     GC.SuppressFinalize(this);
   }
 
-  public void run(int nb) {
+  public OplRunseedProgressI() : this(opl_lang_wrapPINVOKE.new_OplRunseedProgressI(), true) {
+    if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
+    initCppCallback();
+  }
+
+  private System.Runtime.InteropServices.GCHandle _thisHandle;
+
+  private void initCppCallback() {
+    opl_lang_wrap.initDirector_OplListeners.ToString();
+    _thisHandle = System.Runtime.InteropServices.GCHandle.Alloc(this);
+    opl_lang_wrapPINVOKE.OplRunseedProgressI_setDotnetObjectPtr(swigCPtr, ((IntPtr)_thisHandle).ToInt64());
+    if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void free() {
+    _thisHandle.Free();
+  }
+
+  public virtual void run(int nb) {
     opl_lang_wrapPINVOKE.OplRunseedProgressI_run(swigCPtr, nb);
     if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
   }

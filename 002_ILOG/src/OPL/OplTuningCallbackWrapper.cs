@@ -45,6 +45,24 @@ public class OplTuningCallbackWrapper : OplTuningCallbackBaseI {
   /// </summary>
   public OplTuningCallbackWrapper(IloEnv env) : this(opl_lang_wrapPINVOKE.new_OplTuningCallbackWrapper(global::ILOG.Concert.Cppimpl.IloEnv.getCPtr(env)), true) {
     if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
+    opl_lang_wrap.initDirector_OplTuningCallbackWrapper.ToString();
+    initCppCallback();
+  }
+
+  private System.Runtime.InteropServices.GCHandle _thisHandle;
+
+  private void initCppCallback() {
+    _thisHandle = System.Runtime.InteropServices.GCHandle.Alloc(this);
+    setDotnetObjectPtr(((IntPtr)_thisHandle).ToInt64());
+  }
+
+  public void free() {
+    _thisHandle.Free();
+  }
+
+  public void setDotnetObjectPtr(long dotnetObjectPtr) {
+    opl_lang_wrapPINVOKE.OplTuningCallbackWrapper_setDotnetObjectPtr(swigCPtr, dotnetObjectPtr);
+    if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

@@ -192,6 +192,103 @@ public class opl_lang_wrap {
       } catch (Exception) {}
     }
   }
+
+  // Callbacks for OplTuningCallbackWrapper
+  private static opl_lang_wrapPINVOKE.CallOplTuningCallbackWrapper_notifyGenerate callOplTuningCallbackWrapper_notifyGenerate;
+  private static opl_lang_wrapPINVOKE.CallOplTuningCallbackWrapper_notify callOplTuningCallbackWrapper_notifyStart;
+  private static opl_lang_wrapPINVOKE.CallOplTuningCallbackWrapper_notifyProgress callOplTuningCallbackWrapper_notifyProgress;
+  private static opl_lang_wrapPINVOKE.CallOplTuningCallbackWrapper_notify callOplTuningCallbackWrapper_notifyEnd;
+
+  private static int doCallOplTuningCallbackWrapper_notifyGenerate(long objectPtr, IntPtr opl, string name) {
+    ((OplTuningCallbackWrapper)target(objectPtr)).notifyGenerate(new OplModel(opl, false), name);
+    return 0;
+  }
+
+  private static int doCallOplTuningCallbackWrapper_notifyStart(long objectPtr, IntPtr selvato) {
+    ((OplTuningCallbackWrapper)target(objectPtr)).notifyStart(new ILOG.SELVATO.Cppimpl.IloSelvato(selvato, false));
+    return 0;
+  }
+
+  private static int doCallOplTuningCallbackWrapper_notifyProgress(long objectPtr) {
+    ((OplTuningCallbackWrapper)target(objectPtr)).notifyProgress();
+    return 0;
+  }
+
+  private static int doCallOplTuningCallbackWrapper_notifyEnd(long objectPtr, IntPtr selvato) {
+    ((OplTuningCallbackWrapper)target(objectPtr)).notifyEnd(new ILOG.SELVATO.Cppimpl.IloSelvato(selvato, false));
+    return 0;
+  }
+
+  public static InitDirector_OplTuningCallbackWrapper initDirector_OplTuningCallbackWrapper = new InitDirector_OplTuningCallbackWrapper();
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public class InitDirector_OplTuningCallbackWrapper {
+    public InitDirector_OplTuningCallbackWrapper() {
+      callOplTuningCallbackWrapper_notifyGenerate = doCallOplTuningCallbackWrapper_notifyGenerate;
+      callOplTuningCallbackWrapper_notifyStart = doCallOplTuningCallbackWrapper_notifyStart;
+      callOplTuningCallbackWrapper_notifyProgress = doCallOplTuningCallbackWrapper_notifyProgress;
+      callOplTuningCallbackWrapper_notifyEnd = doCallOplTuningCallbackWrapper_notifyEnd;
+      try {
+        opl_lang_wrapPINVOKE.registerCallOplTuningCallbackWrapper_notifyGenerate(callOplTuningCallbackWrapper_notifyGenerate);
+        opl_lang_wrapPINVOKE.registerCallOplTuningCallbackWrapper_notifyStart(callOplTuningCallbackWrapper_notifyStart);
+        opl_lang_wrapPINVOKE.registerCallOplTuningCallbackWrapper_notifyProgress(callOplTuningCallbackWrapper_notifyProgress);
+        opl_lang_wrapPINVOKE.registerCallOplTuningCallbackWrapper_notifyEnd(callOplTuningCallbackWrapper_notifyEnd);
+      } catch (Exception) {}
+    }
+  }
+
+  // Callbacks for the listeners of a model: OplPostProcessListenerI, OplRunseedProgressI,
+  // OplDisposeListenerI and OplProgressListenerI
+  private static opl_lang_wrapPINVOKE.CallOplPostProcessListenerI_startPostProcess callOplPostProcessListenerI_startPostProcess;
+  private static opl_lang_wrapPINVOKE.CallOplRunseedProgressI_run callOplRunseedProgressI_run;
+  private static opl_lang_wrapPINVOKE.CallOplDisposeListenerI_dispose callOplDisposeListenerI_dispose;
+  private static opl_lang_wrapPINVOKE.CallOplProgressListenerI_notifySection callOplProgressListenerI_notifyEnterSection;
+  private static opl_lang_wrapPINVOKE.CallOplProgressListenerI_notifySection callOplProgressListenerI_notifyExitSection;
+
+  private static int doCallOplPostProcessListenerI_startPostProcess(long objectPtr) {
+    ((OplPostProcessListenerI)target(objectPtr)).startPostProcess();
+    return 0;
+  }
+
+  private static int doCallOplRunseedProgressI_run(long objectPtr, int nb) {
+    ((OplRunseedProgressI)target(objectPtr)).run(nb);
+    return 0;
+  }
+
+  private static int doCallOplDisposeListenerI_dispose(long objectPtr, IntPtr opl) {
+    ((OplDisposeListenerI)target(objectPtr)).dispose(new OplModel(opl, false));
+    return 0;
+  }
+
+  private static int doCallOplProgressListenerI_notifyEnterSection(long objectPtr, int section, string qualifier, double time) {
+    ((OplProgressListenerI)target(objectPtr)).notifyEnterSection(OplProfilerI.Section.swigToEnum(section), qualifier, time);
+    return 0;
+  }
+
+  private static int doCallOplProgressListenerI_notifyExitSection(long objectPtr, int section, string qualifier, double time) {
+    ((OplProgressListenerI)target(objectPtr)).notifyExitSection(OplProfilerI.Section.swigToEnum(section), qualifier, time);
+    return 0;
+  }
+
+  public static InitDirector_OplListeners initDirector_OplListeners = new InitDirector_OplListeners();
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public class InitDirector_OplListeners {
+    public InitDirector_OplListeners() {
+      callOplPostProcessListenerI_startPostProcess = doCallOplPostProcessListenerI_startPostProcess;
+      callOplRunseedProgressI_run = doCallOplRunseedProgressI_run;
+      callOplDisposeListenerI_dispose = doCallOplDisposeListenerI_dispose;
+      callOplProgressListenerI_notifyEnterSection = doCallOplProgressListenerI_notifyEnterSection;
+      callOplProgressListenerI_notifyExitSection = doCallOplProgressListenerI_notifyExitSection;
+      try {
+        opl_lang_wrapPINVOKE.registerCallOplPostProcessListenerI_startPostProcess(callOplPostProcessListenerI_startPostProcess);
+        opl_lang_wrapPINVOKE.registerCallOplRunseedProgressI_run(callOplRunseedProgressI_run);
+        opl_lang_wrapPINVOKE.registerCallOplDisposeListenerI_dispose(callOplDisposeListenerI_dispose);
+        opl_lang_wrapPINVOKE.registerCallOplProgressListenerI_notifyEnterSection(callOplProgressListenerI_notifyEnterSection);
+        opl_lang_wrapPINVOKE.registerCallOplProgressListenerI_notifyExitSection(callOplProgressListenerI_notifyExitSection);
+      } catch (Exception) {}
+    }
+  }
 }
 
 }

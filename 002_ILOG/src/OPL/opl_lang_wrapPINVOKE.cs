@@ -29,6 +29,13 @@ class opl_lang_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
   public delegate int CallOplCustomDataHandlerWrapper_free(long objectPtr);
   public delegate int CallOplErrorHandlerWrapper_handle(long objectPtr, System.IntPtr message, System.IntPtr location);
   public delegate int CallOplErrorHandlerWrapper_ok(long objectPtr);
+  public delegate int CallOplTuningCallbackWrapper_notifyGenerate(long objectPtr, System.IntPtr opl, string name);
+  public delegate int CallOplTuningCallbackWrapper_notify(long objectPtr, System.IntPtr selvato);
+  public delegate int CallOplTuningCallbackWrapper_notifyProgress(long objectPtr);
+  public delegate int CallOplPostProcessListenerI_startPostProcess(long objectPtr);
+  public delegate int CallOplRunseedProgressI_run(long objectPtr, int nb);
+  public delegate int CallOplDisposeListenerI_dispose(long objectPtr, System.IntPtr opl);
+  public delegate int CallOplProgressListenerI_notifySection(long objectPtr, int section, string qualifier, double time);
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplConflictIterator_Attach__SWIG_0")]
   public static extern void OplConflictIterator_Attach__SWIG_0(System.IntPtr jarg1, System.IntPtr jarg2, System.IntPtr jarg3);
@@ -551,6 +558,15 @@ class opl_lang_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplDisposeListenerI_dispose")]
   public static extern void OplDisposeListenerI_dispose(System.IntPtr jarg1, System.IntPtr jarg2);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_new_OplDisposeListenerI")]
+  public static extern System.IntPtr new_OplDisposeListenerI();
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplDisposeListenerI_setDotnetObjectPtr")]
+  public static extern void OplDisposeListenerI_setDotnetObjectPtr(System.IntPtr jarg1, long jarg2);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplDisposeListenerI_dispose")]
+  public static extern void registerCallOplDisposeListenerI_dispose(CallOplDisposeListenerI_dispose jarg1);
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplDisposeListener_dispose")]
   public static extern void OplDisposeListener_dispose(System.IntPtr jarg1, System.IntPtr jarg2);
@@ -1563,6 +1579,15 @@ class opl_lang_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplPostProcessListenerI_startPostProcess")]
   public static extern void OplPostProcessListenerI_startPostProcess(System.IntPtr jarg1);
 
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_new_OplPostProcessListenerI")]
+  public static extern System.IntPtr new_OplPostProcessListenerI();
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplPostProcessListenerI_setDotnetObjectPtr")]
+  public static extern void OplPostProcessListenerI_setDotnetObjectPtr(System.IntPtr jarg1, long jarg2);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplPostProcessListenerI_startPostProcess")]
+  public static extern void registerCallOplPostProcessListenerI_startPostProcess(CallOplPostProcessListenerI_startPostProcess jarg1);
+
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplPostProcessListener_endPostProcess")]
   public static extern void OplPostProcessListener_endPostProcess(System.IntPtr jarg1);
 
@@ -1616,6 +1641,15 @@ class opl_lang_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplProgressListenerI_notifyExitSection")]
   public static extern void OplProgressListenerI_notifyExitSection(System.IntPtr jarg1, int jarg2, string jarg3, double jarg4);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplProgressListenerI_setDotnetObjectPtr")]
+  public static extern void OplProgressListenerI_setDotnetObjectPtr(System.IntPtr jarg1, long jarg2);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplProgressListenerI_notifyEnterSection")]
+  public static extern void registerCallOplProgressListenerI_notifyEnterSection(CallOplProgressListenerI_notifySection jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplProgressListenerI_notifyExitSection")]
+  public static extern void registerCallOplProgressListenerI_notifyExitSection(CallOplProgressListenerI_notifySection jarg1);
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplProgressListener_end")]
   public static extern void OplProgressListener_end(System.IntPtr jarg1);
@@ -1949,6 +1983,15 @@ class opl_lang_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplRunseedProgressI_run")]
   public static extern void OplRunseedProgressI_run(System.IntPtr jarg1, int jarg2);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_new_OplRunseedProgressI")]
+  public static extern System.IntPtr new_OplRunseedProgressI();
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplRunseedProgressI_setDotnetObjectPtr")]
+  public static extern void OplRunseedProgressI_setDotnetObjectPtr(System.IntPtr jarg1, long jarg2);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplRunseedProgressI_run")]
+  public static extern void registerCallOplRunseedProgressI_run(CallOplRunseedProgressI_run jarg1);
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplRunseedProgress_end")]
   public static extern void OplRunseedProgress_end(System.IntPtr jarg1);
@@ -2483,6 +2526,21 @@ class opl_lang_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplTuningCallbackWrapper_notifyEnd")]
   public static extern void OplTuningCallbackWrapper_notifyEnd(System.IntPtr jarg1, System.IntPtr jarg2);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplTuningCallbackWrapper_setDotnetObjectPtr")]
+  public static extern void OplTuningCallbackWrapper_setDotnetObjectPtr(System.IntPtr jarg1, long jarg2);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplTuningCallbackWrapper_notifyGenerate")]
+  public static extern void registerCallOplTuningCallbackWrapper_notifyGenerate(CallOplTuningCallbackWrapper_notifyGenerate jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplTuningCallbackWrapper_notifyStart")]
+  public static extern void registerCallOplTuningCallbackWrapper_notifyStart(CallOplTuningCallbackWrapper_notify jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplTuningCallbackWrapper_notifyProgress")]
+  public static extern void registerCallOplTuningCallbackWrapper_notifyProgress(CallOplTuningCallbackWrapper_notifyProgress jarg1);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplTuningCallbackWrapper_notifyEnd")]
+  public static extern void registerCallOplTuningCallbackWrapper_notifyEnd(CallOplTuningCallbackWrapper_notify jarg1);
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplTuningCallbackWrapper_notifyGenerate")]
   public static extern void OplTuningCallbackWrapper_notifyGenerate(System.IntPtr jarg1, System.IntPtr jarg2, string jarg3);
