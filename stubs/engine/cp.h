@@ -14,6 +14,7 @@ unsigned cpRandom(CPSolver* cp);        // the solver's seeded random generator
 // Text of modeling objects in the modeling language's syntax; a model as text (model files, conflicts).
 std::string cpText(Node* n);
 void cpWriteModel(OStream& o, const std::vector<Node*>& vars, Node* objective, const std::vector<Node*>& cts);
+bool setCPParam(P cp, const std::string& name, const std::string& value);  // by name (OPL settings files)
 
 // ---- search strategies (search phases, choosers, selectors, evaluators) --------------------------
 enum EvalKind {
