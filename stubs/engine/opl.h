@@ -93,7 +93,7 @@ struct OCt {
 };
 struct OScript {
   std::string name;
-  std::vector<Ex*> body;     // statements: X_CALL (writeln, thisOplModel.generate, selvato.solve …)
+  std::vector<Ex*> body;     // statements: X_CALL (writeln, thisOplModel.generate, cplex.solve …)
   int line = 0;
 };
 struct OHandler;
@@ -178,6 +178,8 @@ struct OSettings : Obj {
   OProfiler* profiler = nullptr;
   OCallback* resolver = nullptr;      // the resource resolver
   std::map<std::string, long> ints;    // flags and display settings by name
+  std::map<std::string, std::string> strs;   // paths and names (opl_run.cpp)
+  OSettings* run = nullptr;            // the run settings (opl_run.cpp)
   long get(const std::string& k, long dflt) const {
     auto it = ints.find(k);
     return it == ints.end() ? dflt : it->second;
@@ -197,8 +199,11 @@ struct OElem : Obj {
   OModel* model = nullptr;
   int elementType() const;   // an OplElementType.Type value
 };
+struct ORun;
 struct OModel : Obj {
   OModelDef* def = nullptr;
+  ORun* run = nullptr;                // listeners (opl_run.cpp)
+  int poolSol = -1;                   // the engine's pool solution the model reads (-1: the current one)
   Algo* algo = nullptr;
   bool isCP = false, generated = false;
   OSettings* settings = nullptr;
@@ -274,3 +279,22 @@ struct ProfScope {
 };
 // Times the solves of the model's engine in the profiler of its settings.
 void profileSolves(OModel* m);
+// ---- run-time parts (opl_run.cpp) ------------------------------------------------------------------------
+// A section of a model's run (its OplProfilerI.Section value): the progress listener hears of its
+// start and its end.
+enum { SEC_LOAD_MODEL = 2, SEC_POST_PROCESSING = 8, SEC_SELVATO = 12, SEC_CP = 13, SEC_EXECUTE = 18 };
+struct OSection {
+  OModel* m;
+  int section;
+  std::string what;
+  OSection(OModel* m, int section, const std::string& what);
+  ~OSection();
+};
+// Tells m's post-process listeners that post-processing starts.
+void postProcessStarts(OModel* m);
+// The value of a modeling object in the pool solution m reads. Throws OplFail.
+double poolValue(OModel* m, Node* n);
+// The strings of an IloStringArray (null: none) (opl_core.cpp).
+std::vector<std::string> stringsOf(P a);
+// A PrintSolution line cut at spaces into lines of at most width characters (width 0: no limit).
+std::string fitWidth(const std::string& line, int width);

@@ -50,6 +50,7 @@ API P CSharp_new_OplErrorHandler__SWIG_0(P impl) {
   h->impl = H(impl);
   return h;
 }
+API P CSharp_new_OplErrorHandler__SWIG_1(P env) { return newHandler(env, nullptr); }
 API P CSharp_new_OplErrorHandler__SWIG_2(P env, P out) { return newHandler(env, out); }
 API void CSharp_OplErrorHandler_setImpl__SWIG_1(P h, P impl) { H(h)->impl = H(impl); }
 API Bool CSharp_OplErrorHandler_ok(P h) {
@@ -111,12 +112,12 @@ API P CSharp_new_OplModelSource__SWIG_1(P env, P in, const char* name) { return 
 NODELETE(OplModelSource)
 
 static OModelDef* D(P p) { return (OModelDef*)p; }
-API P CSharp_new_OplModelDefinition__SWIG_0(P src, P settings) {
+static P newDefinition(P src, OSettings* settings, OHandler* handler) {
   OSource* s = (OSource*)src;
   OModelDef* d = own(envOf(src), new OModelDef());
   d->source = s->source;
-  d->settings = (OSettings*)settings;
-  d->handler = d->settings ? d->settings->handler : nullptr;
+  d->settings = settings;
+  d->handler = handler ? handler : settings ? settings->handler : nullptr;
   try {
     ProfScope ps(d->settings, "parse");
     d->text = sourceText(s, d->settings);
@@ -127,7 +128,11 @@ API P CSharp_new_OplModelDefinition__SWIG_0(P src, P settings) {
   }
   return d;
 }
+API P CSharp_new_OplModelDefinition__SWIG_0(P src, P settings) { return newDefinition(src, (OSettings*)settings, nullptr); }
+API P CSharp_new_OplModelDefinition__SWIG_1(P src, P handler) { return newDefinition(src, nullptr, H(handler)); }
+API Bool CSharp_OplModelDefinition_hasMain(P d) { return D(d)->hasMain; }
 API Bool CSharp_OplModelDefinition_isUsingCP(P d) { return D(d)->usingCP; }
+API Bool CSharp_OplModelDefinition_isUsingSelvato(P d) { return !D(d)->usingCP; }
 NODELETE(OplModelDefinition)
 
 // ---- data sources --------------------------------------------------------------------------------------
@@ -138,26 +143,34 @@ NODELETE(OplDataSource)
 // ---- models ------------------------------------------------------------------------------------------
 static OModel* M(P p) { return (OModel*)p; }
 // A model of a definition, generated into the given engine (Selvato or CP).
-static P newModel(P def, P algo, bool isCP) {
-  Env* e = envOf(def);
+static P newModel(P env, P settings, P def, P algo, bool isCP) {
+  Env* e = env ? (Env*)env : envOf(def);
   OModel* m = own(e, new OModel());
   m->def = D(def);
   m->algo = (Algo*)algo;
   m->isCP = isCP;
-  m->settings = D(def)->settings;
+  m->settings = settings ? (OSettings*)settings : D(def)->settings;
   m->outer = mk(e, MODEL);
   if (!D(def)->parsed) oplError("OplModel: the model definition has errors");
   return m;
 }
-API P CSharp_new_OplModel__SWIG_0(P def, P algo) { return newModel(def, algo, false); }
-API P CSharp_new_OplModel__SWIG_4(P def, P algo) { return newModel(def, algo, true); }
+API P CSharp_new_OplModel__SWIG_0(P def, P algo) { return newModel(nullptr, nullptr, def, algo, false); }
+API P CSharp_new_OplModel__SWIG_3(P env, P settings, P def, P algo) { return newModel(env, settings, def, algo, false); }
+API P CSharp_new_OplModel__SWIG_4(P def, P algo) { return newModel(nullptr, nullptr, def, algo, true); }
+API P CSharp_new_OplModel__SWIG_7(P env, P settings, P def, P algo) { return newModel(env, settings, def, algo, true); }
 NODELETE(OplModel)
-API P CSharp_OplModel_getSettings(P m) { return M(m)->settings; }
+API P CSharp_OplModel_getEnv(P m) { return envOf(m); }
+API char* CSharp_OplModel_getName(P m) { return dupstr(M(m)->def->source); }
+API char* CSharp_OplModel_getSourceName(P m) { return dupstr(M(m)->def->source); }
 API P CSharp_OplModel_getModelDefinition(P m) { return M(m)->def; }
+API P CSharp_OplModel_getSettings(P m) { return M(m)->settings; }
 API void CSharp_OplModel_AddDataSource(P m, P s) { M(m)->sources.push_back((OSource*)s); }
 API Bool CSharp_OplModel_cppHasSelvato(P m) { return M(m)->algo && !M(m)->isCP; }
 API Bool CSharp_OplModel_cppHasCP(P m) { return M(m)->algo && M(m)->isCP; }
 API P CSharp_OplModel_getOuterModel(P m) { return M(m)->outer; }
+API Bool CSharp_OplModel_isGenerated(P m) { return M(m)->generated; }
+API P CSharp_OplModel_getCppSelvato(P m) { return M(m)->isCP ? nullptr : M(m)->algo; }
+API P CSharp_OplModel_getCppCP(P m) { return M(m)->isCP ? M(m)->algo : nullptr; }
 API void CSharp_OplModel_cppGenerate__SWIG_0(P m) {
   try {
     M(m)->generate();
@@ -172,7 +185,13 @@ API void CSharp_OplModel_PostProcess(P m) {
     oplFail(M(m)->handler(), f);
   }
 }
-API void CSharp_OplModel_printSolution(P m, P os) { M(m)->printSolution(*(OStream*)os); }
+API void CSharp_OplModel_printSolution(P m, P os) {
+  try {
+    M(m)->printSolution(*(OStream*)os);
+  } catch (OplFail& f) {
+    oplFail(M(m)->handler(), f);
+  }
+}
 API Bool CSharp_OplModel_hasElement(P m, const char* name) { return M(m)->elem(cstr(name)) != nullptr; }
 API P CSharp_OplModel_GetElement(P m, const char* name) {
   OElem* e = M(m)->elem(cstr(name));
