@@ -93,7 +93,7 @@ struct OCt {
 };
 struct OScript {
   std::string name;
-  std::vector<Ex*> body;     // statements: X_CALL (writeln, thisOplModel.generate, cplex.solve …)
+  std::vector<Ex*> body;     // statements: X_CALL (writeln, thisOplModel.generate, selvato.solve …)
   int line = 0;
 };
 struct OHandler;

@@ -236,7 +236,7 @@ OVal evalEx(OModel* m, Ex* e, Scope& sc, bool values) {
       return t;
     }
     case X_CALL:
-      if ((e->s == "cplex.getObjValue" || e->s == "cp.getObjValue") && e->a.empty()) {
+      if ((e->s == "selvato.getObjValue" || e->s == "cp.getObjValue") && e->a.empty()) {
         if (!m->algo || !m->algo->hasSol) fail(m, e->line, "no solution available");
         return OVal::num(m->algo->obj, false);
       }

@@ -295,7 +295,7 @@ struct Parser {
       if (accept("using")) {
         std::string engine = ident();
         if (engine == "CP") d->usingCP = true;
-        else if (engine != "CPLEX") fail("unknown engine '" + engine + "'");
+        else fail("unknown engine '" + engine + "'");
         expect(";");
       } else if (accept("tuple")) {
         ODecl dc;

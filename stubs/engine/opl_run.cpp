@@ -509,7 +509,7 @@ void runScript(OModel* m, const OScript& s) {
       fail("unsupported script statement '" + f + "'");
     } else if (f == "thisOplModel.generate") {
       m->generate();
-    } else if (f == "cplex.solve" || f == "cp.solve") {
+    } else if (f == "selvato.solve" || f == "cp.solve") {
       if ((f == "cp.solve") != m->isCP) fail("'" + f + "': the model's engine is " + (m->isCP ? "CP" : "Selvato"));
       if (!m->generated) fail("the model is not generated");
       OSection sec(m, m->isCP ? SEC_CP : SEC_SELVATO, f);

@@ -151,7 +151,7 @@ namespace IlogTests
             Assert.ThrowsAny<IloException>(() => lp.Main());
             var errors = new StringWriter();
             OplModelDefinition def = f.CreateOplModelDefinition(
-                f.CreateOplModelSourceFromString(File.ReadAllText(Data("main.mod")).Replace("cplex.solve", "cp.solve"), "wrong.mod"),
+                f.CreateOplModelSourceFromString(File.ReadAllText(Data("main.mod")).Replace("selvato.solve", "cp.solve"), "wrong.mod"),
                 f.CreateOplSettings(f.CreateOplErrorHandler(errors)));
             OplModel wrong = f.CreateOplModel(def, f.CreateSelvato());
             Assert.ThrowsAny<IloException>(() => wrong.Main());

@@ -11,7 +11,7 @@ execute {
 main {
   writeln("generating");
   thisOplModel.generate();
-  cplex.solve();
-  writeln("objective ", cplex.getObjValue());
+  selvato.solve();
+  writeln("objective ", selvato.getObjValue());
   thisOplModel.postProcess();
 }
