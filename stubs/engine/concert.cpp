@@ -3,7 +3,6 @@
 #include "engine.h"
 
 // ---- extractables ------------------------------------------------------------------------------
-UPCAST(IloExtractable)
 UPCAST(IloNumExprArg)
 UPCAST(IloIntExprArg)
 UPCAST(IloNumExpr)
@@ -261,7 +260,6 @@ API P CSharp_IloConstraintArray_operator_get_IloConstraintArray(P a, int i) { re
 API void CSharp_IloRangeArray_add__SWIG_0(P a, P x) { arrAdd(a, x); }
 API void CSharp_IloRangeArray_add__SWIG_1(P a, int more, P x) { arrAddN(a, more, x); }
 API P CSharp_IloRangeArray_operator_get_IloRangeArray(P a, int i) { return arrGet(a, i); }
-API void CSharp_IloRangeArray_remove(P a, int i) { arrRemove(a, i, 1); }
 API void CSharp_IloExtractableArray_add__SWIG_0(P a, P x) { arrAdd(a, x); }
 API void CSharp_IloExtractableArray_add__SWIG_1(P a, int more, P x) { arrAddN(a, more, x); }
 API void CSharp_IloExtractableArray_endElements(P a) {}

@@ -484,7 +484,6 @@ API double CSharp_IloRangeI_LinearIterator_getVal(P it) { return ((LinIter*)it)-
 
 // ---- solutions ---------------------------------------------------------------------------------
 static Sol* S(P p) { return (Sol*)p; }
-UPCAST(IloSolution)
 NODELETE(IloSolution)
 API P CSharp_new_IloSolution__SWIG_0() { return own(defaultEnv(), new Sol()); }
 API P CSharp_new_IloSolution__SWIG_1(P s) { return s; }

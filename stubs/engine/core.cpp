@@ -169,7 +169,6 @@ API void CSharp_IloEnv_end(P p) {
   e->owned.clear();
 }
 API P CSharp_IloEnv_getNullStream(P e) { return ((Env*)e)->nullStream; }
-API P CSharp_IloEnv_out(P e) { return ((Env*)e)->out; }
 API P CSharp_IloEnv_warning(P e) { return ((Env*)e)->warning; }
 API P CSharp_IloEnv_error(P e) { return ((Env*)e)->error; }
 API void CSharp_IloEnv_setOut(P e, P s) { ((Env*)e)->out = s ? (OStream*)s : ((Env*)e)->nullStream; }

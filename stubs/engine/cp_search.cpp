@@ -332,10 +332,7 @@ NODELETE(IloIntVarChooserI)
 NODELETE(IloIntValueChooserI)
 NODELETE(IloIntVarEvalI)
 NODELETE(IloIntValueEvalI)
-NODELETE(IloIntVarChooserWrapper)
 NODELETE(IloIntValueChooserWrapper)
-NODELETE(IloIntVarEvalWrapper)
-NODELETE(IloIntValueEvalWrapper)
 
 // Custom choosers and evaluators (directors): the managed object's GCHandle is kept and passed back.
 API P CSharp_new_IloIntVarChooserWrapper(P env) { return customChooser(env); }

@@ -450,7 +450,6 @@ void postProcessStarts(OModel* m) {
 // The handles forward to their implementation; an implementation's own methods do nothing.
 #define LISTENER(cls) \
   API P CSharp_new_##cls(P impl) { return newListener(impl); } \
-  API P CSharp_##cls##_getImpl(P l) { return L(l)->impl; } \
   API void CSharp_##cls##_setImpl(P l, P impl) { L(l)->impl = L(impl); } \
   API P CSharp_new_##cls##I() { return newListener(nullptr); } \
   API void CSharp_##cls##I_setDotnetObjectPtr(P l, long h) { L(l)->handle = h; } \
@@ -459,6 +458,9 @@ LISTENER(OplPostProcessListener)
 LISTENER(OplRunseedProgress)
 LISTENER(OplDisposeListener)
 LISTENER(OplProgressListener)
+API P CSharp_OplPostProcessListener_getImpl(P l) { return L(l)->impl; }
+API P CSharp_OplRunseedProgress_getImpl(P l) { return L(l)->impl; }
+API P CSharp_OplDisposeListener_getImpl(P l) { return L(l)->impl; }
 API void CSharp_OplPostProcessListener_startPostProcess(P l) { startPostProcess(L(l)); }
 API void CSharp_OplPostProcessListener_endPostProcess(P l) {}
 API void CSharp_OplPostProcessListenerI_startPostProcess(P l) {}

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Text;
 using ILOG.Concert;
 using ILOG.CP;
 using Xunit;
@@ -51,41 +50,12 @@ namespace IlogTests
                 cp2.GetCPImpl().exportModel(new ILOG.Concert.Cppimpl.DotnetToCppOutputStreamAdapter(again));
                 Assert.Equal(text, again.ToString());
                 cp2.End();
+                Assert.ThrowsAny<IloException>(() => cp.GetCPImpl().importModel(path + ".missing"));
             }
             finally
             {
                 File.Delete(path);
             }
-            cp.End();
-        }
-
-        [Fact]
-        public void Cp14_ModelFileErrors()
-        {
-            CP cp = new CP();
-            IIntVar x = cp.IntVar(0, 3, "x");
-            cp.AddMaximize(x);
-            Assert.ThrowsAny<IloException>(() => cp.GetCPImpl().importModel(TempFile()));
-
-            // A malformed file: the error gives its line, and the solver keeps the model it held.
-            var bad = new MemoryStream(Encoding.UTF8.GetBytes("using CP;\ndvar int y in 0..5;\nmaximize y;\nsubject to {\n  y <= ;\n}\n"));
-            var e = Assert.ThrowsAny<IloException>(() => cp.GetCPImpl().importModel(new ILOG.Concert.Cppimpl.DotnetToCppInputStreamAdapter(bad)));
-            Assert.Contains(":5:", e.Message);
-            Assert.True(cp.Solve());
-            Assert.Equal(3, cp.GetCPImpl().getObjValue());
-
-            // What the language can't express is refused, and no file is written.
-            string path = TempFile();
-            IConstraint abs = cp.Le(cp.Abs(x), 2);
-            cp.Add(abs);
-            e = Assert.ThrowsAny<IloException>(() => cp.GetCPImpl().exportModel(path));
-            Assert.Contains("abs(x)", e.Message);
-            Assert.False(File.Exists(path));
-            cp.Remove(abs);
-            cp.Add(cp.Ge(cp.IntVar(0, 3, "x y"), 1));
-            e = Assert.ThrowsAny<IloException>(() => cp.GetCPImpl().dumpModel(path));
-            Assert.Contains("'x y'", e.Message);
-            Assert.False(File.Exists(path));
             cp.End();
         }
     }

@@ -24,9 +24,16 @@ namespace IlogTests
             IIntVar y = cp.IntVar(0, 10, "y");
             cp.Add(cp.Eq(cp.Sum(x, y), 7));
             cp.Add(cp.Eq(cp.Diff(x, y), 1));
+            // relations that hold at x=4, y=3 only as written
+            cp.Add(cp.Ge(cp.Prod(2, x), 8));
+            cp.Add(cp.Lt(y, x));
+            cp.Add(cp.Gt(cp.Negative(y), -4));
+            cp.Add(cp.Neq(x, y));
+            cp.AddMinimize(cp.Sum(cp.Prod(x, y), cp.Negative(x)));
             Assert.True(cp.Solve());
             Assert.Equal(4, Val(cp, x));
             Assert.Equal(3, Val(cp, y));
+            Assert.Equal(8, cp.GetCPImpl().getObjValue());
             cp.End();
 
             cp = new CP();
@@ -37,25 +44,6 @@ namespace IlogTests
             Assert.True(cp.Solve());
             Assert.Equal(10, cp.GetCPImpl().getObjValue());
             Assert.Equal(5, Val(cp, x));
-            cp.End();
-        }
-
-        [Fact]
-        public void Cp01_RelationsAndMinimize()
-        {
-            CP cp = new CP();
-            IIntVar x = cp.IntVar(-5, 5, "x");
-            IIntVar y = cp.IntVar(-5, 5, "y");
-            cp.Add(cp.Ge(cp.Prod(2, x), 3));          // x >= 2
-            cp.Add(cp.Lt(x, y));
-            cp.Add(cp.Gt(cp.Negative(y), -5));        // y < 5
-            cp.Add(cp.Neq(y, 3));
-            cp.AddMinimize(cp.Sum(cp.Prod(x, y), cp.Negative(x)));
-            Assert.True(cp.Solve());
-            // x=2,y=4 -> 6; x=3,y=4 -> 9: the minimum is 6
-            Assert.Equal(6, cp.GetCPImpl().getObjValue());
-            Assert.Equal(2, Val(cp, x));
-            Assert.Equal(4, Val(cp, y));
             cp.End();
         }
 

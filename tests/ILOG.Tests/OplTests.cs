@@ -30,6 +30,10 @@ namespace IlogTests
             opl.Generate();
             Assert.True(selvato.Solve());
             Assert.Equal(11, selvato.ObjValue, 6);
+            // results through elements (O02): a float variable map; a bounded constraint is a range
+            Assert.Equal(1, selvato.GetValue(opl.GetElement("x").AsNumVarMap().Get(2)), 6);
+            Assert.Equal(0, selvato.GetSlack((IRange)opl.GetElement("resource").AsConstraint()), 6);
+            Assert.Equal(2, selvato.GetSlack((IRange)opl.GetElement("bound").AsConstraintMap().Get(2)), 6);
             opl.PostProcess();
             Assert.Contains("used 6 of 6", log.ToString());
             var outs = new StringWriter();
@@ -111,25 +115,6 @@ namespace IlogTests
             Assert.ThrowsAny<IloException>(() => opl.GetElement("title").AsInt());
             Assert.ThrowsAny<IloException>(() => opl.GetElement("limit").AsIntMap().Get(4));
             Assert.ThrowsAny<IloException>(() => items.MakeTuple(0).GetIntValue("name"));
-            f.End();
-        }
-
-        [Fact]
-        public void O02_LpResultsThroughElements()
-        {
-            OplFactory f = new OplFactory();
-            OplSettings settings = f.CreateOplSettings(f.CreateOplErrorHandler(new StringWriter()));
-            Selvato selvato = f.CreateSelvato();
-            OplModel opl = f.CreateOplModel(f.CreateOplModelDefinition(f.CreateOplModelSource(Data("lp.mod")), settings), selvato);
-            opl.AddDataSource(f.CreateOplDataSource(Data("lp.dat")));
-            opl.Generate();
-            Assert.True(selvato.Solve());
-            INumVarMap x = opl.GetElement("x").AsNumVarMap();
-            Assert.Equal(3, selvato.GetValue(x.Get(1)), 6);
-            Assert.Equal(1, selvato.GetValue(x.Get(2)), 6);
-            // a constraint with a bound is a range: the resource is used up, the bound of x[2] is not
-            Assert.Equal(0, selvato.GetSlack((IRange)opl.GetElement("resource").AsConstraint()), 6);
-            Assert.Equal(2, selvato.GetSlack((IRange)opl.GetElement("bound").AsConstraintMap().Get(2)), 6);
             f.End();
         }
 

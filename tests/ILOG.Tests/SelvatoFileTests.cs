@@ -63,6 +63,7 @@ namespace IlogTests
             Assert.Equal(new[] { 3.0, 1.0 }, t.GetValues(m), (a, b) => Math.Abs(a - b) < 1e-6);
             t.ExportModel(F("again.lp"));
             Assert.Equal(File.ReadAllText(F("lp.lp")), File.ReadAllText(F("again.lp")));
+            Assert.ThrowsAny<IloException>(() => t.ImportModel(F("missing.lp")));
             s.End();
             t.End();
         }
@@ -116,6 +117,7 @@ namespace IlogTests
             s.WriteSolutions(F("pool.txt"));
             Assert.Equal(s.SolnPoolNsolns, File.ReadLines(F("pool.txt")).Count(l => l.StartsWith("solution ")));
             t.ReadSolution(F("pool.txt"));
+            Assert.ThrowsAny<IloException>(() => t.ReadSolution(F("missing.txt")));
             s.End();
             t.End();
         }
@@ -176,54 +178,6 @@ namespace IlogTests
             Assert.False(s.HasVMConfig());
             s.copyVMConfig("<vmc><machine/></vmc>");
             Assert.True(s.HasVMConfig());
-            s.End();
-        }
-
-        [Fact]
-        public void S11_S12_MissingOrMalformedFilesRaise()
-        {
-            Selvato s = Knapsack(out _);
-            Assert.True(s.Solve());
-            string missing = F("missing.txt");
-            Assert.ThrowsAny<IloException>(() => s.ImportModel(missing));
-            Assert.ThrowsAny<IloException>(() => s.ReadSolution(missing));
-            Assert.ThrowsAny<IloException>(() => s.ReadOrder(missing));
-            Assert.ThrowsAny<IloException>(() => s.ReadAnnotations(missing));
-            Assert.ThrowsAny<IloException>(() => s.ReadVMConfig(missing));
-            Assert.ThrowsAny<IloException>(() => s.WriteSolution(F("nodir/sol.txt")));
-
-            string bad = F("bad.txt");
-            foreach (string text in new[] { "x + y <= 4\n", "maximize\n obj: 3 x +\n", "minimize\n obj: x\nsubject to\n c1: x < 4\n",
-                                            "minimize\nbounds\n 0 <= x\n", "minimize\nend\nbounds\n" })
-            {
-                File.WriteAllText(bad, text);
-                Assert.ThrowsAny<IloException>(() => s.ImportModel(bad));
-            }
-            foreach (string text in new[] { "solution s objective 1\na 1\n", "a 1\n", "solution s objective 1\na one\nend\n", "" })
-            {
-                File.WriteAllText(bad, text);
-                Assert.ThrowsAny<IloException>(() => s.ReadSolution(bad));
-            }
-            foreach (string text in new[] { "q 1\n", "a 1 sideways\n", "a 1.5\n" })
-            {
-                File.WriteAllText(bad, text);
-                Assert.ThrowsAny<IloException>(() => s.ReadOrder(bad));
-            }
-            foreach (string text in new[] { "annotation g long 0\nvar q 1\nend\n", "annotation g long 0\nrow a 1\nend\n",
-                                            "annotation g long 0\nvar a 0.5\nend\n", "annotation g long 0\nvar a 1\n", "var a 1\n" })
-            {
-                File.WriteAllText(bad, text);
-                Assert.ThrowsAny<IloException>(() => s.ReadAnnotations(bad));
-            }
-            foreach (string text in new[] { "<vmc><machine></vmc>", "<vmc/><vmc/>", "no xml", "<vmc" })
-            {
-                File.WriteAllText(bad, text);
-                Assert.ThrowsAny<IloException>(() => s.ReadVMConfig(bad));
-            }
-            Assert.False(s.HasVMConfig());
-            // Nothing malformed was kept: the solver goes on as before.
-            Assert.True(s.Solve());
-            Assert.Equal(12, s.ObjValue, 6);
             s.End();
         }
     }

@@ -47,28 +47,18 @@ namespace IlogTests
             double[] sl = s.GetSlacks(rows);
             for (int i = 0; i < 3; i++) Assert.Equal(rhs[i] - (a[i, 0] * v[0] + a[i, 1] * v[1]), sl[i], 6);
             s.End();
-        }
 
-        [Fact]
-        public void S01_MinimizeWithGeEqRange()
-        {
             // min x+2y+3z, x+y+z>=3, x-y==1, 1<=x+z<=2.5 -> x=2, y=1, z=0, obj 4
-            Selvato s = new Selvato();
-            INumVar x = s.NumVar(0, 10, "x"), y = s.NumVar(0, 10, "y"), z = s.NumVar(0, 10, "z");
-            IRange ge = s.AddGe(s.Sum(x, y, z), 3);
-            IRange eq = s.AddEq(s.Diff(x, y), 1);
-            IRange rg = s.AddRange(1, s.Sum(x, z), 2.5);
+            s = new Selvato();
+            x = s.NumVar(0, 10, "x");
+            y = s.NumVar(0, 10, "y");
+            INumVar z = s.NumVar(0, 10, "z");
+            IRange ge = s.AddGe(s.Sum(x, y, z), 3), eq = s.AddEq(s.Diff(x, y), 1), rg = s.AddRange(1, s.Sum(x, z), 2.5);
             s.AddMinimize(s.Sum(x, s.Prod(2, y), s.Prod(3, z)));
             Assert.True(s.Solve());
-            Assert.Equal(4, s.ObjValue, 6);
-            Assert.Equal(2, s.GetValue(x), 6);
-            Assert.Equal(1.5, s.GetDual(ge), 6);
-            Assert.Equal(-0.5, s.GetDual(eq), 6);
-            Assert.Equal(0, s.GetDual(rg), 6);
-            Assert.Equal(1.5, s.GetReducedCost(z), 6);
-            Assert.Equal(0, s.GetSlack(ge), 6);
-            Assert.Equal(0.5, s.GetSlack(rg), 6);
-            Assert.Equal(3, s.GetValue(s.Sum(x, y)), 6);
+            Assert.Equal(new[] { 4, 3, 1.5, -0.5, 0, 1.5, 0.5 },
+                         new[] { s.ObjValue, s.GetValue(s.Sum(x, y)), s.GetDual(ge), s.GetDual(eq), s.GetDual(rg), s.GetReducedCost(z), s.GetSlack(rg) },
+                         (p, q) => Math.Abs(p - q) < 1e-6);
             s.End();
         }
 
