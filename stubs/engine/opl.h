@@ -18,7 +18,7 @@ struct OVal {
   std::string s;
   std::vector<OVal> f;       // tuple fields
   Node* node = nullptr;      // V_NODE, V_COLL
-  OSchema* schema = nullptr;  // V_TUPLE: its type (null until the tuple is typed)
+  OSchema* schema = nullptr;  // V_TUPLE: its type (null until the tuple is typed; untyped: the field names given)
   static OVal num(double d, bool isInt) { OVal v; v.k = isInt ? V_INT : V_NUM; v.n = d; return v; }
   static OVal str(const std::string& s) { OVal v; v.k = V_STR; v.s = s; return v; }
   static OVal of(Node* n, int k = V_NODE) { OVal v; v.k = k; v.node = n; return v; }
@@ -62,6 +62,8 @@ struct OTuple : Obj {
   OVal value() const { return set && index >= 0 && index < set->size() ? set->at(index) : OVal(); }
 };
 std::string showVal(const OVal& v, int precision = -1);
+// The shortest text of a number that reads back as it, with at most digits significant digits.
+std::string numText(double d, int digits = 17);
 
 // ---- the parsed model ------------------------------------------------------------------------------
 enum XT { X_NUM, X_STR, X_NAME, X_INDEX, X_FIELD, X_BIN, X_NEG, X_SUM, X_RANGE, X_SET, X_ARR, X_TUPLE, X_CALL, X_REL };
@@ -121,6 +123,7 @@ struct OModelDef : Obj {
   OSettings* settings = nullptr;
   OHandler* handler = nullptr;
   std::vector<Obj*> defs;    // element definitions (opl_analysis.cpp), made at the first query
+  Obj* src = nullptr;        // the model source it was read from
   const ODecl* decl(const std::string& name) const;
 };
 // Reads a model text in the subset; throws OplFail on the first error.
@@ -163,7 +166,7 @@ bool resolveFile(OCallback* r, const std::string& from, const std::string& name,
 
 // ---- errors, settings ------------------------------------------------------------------------------
 struct OMsg : Obj { std::string text; };
-struct OLoc : Obj { std::string source; int line = 0, col = 0; };
+struct OLoc : Obj { std::string source; int line = 0, col = 0, endLine = 0, endCol = 0; };
 struct OHandler : Obj {
   OStream* out = nullptr;    // the default handler's stream (null: the environment's error stream)
   OHandler* impl = nullptr;  // a custom implementation (a wrapper with a director)
@@ -177,6 +180,7 @@ struct OSettings : Obj {
   OHandler* handler = nullptr;
   OProfiler* profiler = nullptr;
   OCallback* resolver = nullptr;      // the resource resolver
+  Obj* controller = nullptr;          // the execution controller
   std::map<std::string, long> ints;    // flags and display settings by name
   std::map<std::string, std::string> strs;   // paths and names (opl_run.cpp)
   OSettings* run = nullptr;            // the run settings (opl_run.cpp)
@@ -203,7 +207,8 @@ struct ORun;
 struct OModel : Obj {
   OModelDef* def = nullptr;
   ORun* run = nullptr;                // listeners (opl_run.cpp)
-  int poolSol = -1;                   // the engine's pool solution the model reads (-1: the current one)
+  int poolSol = -1;                   // the engine's pool solution the model reads (-1: the current one,
+                                      // -2: none, -3: the incumbent of the running MIP info callback)
   Algo* algo = nullptr;
   bool isCP = false, generated = false;
   OSettings* settings = nullptr;
@@ -217,12 +222,13 @@ struct OModel : Obj {
   std::vector<Publish> publish;       // NAME to CONN("spec") statements, done at PostProcess
   std::vector<OCallback*> publishers; // result publishers, called after PostProcess
   OCallback* labels = nullptr;        // the label callback of the generation under way
+  std::map<Node*, int> relaxed;       // ConvertAllIntVars: the integer variables made float, with their types
   OHandler* handler() const { return settings && settings->handler ? settings->handler : def->handler; }
   OElem* elem(const std::string& name) const {
     auto it = elems.find(name);
     return it == elems.end() ? nullptr : it->second;
   }
-  void generate();                    // throws OplFail
+  void generate(bool dataOnly = false);   // dataOnly: the data elements alone (loadDataOnly); throws OplFail
   void postProcess();                 // throws OplFail
   void printSolution(OStream& o);
   double value(Node* n);              // the solution value of a modeling object
@@ -237,6 +243,10 @@ struct ODataHandler : Obj {
   std::vector<OVal> open;              // the containers (arrays, sets, tuples) being filled
   OVal value;
   bool started = false, has = false;
+  bool restarted = false;              // the element's collection was reopened (restartElement)
+  int limit = 0;                       // a serializer's output limit: items shown per collection (0: all)
+  bool raw = false;                    // a serializer's raw strings (no quotes)
+  OCustom* custom = nullptr;           // the custom data handler it serves
   void add(const OVal& v);
   void fail(const std::string& m) { if (error.empty()) error = m; }
 };
@@ -258,8 +268,8 @@ void publishCustom(OModel* m);
 // for a labelled constraint.
 void publishResults(OModel* m);
 void labelled(OModel* m, const std::string& label, Node* ct, bool inForAll);
-// A value as .dat text.
-std::string datText(const OVal& v);
+// A value as .dat text (limit: items shown per collection, 0 for all; raw: strings unquoted).
+std::string datText(const OVal& v, int limit = 0, bool raw = false);
 OVal copyVal(Env* e, const OVal& v);
 
 // Iterator variables bound while evaluating (sum, forall).

@@ -252,6 +252,7 @@ API int CSharp_OplConflictIterator_getStatus(P it) {
   return i ? i->status : 0;
 }
 // The next first() looks for another conflict: the current one's constraints are left out.
+API void CSharp_OplConflictIterator_clearAttachements(P it) { IT(it)->prefs.clear(); }
 API void CSharp_OplConflictIterator_excludeConflict(P p) {
   OIter* it = IT(p);
   for (const OIter::Item& i : it->items) it->excluded.insert(i.ct);
@@ -281,6 +282,13 @@ struct ODef : Obj {
   std::vector<ODef*> comps;   // a tuple schema's fields
   std::string source;
   int line = 0;
+  OModelDef* md = nullptr;
+  const ODecl* decl() const { return kind >= 0 ? md->decl(name) : nullptr; }
+  const OCt* ct() const {   // a labelled constraint
+    for (size_t i = 0; kind == -1 && i < md->cts.size(); i++)
+      if (md->cts[i].label == name) return &md->cts[i];
+    return nullptr;
+  }
 };
 static ODef* DF(P p) { return (ODef*)p; }
 static ODef* newDef(OModelDef* d, const std::string& name, int type, int kind, int line) {
@@ -290,6 +298,7 @@ static ODef* newDef(OModelDef* d, const std::string& name, int type, int kind, i
   e->kind = kind;
   e->source = d->source;
   e->line = line;
+  e->md = d;
   return e;
 }
 static int typeOf(int t) {
@@ -398,13 +407,323 @@ API P CSharp_OplTupleSchemaDefinition_getComponent(P s, int i) {
 }
 API Bool CSharp_OplConstraintDefinition_isForall(P c) { return DF(c)->forall; }
 
+API Bool CSharp_OplModelDefinition_hasElementDefinition(P d, const char* name) {
+  for (ODef* e : defsOf((OModelDef*)d))
+    if (e->name == cstr(name)) return true;
+  return false;
+}
+static ODef* defNamed(OModelDef* d, const std::string& name) {
+  for (ODef* e : defsOf(d))
+    if (e->name == name) return e;
+  return nullptr;
+}
+
+// ---- what the declarations say: their text, decisions, linearity, the objective ------------------------
+static int prec(const Ex* e) { return e->t == X_BIN ? (e->s == "+" || e->s == "-" ? 1 : 2) : 3; }
+static std::string exText(const Ex* e);
+static std::string joined(const Ex* e, const char* open, const char* close) {
+  std::string s = open;
+  for (size_t i = 0; i < e->a.size(); i++) s += (i ? ", " : "") + exText(e->a[i]);
+  return s + close;
+}
+// An expression as model text.
+static std::string exText(const Ex* e) {
+  auto paren = [](const Ex* x, bool p) { return p ? "(" + exText(x) + ")" : exText(x); };
+  switch (e->t) {
+    case X_NUM: return numText(e->n);
+    case X_STR: return "\"" + e->s + "\"";
+    case X_NAME: return e->s;
+    case X_INDEX: return exText(e->a[0]) + "[" + exText(e->a[1]) + "]";
+    case X_FIELD: return exText(e->a[0]) + "." + e->s;
+    case X_BIN: {
+      int p = prec(e);
+      bool left = prec(e->a[0]) < p || (p == 2 && e->a[0]->t == X_SUM);
+      bool right = prec(e->a[1]) < p || (prec(e->a[1]) == p && (e->s == "-" || e->s == "/"));
+      return paren(e->a[0], left) + " " + e->s + " " + paren(e->a[1], right);
+    }
+    case X_NEG: return "-" + paren(e->a[0], e->a[0]->t == X_BIN);
+    case X_SUM: return "sum(" + e->s + " in " + exText(e->a[0]) + ") " + paren(e->a[1], prec(e->a[1]) == 1);
+    case X_RANGE: return exText(e->a[0]) + ".." + exText(e->a[1]);
+    case X_SET: return joined(e, "{", "}");
+    case X_ARR: return joined(e, "[", "]");
+    case X_TUPLE: return joined(e, "<", ">");
+    case X_CALL: return joined(e, (e->s + "(").c_str(), ")");
+    default: return exText(e->a[0]) + " " + e->s + " " + exText(e->a[1]);
+  }
+}
+// Whether an expression depends on decisions (variables or decision expressions).
+static bool decides(const OModelDef* d, const Ex* e) {
+  const ODecl* dc = e->t == X_NAME ? d->decl(e->s) : nullptr;
+  if (dc && (dc->kind == D_DVAR || dc->kind == D_DEXPR)) return true;
+  for (const Ex* k : e->a)
+    if (decides(d, k)) return true;
+  return false;
+}
+// Whether an expression multiplies decisions together or divides by one (decision expressions
+// are followed).
+static bool nonLinear(const OModelDef* d, const Ex* e) {
+  if (!e) return false;
+  if (e->t == X_BIN && ((e->s == "*" && decides(d, e->a[0]) && decides(d, e->a[1])) || (e->s == "/" && decides(d, e->a[1]))))
+    return true;
+  const ODecl* dc = e->t == X_NAME ? d->decl(e->s) : nullptr;
+  if (dc && dc->kind == D_DEXPR && nonLinear(d, dc->init)) return true;
+  for (const Ex* k : e->a)
+    if (nonLinear(d, k)) return true;
+  return false;
+}
+// Whether an expression names an element (decision expressions are followed).
+static bool mentions(const OModelDef* d, const Ex* e, const std::string& name) {
+  if (!e) return false;
+  if (e->t == X_NAME && e->s == name) return true;
+  const ODecl* dc = e->t == X_NAME ? d->decl(e->s) : nullptr;
+  if (dc && dc->kind == D_DEXPR && mentions(d, dc->init, name)) return true;
+  for (const Ex* k : e->a)
+    if (mentions(d, k, name)) return true;
+  return false;
+}
+// A simple objective: a decision variable or decision expression by name, possibly with a constant
+// coefficient; its name and the coefficient's text.
+static bool simpleGoal(const OModelDef* d, std::string& name, std::string& coef) {
+  const Ex* o = d->objective;
+  const Ex* n = o;
+  coef = "1";
+  if (o && o->t == X_NEG) n = o->a[0], coef = "-1";
+  if (o && o->t == X_BIN && o->s == "*") {
+    bool numFirst = o->a[0]->t == X_NUM;
+    n = o->a[numFirst ? 1 : 0];
+    if (o->a[numFirst ? 0 : 1]->t != X_NUM) return false;
+    coef = exText(o->a[numFirst ? 0 : 1]);
+  }
+  const ODecl* dc = n && n->t == X_NAME ? d->decl(n->s) : nullptr;
+  if (!dc || (dc->kind != D_DVAR && dc->kind != D_DEXPR) || dc->index) return false;
+  name = n->s;
+  return true;
+}
+static OModelDef* MDF(P p) { return (OModelDef*)p; }
+API Bool CSharp_OplModelDefinition_isNonLinear(P p) {
+  bool r = nonLinear(MDF(p), MDF(p)->objective);
+  for (const OCt& c : MDF(p)->cts) r = r || nonLinear(MDF(p), c.rel);
+  return r;
+}
+API Bool CSharp_OplModelDefinition_isSimpleObjective(P p) {
+  std::string name, coef;
+  return simpleGoal(MDF(p), name, coef);
+}
+
+// ---- element definitions: text, kinds --------------------------------------------------------------------
+static std::string typeName(const ODef* e) {
+  const ODecl* dc = e->decl();
+  switch (e->type) {
+    case DT_INTEGER: return "int";
+    case DT_FLOAT: return dc && dc->type == T_FLOATP ? "float+" : "float";
+    case DT_STRING: return "string";
+    case DT_BOOLEAN: return "boolean";
+    case DT_TUPLE: return dc ? dc->tname : "tuple";
+    case DT_RANGE: return "range";
+    case DT_CONSTRAINT: return "constraint";
+    case DT_TUPLE_SCHEMA: return "tuple";
+    default: return e->leaf ? typeName(e->leaf) : "";
+  }
+}
+// The declaration as the model writes it; full: with its value, domain or body.
+static std::string defText(const ODef* e, bool full) {
+  const ODecl* dc = e->decl();
+  const OCt* ct = e->ct();
+  std::string s = e->kind == D_DVAR ? "dvar " : e->kind == D_DEXPR ? "dexpr " : "";
+  if (e->type == DT_SET) s += "{" + typeName(e) + "} " + e->name;
+  else if (e->type == DT_ARRAY && ct) s += "constraint " + e->name + "[" + exText(ct->over) + "]";
+  else if (e->type == DT_ARRAY) s += typeName(e) + " " + e->name + "[" + (dc && dc->index ? exText(dc->index) : "") + "]";
+  else s += typeName(e) + " " + e->name;
+  if (!full) return s;
+  if (e->type == DT_TUPLE_SCHEMA) {
+    s += " {";
+    for (const ODef* c : e->comps) s += " " + defText(c, false) + ";";
+    return s + " }";
+  }
+  if (ct) return s + ": " + (ct->over ? "forall(" + ct->var + " in " + exText(ct->over) + ") " : "") + exText(ct->rel);
+  if (!dc) return s;
+  if (dc->dom) s += " in " + exText(dc->dom);
+  if (dc->external) s += " = ...";
+  else if (dc->init) s += " = " + exText(dc->init);
+  return s;
+}
+API char* CSharp_OplElementDefinition_ToString(P e) { return dupstr(defText(DF(e), false)); }
+API char* CSharp_OplElementDefinition_toStringDisplay(P e) { return dupstr(defText(DF(e), true)); }
+API P CSharp_OplElementDefinition_getEnv(P e) { return envOf(e); }
+API Bool CSharp_OplElementDefinition_isDiscreteDataCollection(P e) { return DF(e)->type == DT_RANGE || DF(e)->type == DT_SET; }
+// Elements of post-processing are declared in execute blocks; the subset's blocks declare none.
+API Bool CSharp_OplElementDefinition_isPostProcessing(P e) { return false; }
+API P CSharp_new_OplElementDefinition() { return own(defaultEnv(), new ODef()); }
+NODELETE(OplElementDefinitionType)
+NODELETE(OplElementType)
+AS(asTuple, OplTupleDefinition, "a tuple", e->type == DT_TUPLE)
+// The stand-in's models have no sub-models (templates).
+AS(asTemplate, OplTemplateElementDefinition, "a model template", false)
+// The schema of a tuple (the item of a tuple set).
+API P CSharp_OplTupleDefinition_getTupleSchema(P t) {
+  const ODecl* dc = DF(t)->decl();
+  ODef* s = dc ? defNamed(DF(t)->md, dc->tname) : nullptr;
+  if (!s) oplError("OplTupleDefinition '" + DF(t)->name + "' has no tuple schema");
+  return s;
+}
+
+// ---- ranges, sets, tuple schemas ------------------------------------------------------------------------
+static const Ex* bound(P r, int i) {
+  const ODecl* dc = DF(r)->decl();
+  return dc && dc->init && dc->init->t == X_RANGE ? dc->init->a[i] : nullptr;
+}
+static bool simpleNum(const Ex* b) { return b && (b->t == X_NUM || (b->t == X_NEG && b->a[0]->t == X_NUM)); }
+static bool simpleElem(P r, const Ex* b) { return b && b->t == X_NAME && defNamed(DF(r)->md, b->s); }
+static bool isFloat(P r, const Ex* b) {
+  const ODecl* dc = b && b->t == X_NAME ? DF(r)->md->decl(b->s) : nullptr;
+  return b && ((b->t == X_NUM && !b->isInt) || (dc && dc->type == T_FLOAT) || (b->t == X_NEG && isFloat(r, b->a[0])));
+}
+API Bool CSharp_OplRangeDefinition_isFloat(P r) { return isFloat(r, bound(r, 0)) || isFloat(r, bound(r, 1)); }
+API Bool CSharp_OplRangeDefinition_isSimpleLB(P r) { return simpleNum(bound(r, 0)); }
+API Bool CSharp_OplRangeDefinition_isSimpleUB(P r) { return simpleNum(bound(r, 1)); }
+API Bool CSharp_OplRangeDefinition_isSimpleLBElement(P r) { return simpleElem(r, bound(r, 0)); }
+API Bool CSharp_OplRangeDefinition_isSimpleUBElement(P r) { return simpleElem(r, bound(r, 1)); }
+API Bool CSharp_OplRangeDefinition_isSimpleRange(P r) {
+  return (simpleNum(bound(r, 0)) || simpleElem(r, bound(r, 0))) && (simpleNum(bound(r, 1)) || simpleElem(r, bound(r, 1)));
+}
+static char* simpleBound(P r, int i) {
+  if (simpleNum(bound(r, i))) return dupstr(exText(bound(r, i)));
+  oplError("OplRangeDefinition '" + DF(r)->name + "': its " + (i ? "upper" : "lower") + " bound is not a number");
+  return dupstr("");
+}
+static P boundElement(P r, int i) {
+  if (simpleElem(r, bound(r, i))) return defNamed(DF(r)->md, bound(r, i)->s);
+  oplError("OplRangeDefinition '" + DF(r)->name + "': its " + (i ? "upper" : "lower") + " bound is not an element");
+  return nullptr;
+}
+API char* CSharp_OplRangeDefinition_getSimpleLB(P r) { return simpleBound(r, 0); }
+API char* CSharp_OplRangeDefinition_getSimpleUB(P r) { return simpleBound(r, 1); }
+API P CSharp_OplRangeDefinition_getSimpleLBElement(P r) { return boundElement(r, 0); }
+API P CSharp_OplRangeDefinition_getSimpleUBElement(P r) { return boundElement(r, 1); }
+
+API P CSharp_OplSetDefinition_getItem(P s) { return DF(s)->leaf; }
+// The stand-in keeps a set's members in the order given: ordered, neither sorted nor reversed.
+API Bool CSharp_OplSetDefinition_isOrdered(P s) { return true; }
+API Bool CSharp_OplSetDefinition_isSorted(P s) { return false; }
+API Bool CSharp_OplSetDefinition_isReversed(P s) { return false; }
+// A component of the set's tuple schema (an error for another definition).
+static bool component(P s, P c) {
+  const ODecl* dc = DF(s)->decl();
+  ODef* schema = dc && dc->type == T_TUPLE ? defNamed(DF(s)->md, dc->tname) : nullptr;
+  if (schema && std::count(schema->comps.begin(), schema->comps.end(), DF(c))) return true;
+  oplError("OplSetDefinition '" + DF(s)->name + "': not a component of its tuples");
+  return false;
+}
+// The subset's tuple fields reference no other set.
+API Bool CSharp_OplSetDefinition_hasReferences(P s) { return false; }
+API Bool CSharp_OplSetDefinition_isReference(P s, P c) {
+  component(s, c);
+  return false;
+}
+API P CSharp_OplSetDefinition_getReference(P s, P c) {
+  if (component(s, c)) oplError("OplSetDefinition '" + DF(s)->name + "': component '" + DF(c)->name + "' references no set");
+  return nullptr;
+}
+// The subset's tuples have no key fields.
+API Bool CSharp_OplTupleSchemaDefinition_hasKey(P s) { return false; }
+API Bool CSharp_OplTupleSchemaDefinition_isKey(P s, P c) {
+  if (!std::count(DF(s)->comps.begin(), DF(s)->comps.end(), DF(c))) oplError("OplTupleSchemaDefinition '" + DF(s)->name + "': not one of its components");
+  return false;
+}
+API P CSharp_OplTupleSchemaDefinition_getKeyTupleSchema(P s) {
+  oplError("OplTupleSchemaDefinition '" + DF(s)->name + "' has no key fields");
+  return nullptr;
+}
+
+// ---- decision expressions and constraints ----------------------------------------------------------------
+// The item i of a list of n (an error when there is none).
+static bool item(P d, int i, int n, const char* what) {
+  if (i >= 0 && i < n) return true;
+  oplError("OplElementDefinition '" + DF(d)->name + "': no " + what + " " + std::to_string(i));
+  return false;
+}
+API Bool CSharp_OplDecisionExprDefinition_isUsedInObjective(P d) { return mentions(DF(d)->md, DF(d)->md->objective, DF(d)->name); }
+API Bool CSharp_OplDecisionExprDefinition_isSimpleGoal(P d) {
+  std::string name, coef;
+  return simpleGoal(DF(d)->md, name, coef) && name == DF(d)->name;
+}
+API Bool CSharp_OplDecisionExprDefinition_isSimpleGoalMinimize(P d) { return CSharp_OplDecisionExprDefinition_isSimpleGoal(d) && !DF(d)->md->maximize; }
+API char* CSharp_OplDecisionExprDefinition_getSimpleGoalCoef(P d) {
+  std::string name, coef;
+  if (simpleGoal(DF(d)->md, name, coef) && name == DF(d)->name) return dupstr(coef);
+  oplError("OplDecisionExprDefinition '" + DF(d)->name + "' is not the objective");
+  return dupstr("");
+}
+API Bool CSharp_OplDecisionExprDefinition_isNonLinear(P d) { return DF(d)->decl() && nonLinear(DF(d)->md, DF(d)->decl()->init); }
+// The decision expressions its own expression names.
+static std::vector<ODef*> usedDexprs(P d) {
+  std::vector<ODef*> r;
+  std::function<void(const Ex*)> walk = [&](const Ex* e) {
+    const ODecl* dc = e->t == X_NAME ? DF(d)->md->decl(e->s) : nullptr;
+    ODef* u = dc && dc->kind == D_DEXPR ? defNamed(DF(d)->md, e->s) : nullptr;
+    if (u && !std::count(r.begin(), r.end(), u)) r.push_back(u);
+    for (const Ex* k : e->a) walk(k);
+  };
+  if (DF(d)->decl() && DF(d)->decl()->init) walk(DF(d)->decl()->init);
+  return r;
+}
+API int CSharp_OplDecisionExprDefinition_getUsedDecisionExprCount(P d) { return (int)usedDexprs(d).size(); }
+API P CSharp_OplDecisionExprDefinition_getUsedDecisionExpr(P d, int i) {
+  std::vector<ODef*> u = usedDexprs(d);
+  return item(d, i, (int)u.size(), "used decision expression") ? u[i] : nullptr;
+}
+// The subset's decision expressions are scalars: they have no expand indices.
+API int CSharp_OplDecisionExprDefinition_getExpandIndexCount(P d) { return 0; }
+API char* CSharp_OplDecisionExprDefinition_getExpandIndexName(P d, int i) { return item(d, i, 0, "expand index"), dupstr(""); }
+API Bool CSharp_OplDecisionExprDefinition_hasExpandIndexCollection(P d, int i) { return item(d, i, 0, "expand index"); }
+API P CSharp_OplDecisionExprDefinition_getExpandIndexCollection(P d, int i) { return item(d, i, 0, "expand index"), nullptr; }
+API P CSharp_OplDecisionExprDefinition_getExpandIndexType(P d, int i) { return item(d, i, 0, "expand index"), nullptr; }
+
+// A labelled constraint's index is its forall's iterator (the subset's foralls have one).
+static const OCt* forallOf(P c, int i) {
+  const OCt* ct = DF(c)->ct();
+  return item(c, i, ct && ct->over ? 1 : 0, "index") ? ct : nullptr;
+}
+API int CSharp_OplConstraintDefinition_getIndexCount(P c) { return DF(c)->ct() && DF(c)->ct()->over ? 1 : 0; }
+API char* CSharp_OplConstraintDefinition_getIndexName(P c, int i) { return dupstr(forallOf(c, i) ? forallOf(c, i)->var : ""); }
+API Bool CSharp_OplConstraintDefinition_hasIndexCollection(P c, int i) {
+  const OCt* ct = forallOf(c, i);
+  return ct && ct->over->t == X_NAME && defNamed(DF(c)->md, ct->over->s);
+}
+API P CSharp_OplConstraintDefinition_getIndexCollection(P c, int i) {
+  const OCt* ct = forallOf(c, i);
+  if (!ct) return nullptr;
+  ODef* coll = ct->over->t == X_NAME ? defNamed(DF(c)->md, ct->over->s) : nullptr;
+  if (!coll) oplError("OplConstraintDefinition '" + DF(c)->name + "': its index runs over " + exText(ct->over) + ", not an element");
+  return coll;
+}
+// The type of an index: the item of the set it runs over, or an integer (ranges).
+API P CSharp_OplConstraintDefinition_getIndexType(P c, int i) {
+  const OCt* ct = forallOf(c, i);
+  if (!ct) return nullptr;
+  ODef* coll = ct->over->t == X_NAME ? defNamed(DF(c)->md, ct->over->s) : nullptr;
+  return coll && coll->type == DT_SET ? coll->leaf : newDef(DF(c)->md, ct->var, DT_INTEGER, -2, ct->line);
+}
+static const Ex* relOf(P c) { return DF(c)->ct() ? DF(c)->ct()->rel : nullptr; }
+// lo <= expr <= hi: the subset's comparisons have two sides.
+API Bool CSharp_OplConstraintDefinition_hasMid(P c) { return relOf(c) && relOf(c)->a[0]->t == X_REL; }
+// A bound: one side of a <=, >= or == comparison is data.
+API Bool CSharp_OplConstraintDefinition_hasBounds(P c) {
+  const Ex* r = relOf(c);
+  return r && r->s != "!=" && (!decides(DF(c)->md, r->a[0]) || !decides(DF(c)->md, r->a[1]));
+}
+// In the subset only != makes a logical constraint.
+API Bool CSharp_OplConstraintDefinition_isLogical(P c) { return relOf(c) && relOf(c)->s == "!="; }
+
 // ---- warm starts -------------------------------------------------------------------------------------
 // A basis (statuses by column and row) or start vectors (values by column) taken from an engine's
 // last solve; given to an engine whose model has as many columns and rows, position by position.
+// Attached statuses or values (by variable) are given instead, to the variables the engine has.
 struct OWarm : Obj {
   std::vector<int> cstat, rstat;
   std::vector<double> x;
   int cols = 0, rows = 0, status = 0;
+  std::map<Node*, double> attached;
 };
 static OWarm* W(P p) { return (OWarm*)p; }
 // The extracted problem of the engine, when its size is the one taken.
@@ -439,6 +758,12 @@ API Bool CSharp_OplSelvatoBasis_getBasis(P w, P sp) {
 API Bool CSharp_OplSelvatoBasis_setBasis(P w, P sp) {
   Selvato* s = SV(sp);
   Problem p;
+  if (!W(w)->attached.empty()) {   // the columns attached, the rows basic
+    s->startCstat.clear();
+    s->startRstat.clear();
+    for (auto& a : W(w)->attached) s->startCstat[a.first] = (int)a.second;
+    return true;
+  }
   if (W(w)->cstat.empty() && W(w)->rstat.empty()) return false;
   if (!sameSize(W(w), s, p, "OplSelvatoBasis")) return false;
   s->startCstat.clear();
@@ -461,14 +786,40 @@ API Bool CSharp_OplSelvatoVectors_getStart(P w, P sp) {
 API Bool CSharp_OplSelvatoVectors_setStart(P w, P sp) {
   Selvato* s = SV(sp);
   Problem p;
-  if (W(w)->x.empty()) return false;
-  if (!sameSize(W(w), s, p, "OplSelvatoVectors")) return false;
   Node* vars = mkArr(s->env, ARRAY);
   Node* vals = mkArr(s->env, NUMARRAY);
-  vars->k = p.cols;
-  vals->v = W(w)->x;
+  for (auto& a : W(w)->attached) vars->k.push_back(a.first), vals->v.push_back(a.second);
+  if (W(w)->attached.empty()) {
+    if (W(w)->x.empty()) return false;
+    if (!sameSize(W(w), s, p, "OplSelvatoVectors")) return false;
+    vars->k = p.cols;
+    vals->v = W(w)->x;
+  }
   CSharp_IloSelvato_setStart__SWIG_0(s, vals, nullptr, vars, nullptr, nullptr, nullptr);
   return true;
+}
+
+// Attaches the values of a map to the variables of a map indexed alike.
+static void attach(P w, P vars, P vals, const char* who) {
+  OColl *x = (OColl*)vars, *v = (OColl*)vals;
+  for (int i = 0; i < x->size(); i++) {
+    int j = v->find(x->index ? x->index->at(i) : OVal::num(i, true));
+    if (j < 0) return oplError(std::string(who) + ": no value for " + x->items[i].node->name);
+    W(w)->attached[x->items[i].node] = v->items[j].n;
+  }
+}
+API void CSharp_OplSelvatoBasis_cpp_attach(P w, P vars, P stats) { attach(w, vars, stats, "OplSelvatoBasis"); }
+API void CSharp_OplSelvatoVectors_cpp_attach__SWIG_0(P w, P vars, P vals) { attach(w, vars, vals, "OplSelvatoVectors"); }
+API void CSharp_OplSelvatoVectors_cpp_attach__SWIG_1(P w, P vars, P vals) { attach(w, vars, vals, "OplSelvatoVectors"); }
+API void CSharp_OplSelvatoVectors_clear(P p) {
+  OWarm* w = W(p);
+  w->x.clear(), w->attached.clear();
+  w->cols = w->rows = w->status = 0;
+}
+// Removes the MIP start setStart gave the engine (the engine names it "start").
+API void CSharp_OplSelvatoVectors_deleteStart(P w, P sp) {
+  std::vector<Selvato::Start>& st = SV(sp)->starts;
+  st.erase(std::remove_if(st.begin(), st.end(), [](const Selvato::Start& t) { return t.name == "start"; }), st.end());
 }
 
 // ---- the compiler ------------------------------------------------------------------------------------

@@ -74,6 +74,28 @@ static OLoc* L(P p) { return (OLoc*)p; }
 API int CSharp_OplLocation_getLine(P l) { return L(l)->line; }
 API char* CSharp_OplLocation_getSource(P l) { return dupstr(L(l)->source); }
 NODELETE(OplLocation)
+API P CSharp_new_OplLocation(P env, int l0, int c0, int l1, int c1, const char* source) {
+  OLoc* l = own((Env*)env, new OLoc());
+  l->line = l0, l->col = c0, l->endLine = l1, l->endCol = c1;
+  l->source = cstr(source);
+  return l;
+}
+API P CSharp_get_OplLocation_UNKNOWN() {
+  static OLoc unknown;
+  return &unknown;
+}
+API Bool CSharp_OplLocation_isUnknown(P l) { return L(l)->line <= 0 && L(l)->source.empty(); }
+API int CSharp_OplLocation_getColumn(P l) { return L(l)->col; }
+API int CSharp_OplLocation_getEndLine(P l) { return L(l)->endLine; }
+API int CSharp_OplLocation_getEndColumn(P l) { return L(l)->endCol; }
+API P CSharp_OplLocation_getEnv(P l) { return envOf(l); }
+API void CSharp_OplLocation_end(P l) {}
+// source:line (the source alone without a line; "unknown location" without either).
+API P CSharp_OplLocation_printOn(P l, P os) {
+  OLoc* x = L(l);
+  *(OStream*)os << (CSharp_OplLocation_isUnknown(l) ? "unknown location" : x->line > 0 ? x->source + ":" + std::to_string(x->line) : x->source);
+  return os;
+}
 
 // ---- settings ----------------------------------------------------------------------------------------
 API P CSharp_new_OplSettings(P env, P handler) {
@@ -82,6 +104,22 @@ API P CSharp_new_OplSettings(P env, P handler) {
   return s;
 }
 NODELETE(OplSettings)
+API void CSharp_OplSettings_End(P s) {}
+// What the settings hold; an error when they hold none.
+static P held(Obj* o, const char* what) {
+  if (!o) oplError(std::string("OplSettings: no ") + what + " is set");
+  return o;
+}
+static OSettings* ST(P s) { return (OSettings*)s; }
+API P CSharp_OplSettings_GetErrorHandler(P s) { return held(ST(s)->handler, "error handler"); }
+API P CSharp_OplSettings_getResourceResolver(P s) { return held((Obj*)ST(s)->resolver, "resource resolver"); }
+API P CSharp_OplSettings_getExecutionController(P s) { return held(ST(s)->controller, "execution controller"); }
+API void CSharp_OplSettings_setExecutionController(P s, P c) { ST(s)->controller = (Obj*)c; }
+API void CSharp_OplSettings_removeExecutionController(P s, P c) {
+  if (!c || ST(s)->controller != c) return oplError("OplSettings: this execution controller is not set");
+  ST(s)->controller = nullptr;
+}
+API char* CSharp_OplGetVersion() { return dupstr("1.0 (stand-in for the native engine)"); }
 
 // ---- model sources and definitions -------------------------------------------------------------------
 static OSource* newSource(P env, const char* name, P in, bool file) {
@@ -110,12 +148,18 @@ std::string sourceText(OSource* s, OSettings* st, const std::string& from) {
 API P CSharp_new_OplModelSource__SWIG_0(P env, const char* file) { return newSource(env, file, nullptr, true); }
 API P CSharp_new_OplModelSource__SWIG_1(P env, P in, const char* name) { return newSource(env, name, in, false); }
 NODELETE(OplModelSource)
+API void CSharp_OplModelSource_End(P s) {}
+API char* CSharp_OplModelSource_getName(P s) { return dupstr(((OSource*)s)->source); }
+// The stand-in reads every model source as text (its compiled form is the text itself): the
+// factories make none compiled.
+API Bool CSharp_OplModelSource_isCompiled(P s) { return false; }
 
 static OModelDef* D(P p) { return (OModelDef*)p; }
 static P newDefinition(P src, OSettings* settings, OHandler* handler) {
   OSource* s = (OSource*)src;
   OModelDef* d = own(envOf(src), new OModelDef());
   d->source = s->source;
+  d->src = s;
   d->settings = settings;
   d->handler = handler ? handler : settings ? settings->handler : nullptr;
   try {
@@ -134,6 +178,21 @@ API Bool CSharp_OplModelDefinition_hasMain(P d) { return D(d)->hasMain; }
 API Bool CSharp_OplModelDefinition_isUsingCP(P d) { return D(d)->usingCP; }
 API Bool CSharp_OplModelDefinition_isUsingSelvato(P d) { return !D(d)->usingCP; }
 NODELETE(OplModelDefinition)
+API void CSharp_OplModelDefinition_End(P d) {}
+API P CSharp_OplModelDefinition_getEnv(P d) { return envOf(d); }
+API P CSharp_OplModelDefinition_GetModelSource(P d) { return D(d)->src; }
+API char* CSharp_OplModelDefinition_getName(P d) { return dupstr(D(d)->source); }
+API Bool CSharp_OplModelDefinition_isNull(P d) { return d == nullptr; }
+// The definition is read when it is made: whether that read succeeded.
+API Bool CSharp_OplModelDefinition_read(P d) { return D(d)->parsed; }
+API Bool CSharp_OplModelDefinition_hasObjective(P d) { return D(d)->objective != nullptr; }
+API P CSharp_OplModelDefinition_getObjectiveLocation(P d) {
+  if (!D(d)->objective) return oplError("OplModelDefinition: the model has no objective"), nullptr;
+  OLoc* l = own(D(d)->env, new OLoc());
+  l->source = D(d)->source;
+  l->line = l->endLine = D(d)->objLine;
+  return l;
+}
 
 // ---- data sources --------------------------------------------------------------------------------------
 API P CSharp_new_OplDataSource__SWIG_1(P env, const char* file) { return newSource(env, file, nullptr, true); }
@@ -155,6 +214,10 @@ static P newModel(P env, P settings, P def, P algo, bool isCP) {
   return m;
 }
 API P CSharp_new_OplModel__SWIG_0(P def, P algo) { return newModel(nullptr, nullptr, def, algo, false); }
+API P CSharp_new_OplModel__SWIG_1(P env, P def, P algo) { return newModel(env, nullptr, def, algo, false); }
+API P CSharp_new_OplModel__SWIG_2(P settings, P def, P algo) { return newModel(nullptr, settings, def, algo, false); }
+API P CSharp_new_OplModel__SWIG_5(P env, P def, P algo) { return newModel(env, nullptr, def, algo, true); }
+API P CSharp_new_OplModel__SWIG_6(P settings, P def, P algo) { return newModel(nullptr, settings, def, algo, true); }
 API P CSharp_new_OplModel__SWIG_3(P env, P settings, P def, P algo) { return newModel(env, settings, def, algo, false); }
 API P CSharp_new_OplModel__SWIG_4(P def, P algo) { return newModel(nullptr, nullptr, def, algo, true); }
 API P CSharp_new_OplModel__SWIG_7(P env, P settings, P def, P algo) { return newModel(env, settings, def, algo, true); }

@@ -3,6 +3,7 @@
 // labelled constraints); generation builds the engine's own modeling objects (the same Nodes the
 // Concert wrappers create) and extracts them to the engine the model was made with.
 #include "opl.h"
+#include "selvato_cb.h"
 
 // ---- values and collections ------------------------------------------------------------------------
 bool OVal::operator<(const OVal& o) const {
@@ -42,12 +43,17 @@ void OColl::sync() {
   if (op == TUPLESET) flag = 1;
 }
 
-static std::string num(double d, int precision) {
-  if (precision < 0 || d == std::floor(d)) return fmtNum(d);
+std::string numText(double d, int digits) {
+  if (!std::isfinite(d) || (d == std::floor(d) && std::fabs(d) < 1e15)) return fmtNum(d);
   char b[48];
-  snprintf(b, sizeof b, "%.*g", precision, d);
+  for (int p = 1; p <= std::max(digits, 1); p++) {
+    snprintf(b, sizeof b, "%.*g", p, d);
+    if (strtod(b, nullptr) == d) break;
+  }
   return b;
 }
+// A number as PrintSolution shows it (precision: the display precision, -1 for its default of 10).
+static std::string num(double d, int precision) { return numText(d, precision < 0 ? 10 : precision); }
 
 std::string showVal(const OVal& v, int precision) {
   switch (v.k) {
@@ -279,9 +285,14 @@ struct Gen {
     if (v.f.size() != s->cols.size())
       bad("a tuple of " + what + " has " + std::to_string(v.f.size()) + " fields, its type has " + std::to_string(s->cols.size()));
     OVal t = v;
+    for (size_t i = 0; v.schema && v.schema != s && v.schema->types.empty() && i < s->cols.size(); i++) {
+      int j = v.schema->col(s->cols[i]);   // a named tuple: its fields by name
+      if (j < 0) bad("a tuple of " + what + " has no field '" + s->cols[i] + "'");
+      t.f[i] = v.f[j];
+    }
     t.schema = s;
     for (size_t i = 0; i < t.f.size(); i++)
-      t.f[i] = scalar(v.f[i], s->types[i] == V_INT ? T_INT : s->types[i] == V_NUM ? T_FLOAT : T_STRING, what + "." + s->cols[i]);
+      t.f[i] = scalar(t.f[i], s->types[i] == V_INT ? T_INT : s->types[i] == V_NUM ? T_FLOAT : T_STRING, what + "." + s->cols[i]);
     return t;
   }
   // Gives a data value the declared type of d.
@@ -310,7 +321,11 @@ struct Gen {
       OColl* c = mkColl(env, C_MAP, d.type == T_INT ? V_INT : d.type == T_FLOAT ? V_NUM : V_STR);
       c->index = index;
       c->name = d.name;
-      for (const OVal& x : in->items) c->items.push_back(scalar(x, d.type, what));
+      for (int i = 0; i < index->size(); i++) {
+        int j = in->flag ? in->index->find(index->at(i)) : i;   // an indexed array: its items by index
+        if (j < 0) bad("data for " + what + " has no item at index " + showVal(index->at(i)));
+        c->items.push_back(scalar(in->items[j], d.type, what));
+      }
       return OVal::of(c, V_COLL);
     }
     return scalar(v, d.type, what);
@@ -320,6 +335,12 @@ struct Gen {
 
 double OModel::value(Node* n) {
   if (poolSol >= 0) return poolValue(this, n);
+  if (poolSol == -2) throw OplFail{"no solution available (the model reads none)", def->source, 0};
+  if (poolSol == -3) {
+    if (!g_cbCtx || g_cbCtx->s != algo || !g_cbCtx->s->hasSol)
+      throw OplFail{"no incumbent: the model reads the incumbent of its engine's running MIP info callback", def->source, 0};
+    return cbEval(g_cbCtx->s, g_cbCtx->s->x, n);
+  }
   if (!algo || !algo->hasSol) throw OplFail{"no solution available", def->source, 0};
   return algo->value(n);
 }
@@ -337,7 +358,7 @@ int OElem::elementType() const {
   return type == T_STRING ? MAP_SYMBOL : isInt ? MAP_INT : MAP_NUM;
 }
 
-void OModel::generate() {
+void OModel::generate(bool dataOnly) {
   if (generated) throw OplFail{"the model is already generated", def->source, 0};
   ProfScope ps(settings, "generate");
   OSection sec(this, SEC_LOAD_MODEL, def->source);
@@ -393,6 +414,7 @@ void OModel::generate() {
   for (const ODecl& d : def->decls) {
     g.src = def->source;
     g.line = d.line;
+    if (dataOnly && (d.kind == D_DVAR || d.kind == D_DEXPR)) continue;
     if (d.kind == D_TUPLE) {
       add(d, E_SCHEMA)->schema = d.schema;
       continue;
@@ -456,6 +478,7 @@ void OModel::generate() {
       el->val = v.k == V_NODE ? v : OVal::of(mkConst(env, v.n));
     }
   }
+  if (dataOnly) return;
   outer->k = vars;
   if (def->objective) {
     objective = mk(env, OBJECTIVE);
@@ -516,8 +539,43 @@ void OModel::postProcess() {
   publishResults(this);
 }
 
+// The display settings: precision, one item per line, items with their index, tuple fields with
+// their names.
+struct Display {
+  int prec = -1;
+  bool onePerLine = false, withIndex = false, withNames = false;
+  explicit Display(OSettings* s) {
+    if (!s) return;
+    prec = (int)s->get("displayPrecision", -1);
+    onePerLine = s->get("displayOnePerLine", 0) != 0;
+    withIndex = s->get("displayWithIndex", 0) != 0;
+    withNames = s->get("displayWithComponentName", 0) != 0;
+  }
+  std::string operator()(const OVal& v, bool inner = false) const {
+    if (v.k == V_STR && inner) return "\"" + v.s + "\"";
+    if (v.k == V_TUPLE) {
+      std::string s = "<";
+      for (size_t i = 0; i < v.f.size(); i++)
+        s += (i ? " " : "") + (withNames && v.schema && i < v.schema->cols.size() ? v.schema->cols[i] + ":" : "") + (*this)(v.f[i], true);
+      return s + ">";
+    }
+    OColl* c = v.coll();
+    if (!c || c->ck != C_MAP) return v.isNum() ? num(v.n, prec) : showVal(v, prec);
+    std::string s = "[";
+    for (int i = 0; i < c->size(); i++)
+      s += (i ? onePerLine ? "\n    " : " " : "") + (withIndex && c->index ? (*this)(c->index->at(i), true) + ":" : "") + (*this)(c->at(i), true);
+    return s + "]";
+  }
+};
+
+// An element as PrintSolution shows it (decisions: their solution values).
+static std::string displayed(OModel* m, OElem* e) {
+  Display d(m ? m->settings : nullptr);
+  return d(e->kind == E_DVAR || e->kind == E_DEXPR ? solved(m, e->val) : e->val);
+}
+
 void OModel::printSolution(OStream& o) {
-  if (!algo || !algo->hasSol) {
+  if (!algo || !algo->hasSol || poolSol == -2) {
     o << "// no solution\n";
     return;
   }
@@ -526,6 +584,310 @@ void OModel::printSolution(OStream& o) {
   if (objective) o << "// solution with objective " << num(value(objective), prec) << "\n";
   for (OElem* el : order) {
     if (el->kind != E_DVAR && el->kind != E_DEXPR) continue;
-    o << fitWidth(el->name + " = " + showVal(solved(this, el->val), prec) + ";", width) << "\n";
+    std::string text = el->name + " = " + displayed(this, el) + ";";
+    for (size_t b = 0, e; b <= text.size(); b = e + 1) {   // each line of a one-per-line display fits the width
+      e = std::min(text.find('\n', b), text.size());
+      o << fitWidth(text.substr(b, e - b), width) << "\n";
+    }
   }
+}
+
+// ---- elements: their kinds and values (opl_core.cpp answers the maps, tuple sets and scalars) --------
+static OElem* EL(P p) { return (OElem*)p; }
+static P notKind(OElem* e, const std::string& what) {
+  oplError("OplElement '" + e->name + "' is not " + what);
+  return nullptr;
+}
+// The element's value as the kind asked for when ok, else an error.
+static P asKind(P p, bool ok, const char* what) { return ok ? EL(p)->val.node : notKind(EL(p), what); }
+static OColl* collOf(P p) { return EL(p)->val.coll(); }
+static bool isInt(OElem* e) { return e->type == T_INT || e->type == T_BOOL; }
+static bool scalarDecision(OElem* e) { return (e->kind == E_DVAR || e->kind == E_DEXPR) && e->val.k == V_NODE; }
+// A map whose items are sets of the given op.
+static bool setMap(P p, int op) {
+  OColl* c = collOf(p);
+  if (!c || c->ck != C_MAP || c->elem != V_COLL) return false;
+  for (const OVal& x : c->items)
+    if (!x.coll() || x.coll()->op != op) return false;
+  return true;
+}
+#define AS(fn, cond, what) \
+  API P CSharp_OplElement_cpp_##fn(P p) { return asKind(p, cond, what); }
+AS(asIntRange, collOf(p) && collOf(p)->op == INTRANGE, "an int range")
+AS(asNumRange, collOf(p) && collOf(p)->op == NUMRANGE, "a float range")
+AS(asIntSet, collOf(p) && collOf(p)->op == INTSET, "an int set")
+AS(asNumSet, collOf(p) && collOf(p)->op == NUMSET, "a float set")
+AS(asSymbolSet, collOf(p) && collOf(p)->ck == C_SET && collOf(p)->elem == V_STR, "a string set")
+AS(asDiscreteDataCollection, collOf(p) && collOf(p)->ck != C_MAP, "a range or a set")
+AS(asSymbolMap, collOf(p) && collOf(p)->ck == C_MAP && collOf(p)->elem == V_STR, "a string map")
+AS(asTupleMap, collOf(p) && collOf(p)->ck == C_MAP && collOf(p)->elem == V_TUPLE, "a tuple map")
+AS(asIntSetMap, setMap(p, INTSET), "a map of int sets")
+AS(asNumSetMap, setMap(p, NUMSET), "a map of float sets")
+AS(asSymbolSetMap, setMap(p, ANYSET), "a map of string sets")
+AS(asTupleSetMap, setMap(p, TUPLESET), "a map of tuple sets")
+AS(asIntVar, EL(p)->kind == E_DVAR && EL(p)->val.k == V_NODE && isInt(EL(p)), "an int decision variable")
+AS(asNumVar, EL(p)->kind == E_DVAR && EL(p)->val.k == V_NODE, "a decision variable")
+AS(asIntExpr, scalarDecision(EL(p)) && isInt(EL(p)), "an int decision expression")
+AS(asNumExpr, scalarDecision(EL(p)), "a decision expression")
+AS(asIntExprMap, EL(p)->kind == E_DEXPR && collOf(p) && isInt(EL(p)), "a map of int decision expressions")
+AS(asNumExprMap, EL(p)->kind == E_DEXPR && collOf(p), "a map of decision expressions")
+// The language subset has no interval or sequence variables and no cumul, state or piecewise
+// functions: no element is one.
+AS(asIntervalVar, false, "an interval variable")
+AS(asIntervalVarMap, false, "a map of interval variables")
+AS(asIntervalSequenceVar, false, "a sequence variable")
+AS(asIntervalSequenceVarMap, false, "a map of sequence variables")
+AS(asCumulFunctionExpr, false, "a cumul function expression")
+AS(asCumulFunctionExprMap, false, "a map of cumul function expressions")
+AS(asStateFunctionExpr, false, "a state function expression")
+AS(asStateFunctionExprMap, false, "a map of state function expressions")
+AS(asPiecewiseFunctionExpr, false, "a piecewise function expression")
+AS(asPiecewiseFunctionExprMap, false, "a map of piecewise function expressions")
+API P CSharp_OplElement_cpp_asTupleSchema(P p) { return EL(p)->kind == E_SCHEMA ? EL(p)->schema : notKind(EL(p), "a tuple schema"); }
+// A tuple element's value, as the first tuple of a tuple set of its own.
+API P CSharp_OplElement_cpp_asTuple(P p) {
+  OElem* e = EL(p);
+  if (e->val.k != V_TUPLE) return notKind(e, "a tuple");
+  OColl* c = mkColl(e->env, C_SET, V_TUPLE);
+  c->schema = e->val.schema;
+  c->items.push_back(e->val);
+  c->sync();
+  OTuple* t = own(e->env, new OTuple());
+  t->set = c;
+  return t;
+}
+// The stand-in's models have no sub-models (templates).
+API P CSharp_OplElement_asTemplateDefinition(P p) { return notKind(EL(p), "a model template"); }
+API Bool CSharp_OplElement_isDecisionVariable(P p) { return EL(p)->kind == E_DVAR; }
+API Bool CSharp_OplElement_isMap(P p) { return collOf(p) && collOf(p)->ck == C_MAP; }
+API Bool CSharp_OplElement_isDiscreteDataCollection(P p) { return collOf(p) && collOf(p)->ck != C_MAP; }
+API Bool CSharp_OplElement_isInternalData(P p) { return EL(p)->kind == E_DATA && !EL(p)->external; }
+// Elements of post-processing are declared in execute blocks; the subset's blocks declare none.
+API Bool CSharp_OplElement_isPostProcessing(P p) { return false; }
+API P CSharp_OplElement_getEnv(P p) { return envOf(p); }
+API void CSharp_OplElement_End(P p) {}
+// Where the element is declared (unknown for an element made from code).
+API P CSharp_OplElement_getLocation(P p) {
+  OElem* e = EL(p);
+  OLoc* l = own(e->env, new OLoc());
+  OModelDef* d = e->model ? e->model->def : nullptr;
+  const ODecl* dc = d ? d->decl(e->name) : nullptr;
+  for (size_t i = 0; d && !dc && i < d->cts.size() && !l->line; i++)
+    if (d->cts[i].label == e->name) l->line = d->cts[i].line;
+  if (d) l->source = d->source;
+  if (dc) l->line = dc->line;
+  l->endLine = l->line;
+  return l;
+}
+// The element's value as PrintSolution shows it, with its model's display settings.
+API char* CSharp_OplElement_ToStringDisplay(P p) {
+  try {
+    return dupstr(displayed(EL(p)->model, EL(p)));
+  } catch (OplFail& f) {
+    oplError("OplElement '" + EL(p)->name + "': " + f.msg);
+    return dupstr("");
+  }
+}
+
+// ---- models ---------------------------------------------------------------------------------------------
+static OModel* MD(P p) { return (OModel*)p; }
+// Runs f, reporting a failure through the model's error handler.
+template <class F> static void guarded(OModel* m, F f) {
+  try {
+    f();
+  } catch (OplFail& x) {
+    oplFail(m->handler(), x);
+  }
+}
+API P CSharp_OplModel_getModel(P m) { return MD(m)->outer; }   // the stand-in keeps one model: the outer one
+API P CSharp_OplModel_getCppObjective(P m) { return MD(m)->objective; }
+API Bool CSharp_OplModel_isUsingCP(P m) { return MD(m)->def->usingCP; }
+API Bool CSharp_OplModel_isUsingSelvato(P m) { return !MD(m)->def->usingCP; }
+API void CSharp_OplModel_setSettings(P m, P s) { MD(m)->settings = (OSettings*)s; }
+API char* CSharp_OplModel_ToString(P m) { return dupstr(MD(m)->def->text); }
+API int CSharp_OplModel_getModelID(P m) {
+  static std::map<P, int> ids;
+  auto it = ids.find(m);
+  return it != ids.end() ? it->second : ids[m] = (int)ids.size() + 1;
+}
+// The settings given are added to the model's: the values they hold replace the model's.
+API void CSharp_OplModel_addSettings(P p, P s) {
+  OModel* m = MD(p);
+  OSettings* from = (OSettings*)s;
+  if (!m->settings) {
+    m->settings = from;
+    return;
+  }
+  for (auto& x : from->ints) m->settings->ints[x.first] = x.second;
+  for (auto& x : from->strs) m->settings->strs[x.first] = x.second;
+  if (from->run) {
+    if (!m->settings->run) m->settings->run = own(m->env, new OSettings());
+    for (auto& x : from->run->ints) m->settings->run->ints[x.first] = x.second;
+    for (auto& x : from->run->strs) m->settings->run->strs[x.first] = x.second;
+  }
+}
+API void CSharp_OplModel_loadDataOnly(P m) { guarded(MD(m), [&] { MD(m)->generate(true); }); }
+API void CSharp_OplModel_setZeroDataSource(P m) { MD(m)->sources.clear(); }
+API void CSharp_OplModel_unregisterCustomDataHandler(P m, const char* id) {
+  if (!MD(m)->handlers.erase(cstr(id))) oplError("OplModel: no custom data handler '" + std::string(cstr(id)) + "' is registered");
+}
+// The element iterator holds the elements; the environment frees them whether it owns them or not.
+API P CSharp_OplModel_makeElementIterator__SWIG_0(P m);
+API P CSharp_OplModel_makeElementIterator__SWIG_1(P m, Bool ownElements) { return CSharp_OplModel_makeElementIterator__SWIG_0(m); }
+// Solving: the model's engine solves what the generation extracted (internalSolve generates first
+// when needed).
+static bool solveModel(OModel* m, bool generate) {
+  bool ok = false;
+  guarded(m, [&] {
+    if (!m->generated && generate) m->generate();
+    if (!m->generated || !m->algo) throw OplFail{"the model is not generated with an engine", m->def->source, 0};
+    OSection sec(m, m->isCP ? SEC_CP : SEC_SELVATO, "solve");
+    m->poolSol = -1;
+    ok = m->algo->solve();
+  });
+  return ok;
+}
+API Bool CSharp_OplModel_solveAlgorithm(P m) { return solveModel(MD(m), false); }
+API Bool CSharp_OplModel_internalSolve(P m) { return solveModel(MD(m), true); }
+// The solution getter: none, the engine's current solution (status true) or the incumbent of a
+// running MIP info callback of the model's Selvato engine.
+API void CSharp_OplModel_setZeroSolutionGetter(P m) { MD(m)->poolSol = -2; }
+API void CSharp_OplModel_setStatusSolutionGetter__SWIG_1(P p, Bool status, Bool warnObsolete) {
+  OModel* m = MD(p);
+  m->poolSol = status ? -1 : -2;
+  if (warnObsolete && m->handler()) m->handler()->report(0, "setStatusSolutionGetter is obsolete", m->def->source, 0);
+}
+API void CSharp_OplModel_setStatusSolutionGetter__SWIG_0(P m, Bool status) { CSharp_OplModel_setStatusSolutionGetter__SWIG_1(m, status, false); }
+API void CSharp_OplModel_setMIPInfoSolutionGetter(P m, P cb) {
+  if (!cb || MD(m)->isCP || !MD(m)->algo) return oplError("OplModel: a MIP info solution getter needs a callback of the model's Selvato engine");
+  MD(m)->poolSol = -3;
+}
+// Relaxes the generated integer variables to float ones (the engine solves the relaxation) and back.
+API void CSharp_OplModel_ConvertAllIntVars(P p) {
+  OModel* m = MD(p);
+  if (!m->generated) return oplError("OplModel: the model is not generated");
+  if (m->isCP) return oplError("OplModel: the CP engine needs integer variables");
+  for (Node* v : m->outer->k)
+    if (v->op == VAR && v->type != 1 && !m->relaxed.count(v)) m->relaxed[v] = v->type, v->type = 1;
+}
+API void CSharp_OplModel_UnconvertAllIntVars(P p) {
+  for (auto& x : MD(p)->relaxed) x.first->type = x.second;
+  MD(p)->relaxed.clear();
+}
+// The .dat text of the external or internal data of a generated (or data-loaded) model.
+static void printData(P p, P os, bool external) {
+  OModel* m = MD(p);
+  if (m->order.empty() && !m->generated) return oplError("OplModel: the model is not generated");
+  for (OElem* e : m->order)
+    if (e->kind == E_DATA && e->external == external) *(OStream*)os << e->name << " = " << datText(e->val) << ";\n";
+}
+API void CSharp_OplModel_printExternalData__SWIG_0(P m, P os) { printData(m, os, true); }
+API void CSharp_OplModel_printInternalData__SWIG_0(P m, P os) { printData(m, os, false); }
+// The decisions' solution values as .dat text.
+API void CSharp_OplModel_saveResultsInText(P p, const char* file) {
+  OModel* m = MD(p);
+  guarded(m, [&] {
+    std::string text;
+    for (OElem* e : m->order)
+      if (e->kind == E_DVAR || e->kind == E_DEXPR) text += e->name + " = " + datText(solved(m, e->val)) + ";\n";
+    FILE* f = fopen(cstr(file), "w");
+    if (!f) throw OplFail{"cannot write file '" + std::string(cstr(file)) + "'", m->def->source, 0};
+    fputs(text.c_str(), f);
+    fclose(f);
+  });
+}
+// Names the model declares and never uses (in declarations, the objective, constraints or scripts),
+// as warnings through its error handler, unless its settings skip them.
+static void usedNames(const Ex* e, std::set<std::string>& out) {
+  if (!e) return;
+  if (e->t == X_NAME) out.insert(e->s);
+  for (const Ex* k : e->a) usedNames(k, out);
+}
+API void CSharp_OplModel_warnNeverUsedElements(P p) {
+  OModel* m = MD(p);
+  OModelDef* d = m->def;
+  if (!m->handler() || (m->settings && m->settings->get("skipWarnNeverUsedElements", 0))) return;
+  std::set<std::string> used;
+  for (const ODecl& dc : d->decls) {
+    usedNames(dc.index, used), usedNames(dc.init, used), usedNames(dc.dom, used);
+    if (dc.kind == D_DATA && dc.type == T_TUPLE) used.insert(dc.tname);
+  }
+  usedNames(d->objective, used);
+  for (const OCt& c : d->cts) usedNames(c.over, used), usedNames(c.rel, used);
+  for (const Ex* x : d->main.body) usedNames(x, used);
+  for (const OScript& s : d->execs)
+    for (const Ex* x : s.body) usedNames(x, used);
+  for (const ODecl& dc : d->decls)
+    if (!used.count(dc.name)) m->handler()->report(0, "element '" + dc.name + "' is never used", d->source, dc.line);
+}
+// The files the model reads go through the resource resolver of its settings, if any; otherwise
+// a name is its path.
+static bool resolved(OModel* m, const std::string& name, std::string& text, std::string& path) {
+  path = name;
+  return m->settings && m->settings->resolver && resolveFile(m->settings->resolver, m->def->source, name, text, path);
+}
+API char* CSharp_OplModel_ResolvePath(P m, const char* name) {
+  std::string text, path;
+  resolved(MD(m), cstr(name), text, path);
+  return dupstr(path);
+}
+API P CSharp_new_istringstream(const char* text);
+// Null when the resource can't be read.
+API P CSharp_OplModel_ResolveStream(P m, const char* name) {
+  std::string text, path;
+  if (!resolved(MD(m), cstr(name), text, path)) {
+    FILE* f = fopen(path.c_str(), "rb");
+    if (!f) return nullptr;
+    char b[4096];
+    for (size_t n; (n = fread(b, 1, sizeof b, f)) > 0;) text.append(b, n);
+    fclose(f);
+  }
+  return CSharp_new_istringstream(text.c_str());
+}
+// The sides of a constraint at the model's solution: the left and right expressions of a
+// comparison; the bounds (left, right) and the expression (mid) of a range lo <= expr <= hi. The
+// index arrays name the forall indices of the constraint, which an instantiated constraint fixes.
+static double side(P p, P ct, int which) {
+  OModel* m = MD(p);
+  Node* c = N(ct);
+  double r = 0;
+  guarded(m, [&] {
+    if (!c) throw OplFail{"no constraint given", m->def->source, 0};
+    if (c->op == RANGE) {
+      r = which == 0 ? c->lb : which == 2 ? c->ub : m->value(c->k[0]);
+      return;
+    }
+    std::string name = c->name.empty() ? "the constraint" : "'" + c->name + "'";
+    if (c->op < EQ || c->op > GT || c->k.size() != 2) throw OplFail{name + " is not a comparison", m->def->source, 0};
+    if (which == 1) throw OplFail{name + " has no middle expression", m->def->source, 0};
+    r = m->value(c->k[which / 2]);
+  });
+  return r;
+}
+API double CSharp_OplModel_evaluateConstraintLeft(P m, P ix, P vals, P ct) { return side(m, ct, 0); }
+API double CSharp_OplModel_evaluateConstraintMid(P m, P ix, P vals, P ct) { return side(m, ct, 1); }
+API double CSharp_OplModel_evaluateConstraintRight(P m, P ix, P vals, P ct) { return side(m, ct, 2); }
+// The item of a labelled constraint: the indices are data elements, one per index (the subset's
+// constraint maps have one).
+API P CSharp_OplModel_getConstraintElementItem(P p, const char* name, P indices) {
+  OModel* m = MD(p);
+  OElem* e = m->elem(cstr(name));
+  if (!e || e->kind != E_CT) return oplError("OplModel: no labelled constraint named '" + std::string(cstr(name)) + "'"), nullptr;
+  OColl* c = e->val.coll();
+  std::map<std::string, OElem*> none, &ix = indices ? ((OSource*)indices)->elems : none;
+  if ((int)ix.size() != (c ? 1 : 0))
+    return oplError("OplModel: '" + e->name + "' has " + (c ? "one index" : "no index") + ", " + std::to_string(ix.size()) + " given"), nullptr;
+  if (!c) return e->val.node;
+  int i = c->find(ix.begin()->second->val);
+  if (i < 0) return oplError("OplModel: '" + e->name + "' has no item at index " + showVal(ix.begin()->second->val)), nullptr;
+  return c->items[i].node;
+}
+// Elements of post-processing are declared in execute blocks; the subset's blocks declare none.
+API P CSharp_new_IloStringArray__SWIG_1(P env, int n);
+API P CSharp_OplModel_getElementNamesInPostProcessing(P m) { return CSharp_new_IloStringArray__SWIG_1(envOf(m), 0); }
+// The walk of a decision expression reaches the callback's overrides only through a director, and
+// the managed decision-expression callback has none: its native methods do nothing. The stand-in
+// checks what it is given.
+API void CSharp_OplModel_processDecisionExpr(P m, P expr, P cb) {
+  if (!expr || !cb) oplError("OplModel: processDecisionExpr needs an expression and a callback");
 }

@@ -9,7 +9,7 @@
 #include <sys/stat.h>
 #include "cp.h"
 #include "opl.h"
-#include "selvato.h"
+#include "selvato_cb.h"
 
 // Entry points of the other parts this file builds on.
 API P CSharp_new_OplErrorHandler__SWIG_1(P env);
@@ -168,10 +168,11 @@ std::string fitWidth(const std::string& line, int width) {
 }
 
 // A settings file: "NAME VALUE" lines ('#' starts a comment). NAME is a setting or run setting of the
-// table above, "selvato.NAME" a Selvato parameter or "cp.NAME" a CP parameter (of the engine the model
-// uses). Throws OplFail at the first bad line.
-static void applySettings(const std::string& text, const std::string& src, OModel* m) {
-  if (!m->settings) m->settings = (OSettings*)CSharp_new_OplSettings(m->env, m->handler());
+// table above, "selvato.NAME" a Selvato parameter or "cp.NAME" a CP parameter, which engine sets
+// (false: no such parameter; bad reports a bad line). Throws OplFail at the first bad line.
+typedef std::function<void(const std::string&)> Bad;
+typedef std::function<bool(const std::string& name, bool selvato, const std::string& prm, const std::string& value, const Bad& bad)> EngineParam;
+static void readSettings(const std::string& text, const std::string& src, OSettings* st, const EngineParam& engine) {
   std::istringstream in(text);
   std::string line;
   for (int n = 1; std::getline(in, line); n++) {
@@ -184,15 +185,13 @@ static void applySettings(const std::string& text, const std::string& src, OMode
     if (value.empty()) bad("no value for '" + name + "'");
     bool sv = name.rfind("selvato.", 0) == 0, cp = name.rfind("cp.", 0) == 0;
     if (sv || cp) {
-      if (sv == m->isCP) bad("'" + name + "': the model does not use " + (sv ? "Selvato" : "CP"));
       std::string prm = name.substr(sv ? 8 : 3);
-      if (!(sv ? setSelvatoParam(m->algo, prm, value) : setCPParam(m->algo, prm, value)))
-        bad("unknown " + std::string(sv ? "Selvato" : "CP") + " parameter '" + prm + "'");
+      if (!engine(name, sv, prm, value, bad)) bad("unknown " + std::string(sv ? "Selvato" : "CP") + " parameter '" + prm + "'");
       continue;
     }
     const SKey* k = skey(name);
     if (!k) bad("unknown setting '" + name + "'");
-    OSettings* s = k->run ? runSettings(m->settings) : m->settings;
+    OSettings* s = k->run ? runSettings(st) : st;
     if (k->kind == 's') {
       s->strs[name] = value;
       continue;
@@ -203,6 +202,14 @@ static void applySettings(const std::string& text, const std::string& src, OMode
     if (k->kind == 'b' && v != 0 && v != 1) bad("setting '" + name + "' is true or false");
     s->ints[name] = v;
   }
+}
+// A settings file applied to a model: its settings and its engine's parameters.
+static void applySettings(const std::string& text, const std::string& src, OModel* m) {
+  if (!m->settings) m->settings = (OSettings*)CSharp_new_OplSettings(m->env, m->handler());
+  readSettings(text, src, m->settings, [m](const std::string& name, bool sv, const std::string& prm, const std::string& value, const Bad& bad) {
+    if (sv == m->isCP) bad("'" + name + "': the model does not use " + (sv ? "Selvato" : "CP"));
+    return sv ? setSelvatoParam(m->algo, prm, value) : setCPParam(m->algo, prm, value);
+  });
 }
 
 API void CSharp_OplProject_ApplyProjectSettings__SWIG_0(P paths, P m) {
@@ -218,6 +225,40 @@ API void CSharp_OplProject_ApplyProjectSettings__SWIG_1(P in, const char* name, 
   } catch (OplFail& f) {
     oplFail(M(m)->handler(), f);
   }
+}
+// A settings file of a folder (a relative name is taken in baseDir).
+API void CSharp_OplModel_applyOpsSettings(P m, const char* baseDir, const char* file) {
+  std::string f = cstr(file), dir = cstr(baseDir);
+  if (!dir.empty() && !f.empty() && f[0] != '/') f = dir + "/" + f;
+  try {
+    applySettings(readFile(f), f, M(m));
+  } catch (OplFail& x) {
+    oplFail(M(m)->handler(), x);
+  }
+}
+// A settings stream read into settings, its Selvato parameters into the parameter set (or, without
+// one, into the engine).
+API void CSharp_OplProject_ReadProjectSettings(P in, const char* name, P selvato, P set, P settings) {
+  try {
+    if (!settings) throw OplFail{"no settings to read into", cstr(name), 0};
+    readSettings(((IStream*)in)->readAll(), cstr(name), ST(settings),
+                 [&](const std::string& n, bool sv, const std::string& prm, const std::string& value, const Bad& bad) {
+                   if (!sv || (!set && !selvato)) bad("'" + n + "': no " + (sv ? "Selvato engine or parameter set" : "CP engine") + " is given");
+                   return set ? prmSetByName(set, prm, value) : setSelvatoParam(selvato, prm, value);
+                 });
+  } catch (OplFail& f) {
+    oplFail(ST(settings) ? ST(settings)->handler : nullptr, f);
+  }
+}
+// The parameters of the set (or, without one, the engine's that differ from their defaults) as a
+// settings file.
+API P CSharp_IloSelvato_getParameterSet(P s);
+API void CSharp_OplProject_WriteProjectSettings(P selvato, P set, P os, const char* name) {
+  if (!set && !selvato) return oplError("OplProject: no Selvato engine or parameter set to write");
+  std::istringstream in(prmSetText(set ? set : CSharp_IloSelvato_getParameterSet(selvato)));
+  OStream& o = *(OStream*)os;
+  o << "# " << cstr(name) << "\n";
+  for (std::string line; std::getline(in, line);) o << "selvato." << line << "\n";
 }
 
 // ---- run configurations ---------------------------------------------------------------------------------
@@ -329,14 +370,11 @@ struct OProject : Obj {
   }
 };
 static OProject* PJ(P p) { return (OProject*)p; }
-API P CSharp_new_OplProject__SWIG_0(P env, const char* path) {
+// The project file's text (in: a stream, or null for the file), its files taken in folder p.
+static P readProject(P env, IStream* stream, std::string p, const std::string& file) {
   OProject* pj = own((Env*)env, new OProject());
-  std::string p = cstr(path), file = p;
-  struct stat st;
-  if (stat(p.c_str(), &st) == 0 && S_ISDIR(st.st_mode)) file = p + "/opl_project.txt";
-  else p = p.find('/') == std::string::npos ? "." : p.substr(0, p.rfind('/'));
   try {
-    std::istringstream in(readFile(file));
+    std::istringstream in(stream ? stream->readAll() : readFile(file));
     std::string line;
     for (int n = 1; std::getline(in, line); n++) {
       std::vector<std::string> w = words(line);
@@ -364,6 +402,15 @@ API P CSharp_new_OplProject__SWIG_0(P env, const char* path) {
   }
   return pj;
 }
+static std::string folderOf(const std::string& p) { return p.find('/') == std::string::npos ? "." : p.substr(0, p.rfind('/')); }
+API P CSharp_new_OplProject__SWIG_0(P env, const char* path) {
+  std::string p = cstr(path);
+  struct stat st;
+  bool dir = stat(p.c_str(), &st) == 0 && S_ISDIR(st.st_mode);
+  return readProject(env, nullptr, dir ? p : folderOf(p), dir ? p + "/opl_project.txt" : p);
+}
+// A project file read from a stream; name is its path (its folder holds the files).
+API P CSharp_new_OplProject__SWIG_1(P env, P in, const char* name) { return readProject(env, (IStream*)in, folderOf(cstr(name)), cstr(name)); }
 NODELETE(OplProject)
 API P CSharp_OplProject_getEnv(P p) { return envOf(p); }
 API void CSharp_OplProject_End(P p) {}
@@ -570,7 +617,7 @@ API void CSharp_OplSolutionGetter_End(P g) {}
 API Bool CSharp_OplSolutionGetter_isSolutionAvailable(P g) {
   OModel* m = GM(g);
   Selvato* s = selvatoOf(m);
-  return m->algo && m->algo->hasSol && (m->poolSol < 0 || (s && m->poolSol < (int)s->pool.size()));
+  return m->algo && m->algo->hasSol && (m->poolSol == -1 || (m->poolSol == -3 && g_cbCtx) || (s && m->poolSol >= 0 && m->poolSol < (int)s->pool.size()));
 }
 API Bool CSharp_OplSolutionGetter_isIntermediateSolution(P g) { return false; }
 API Bool CSharp_OplSolutionGetter_hasObjValue(P g) { return GM(g)->objective && CSharp_OplSolutionGetter_isSolutionAvailable(g); }

@@ -25,6 +25,8 @@ double prmDefault(int id);
 bool setSelvatoParam(P s, const std::string& name, const std::string& value);
 bool prmSetHas(P set, int id);
 void prmSetCopy(P from, P to);
+bool prmSetByName(P set, const std::string& name, const std::string& value);
+std::string prmSetText(P set);   // "NAME VALUE" lines
 // Variable kinds in a Problem.
 enum { K_INT = 0, K_FLOAT = 1, K_BOOL = 2 };
 

@@ -281,7 +281,8 @@ API void CSharp_IloSelvato_setParameterSet(P s, P set) {
 }
 
 // For the OPL layer (opl_run.cpp): a parameter set by its name from a settings file (false when no
-// parameter has that name), whether a parameter set holds a parameter, and the copy of a set.
+// parameter has that name), whether a parameter set holds a parameter, the copy of a set, a set's
+// parameter by name and a set as "NAME VALUE" lines.
 bool setSelvatoParam(P s, const std::string& name, const std::string& value) {
   const PrmDef* d = byName(name);
   if (!d) return false;
@@ -297,3 +298,18 @@ bool setSelvatoParam(P s, const std::string& name, const std::string& value) {
 }
 bool prmSetHas(P set, int id) { return PS(set)->num.count(id) > 0; }
 void prmSetCopy(P from, P to) { PS(to)->num = PS(from)->num, PS(to)->str = PS(from)->str; }
+bool prmSetByName(P set, const std::string& name, const std::string& value) {
+  const PrmDef* d = byName(name);
+  if (!d) return false;
+  char* end = nullptr;
+  double x = strtod(value.c_str(), &end);
+  if (d->kind == 's') PS(set)->str[d->id] = value;
+  else if (value.empty() || *end) iloError("Selvato: bad value '" + value + "' of parameter " + name);
+  else PS(set)->set(d->id, x);
+  return true;
+}
+std::string prmSetText(P set) {
+  std::ostringstream o;
+  writeValues(*PS(set), o);
+  return o.str();
+}

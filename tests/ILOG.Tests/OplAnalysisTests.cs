@@ -151,6 +151,13 @@ namespace IlogTests
             OplTupleSchemaDefinition item = def.getElementDefinition("Item").asTupleSchema();
             Assert.Equal(4, item.getSize());
             Assert.Equal("name:STRING", item.getComponent(1).getName() + ":" + item.getComponent(1).getElementDefinitionType());
+            // a definition prints as its declaration; what ranges, decision expressions and constraints are
+            Assert.Equal(new[] { "dvar int take[R]", "constraint cap[R]", "dexpr float worth = sum(t in items) t.value * take[t.id] + bonus" },
+                         new[] { take.ToString(), cap.ToString(), def.getElementDefinition("worth").toStringDisplay() });
+            OplRangeDefinition range = def.getElementDefinition("R").asRange();
+            Assert.Equal(("1", "n"), (range.getSimpleLB(), range.getSimpleUBElement().getName()));
+            Assert.True(def.hasElementDefinition("worth") && def.getElementDefinition("worth").asDecisionExpression().isSimpleGoal());
+            Assert.Equal(("i", "R"), (cap.asConstraint().getIndexName(0), cap.asConstraint().getIndexCollection(0).getName()));
             // what a definition is not, and what the model lacks, raise exceptions
             Assert.ThrowsAny<IloException>(() => def.getElementDefinition("nope"));
             Assert.ThrowsAny<IloException>(() => def.getElementDefinition("n").asArray());

@@ -57,11 +57,24 @@ namespace IlogTests
             Assert.Equal(new object[] { 3, 4, false, true, "e.log" },
                 new object[] { s.getRunSettings().getMaxErrors(), run.getMaxWarnings(), run.isDisplaySolution(), run.isCallPopulate(), run.getEngineLog() });
 
-            // the display precision and width shape PrintSolution: x = [1/3 2/3 1]
+            // the display settings shape PrintSolution: x = [1/3 2/3 1], one item per line with its index
             OplModel opl = Model(f, s, "main.mod");
             opl.Generate();
             Assert.True(opl.Selvato.Solve());
+            Assert.Equal("// solution with objective 2\nx = [1:0.3333333333\n    2:0.6666666667\n    3:1];\n", Print(opl));
+            // a tuple index with its component names
+            const string tuples = "using CP;\ntuple P { int id; string name; }\n{P} ps = {<1, \"a\">, <2, \"b\">};\n" +
+                                  "dvar int x[ps] in 0..3;\nmaximize sum(p in ps) x[p];\nsubject to { forall(p in ps) x[p] <= p.id; }\n";
+            OplModel byTuple = f.CreateOplModel(f.CreateOplModelDefinition(f.CreateOplModelSourceFromString(tuples, "t.mod"), s), f.CreateCP());
+            byTuple.Generate();
+            Assert.True(byTuple.CP.Solve());
+            s.IsDisplayOnePerLine = false;
+            Assert.Equal("// solution with objective 3\nx = [<id:1 name:\"a\">:1 <id:2 name:\"b\">:2];\n", Print(byTuple));
+            s.IsDisplayWithIndex = false;
             Assert.Equal("// solution with objective 2\nx = [0.3333333333 0.6666666667 1];\n", Print(opl));
+            // the shortest text that reads back: 17 digits of precision write 1/3 with 16
+            s.DisplayPrecision = 17;
+            Assert.Equal("// solution with objective 2\nx = [0.3333333333333333 0.6666666666666666 1];\n", Print(opl));
             s.DisplayPrecision = 3;
             s.DisplayWidth = 12;
             Assert.Equal((3, 12), (s.DisplayPrecision, s.DisplayWidth));
@@ -117,6 +130,9 @@ namespace IlogTests
             OplProject.ApplyProjectSettings(Strings(f, Data("project/lp.ops")), other);
             Assert.Equal(3, other.Settings.DisplayPrecision);
             Assert.Equal(0.01, other.Selvato.GetParam(Selvato.DoubleParam.EpGap));
+            OplModel third = f.CreateOplRunConfiguration(Data("pool.mod")).GetOplModel();
+            third.applyOpsSettings(Data("project"), "lp.ops");
+            Assert.Equal(0.01, third.Selvato.GetParam(Selvato.DoubleParam.EpGap));
 
             // what is not there or not right: a configuration, a setting, a parameter of the other engine,
             // a project file's order, a project folder without its file, a model file

@@ -217,6 +217,15 @@ namespace IlogTests
             Assert.ThrowsAny<IloException>(() => data.AddElement(data.MakeElement("n", 2)));
             Run(f, "items.mod", data, out cp);
             Assert.Equal(5.5, cp.GetCPImpl().getObjValue(0));
+            // an element added under another name, a tuple element; the enumerator lists them by name
+            OplDataElements more = f.CreateOplDataElements();
+            more.AddElementAs("size", data.GetElement("n"));
+            more.AddElement(more.MakeElement("first", first.GetElement("items").AsTupleSet().MakeTuple(0)));
+            var names = new List<string>();
+            for (var it = more.GetElementEnumerator(); it.MoveNext();)
+                names.Add(((OplElement)it.Current).Name);
+            Assert.Equal(new[] { "first", "size" }, names);
+            Assert.Equal("pen", more.GetElement("first").AsTuple().GetStringValue("name"));
             f.End();
         }
 
@@ -331,6 +340,12 @@ namespace IlogTests
             var e = Assert.ThrowsAny<IloException>(() => bad.Generate());
             Assert.Contains("bad.dat:4: no data named total", e.Message);
             Assert.Contains("bad.dat:4: no data named total", errors.ToString());
+            // an unregistered handler no longer receives its statements
+            OplModel gone = f.CreateOplModel(def, f.CreateCP());
+            gone.registerCustomDataHandler("Mem", new MemoryHandler(f));
+            gone.unregisterCustomDataHandler("Mem");
+            gone.AddDataSource(f.CreateOplDataSource(Data("custom.dat")));
+            Assert.Contains("no custom data handler 'Mem' is registered", Assert.ThrowsAny<IloException>(() => gone.Generate()).Message);
             f.End();
         }
 
@@ -356,6 +371,15 @@ namespace IlogTests
             ser.PrintArray(opl.GetElement("price").AsNumMap());
             ser.PrintSet(opl.GetElement("items").AsTupleSet());
             Assert.Equal("<2, \"book\", 4, 5>[1.5, 2.5, 3.5]{<1, \"pen\", 2, 3.5>, <2, \"book\", 4, 5>, <3, \"cup\", 3, 4.5>}", one.ToString());
+            // an int array, an int set, and a float written as the shortest text that reads back
+            OplModel other = Run(f, "items.mod", f.CreateOplDataSourceFromString(text.ToString().Replace("[1, 1, 0]", "[3, 1, 4]"), "other.dat"), out cp);
+            var more = new StringWriter();
+            ser = f.CreateOplDataSerializer(opl.Settings, more);
+            ser.PrintArray(other.GetElement("limit").AsIntMap());
+            ser.PrintSet(cp.IntSet(new[] { 2, 7 }));
+            OplDataElements data = f.CreateOplDataElements();
+            ser.PrintElement(data.MakeElement("tax", 0.2));
+            Assert.Equal("[3, 1, 4]{2, 7}tax = 0.2;\n", more.ToString().Replace("\r", ""));
             f.End();
         }
     }
