@@ -109,6 +109,12 @@ struct Node : Obj {
   Node* expr() const { return k.empty() ? nullptr : k[0]; }
 };
 
+// A data iterator (IloDataIterator over a collection): the collection it walks and its position.
+struct DataIter : Obj {
+  Node* coll = nullptr;
+  int i = 0;
+};
+
 struct Env : Obj {
   std::vector<Obj*> owned;
   OStream* out;

@@ -49,18 +49,27 @@ struct OColl : Node {
   OSchema* schema = nullptr; // tuple sets
   std::vector<OVal> items;   // set members, map values
   OColl* index = nullptr;    // maps
+  std::vector<OColl*> more;  // maps of several dimensions: the indexers after the first (items: the sub-maps)
+  int dims() const { return 1 + (int)more.size(); }
   int size() const { return ck == C_RANGE ? (ub >= lb ? (int)(ub - lb + 1) : 0) : (int)items.size(); }
   OVal at(int i) const { return ck == C_RANGE ? OVal::num(lb + i, true) : items[i]; }
   int find(const OVal& key) const;   // position of a member (maps: of an index value), -1 if none
   void sync();                       // keeps Node::v in step with the members of a set
 };
 OColl* mkColl(Env* e, int ck, int elem);
-// A tuple handle: a position in a tuple set (the managed tuple enumerator moves it).
+// A tuple handle: a position in a tuple set (the managed tuple enumerator moves it), or a tuple buffer
+// holding its own fields (set: the set it commits to).
 struct OTuple : Obj {
   OColl* set = nullptr;
   int index = 0;
-  OVal value() const { return set && index >= 0 && index < set->size() ? set->at(index) : OVal(); }
+  bool buffer = false;
+  OVal fields;
+  OVal value() const { return buffer ? fields : set && index >= 0 && index < set->size() ? set->at(index) : OVal(); }
 };
+Obj* newTuple(OColl* set, int i);   // a tuple handle at position i of set (opl_core.cpp)
+// A map index array (IloMapIndexArray): one key per dimension; an IloOplObject: one value.
+struct OIndexArr : Obj { std::vector<OVal> keys; };
+struct OObj : Obj { OVal v; };
 std::string showVal(const OVal& v, int precision = -1);
 
 // ---- the parsed model ------------------------------------------------------------------------------

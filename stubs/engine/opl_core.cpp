@@ -1,5 +1,5 @@
-// Stand-in for the native engine (not the real engine): the elements of a generated OPL model and
-// the collections the Opl_Core wrappers read (maps indexed by a range or a set, tuple sets, tuples).
+// Stand-in for the native engine (not the real engine): the elements of a generated OPL model, the tuple
+// handles of tuple sets and string arrays (the maps and the rest of the Opl_Core collections: opl_core_data.cpp).
 #include "opl.h"
 
 // ---- elements ------------------------------------------------------------------------------------------
@@ -49,6 +49,9 @@ API P CSharp_OplElement_cpp_asIntVarMap(P e) { return collOf(e, C_MAP, V_NODE, E
 API P CSharp_OplElement_cpp_asNumVarMap(P e) { return collOf(e, C_MAP, V_NODE, E_DVAR, "a float variable map"); }
 API P CSharp_OplElement_cpp_asConstraintMap(P e) { return collOf(e, C_MAP, V_NODE, E_CT, "a constraint map"); }
 API P CSharp_OplElement_cpp_asTupleSet(P e) { return collOf(e, C_SET, V_TUPLE, E_DATA, "a tuple set"); }
+API P CSharp_OplElement_cpp_asIntRange(P e) { return collOf(e, C_RANGE, V_INT, E_DATA, "an int range"); }
+API P CSharp_OplElement_cpp_asIntSet(P e) { return collOf(e, C_SET, V_INT, E_DATA, "an int set"); }
+API P CSharp_OplElement_cpp_asSymbolSet(P e) { return collOf(e, C_SET, V_STR, E_DATA, "a string set"); }
 // The element's modeling object.
 static P nodeOf(P p, int kind, const char* what) {
   OElem* e = E(p);
@@ -62,6 +65,7 @@ API P CSharp_OplElement_cpp_asConstraint(P e) { return nodeOf(e, E_CT, "a constr
 API char* CSharp_OplElement_getName(P e) { return dupstr(E(e)->name); }
 API int CSharp_OplElement_GetElementType(P e) { return E(e)->elementType(); }
 API Bool CSharp_OplElement_isDecisionExpression(P e) { return E(e)->kind == E_DEXPR; }
+API Bool CSharp_OplElement_isDecisionVariable(P e) { return E(e)->kind == E_DVAR; }
 API Bool CSharp_OplElement_isExternalData(P e) { return E(e)->kind == E_DATA && E(e)->external; }
 NODELETE(OplElement)
 
@@ -84,56 +88,10 @@ API P CSharp_OplElementIterator_operator_current(P it) {
 }
 NODELETE(OplElementIterator)
 
-// ---- maps ----------------------------------------------------------------------------------------------
-static OColl* C(P p) { return (OColl*)p; }
-static const OVal* mapAt(P m, const OVal& key) {
-  OColl* c = C(m);
-  int i = c->find(key);
-  if (i < 0) {
-    iloError("IloMap " + c->name + ": no item at index " + showVal(key));
-    return nullptr;
-  }
-  return &c->items[i];
-}
-static double numAt(const OVal* v) { return v ? v->n : 0; }
-static int intAt(const OVal* v) { return v ? (int)v->n : 0; }
-static P nodeAt(const OVal* v) { return v ? v->node : nullptr; }
-static OVal tupleKey(P t) { return ((OTuple*)t)->value(); }
-// The int, double, string and tuple forms of a lookup by index value (tup: the tuple form's number).
-#define MAPGET(fn, T, conv, tup)                                                                           \
-  API T CSharp_##fn##__SWIG_0(P m, int i) { return conv(mapAt(m, OVal::num(i, true))); }                  \
-  API T CSharp_##fn##__SWIG_1(P m, double d) { return conv(mapAt(m, OVal::num(d, false))); }              \
-  API T CSharp_##fn##__SWIG_2(P m, const char* s) { return conv(mapAt(m, OVal::str(cstr(s)))); }          \
-  API T CSharp_##fn##__SWIG_##tup(P m, P t) { return conv(mapAt(m, tupleKey(t))); }
-MAPGET(IloIntMapBase_get_IloMap, int, intAt, 3)
-MAPGET(IloIntMap_get_IloIntMap, int, intAt, 4)
-MAPGET(IloNumMapBase_get_IloMap, double, numAt, 3)
-MAPGET(IloNumMap_get_IloNumMap, double, numAt, 4)
-MAPGET(IloExtractableMapBase_get_IloMap, P, nodeAt, 3)
-MAPGET(IloIntVarMap_get_IloIntVarMap, P, nodeAt, 4)
-MAPGET(IloNumVarMap_get_IloNumVarMap, P, nodeAt, 4)
-MAPGET(IloConstraintMap_get_IloConstraintMap, P, nodeAt, 4)
-#define MAPINFO(cls)                                                                                       \
-  UPCAST(cls)                                                                                              \
-  NODELETE(cls)                                                                                            \
-  NODELETE(cls##Base)                                                                                      \
-  API int CSharp_##cls##Base_getSize(P m) { return C(m)->size(); }                                         \
-  API int CSharp_##cls##Base_getTotalSize(P m) { return C(m)->size(); }                                    \
-  API int CSharp_##cls##Base_getNbDim(P m) { return 1; }                                                   \
-  API char* CSharp_##cls##Base_getName(P m) { return dupstr(C(m)->name); }
-MAPINFO(IloIntMap)
-MAPINFO(IloNumMap)
-MAPINFO(IloExtractableMap)
-UPCAST(IloIntVarMap)
-UPCAST(IloNumVarMap)
-UPCAST(IloConstraintMap)
-NODELETE(IloIntVarMap)
-NODELETE(IloNumVarMap)
-NODELETE(IloConstraintMap)
-
 // ---- tuple sets and tuples ------------------------------------------------------------------------------
+static OColl* C(P p) { return (OColl*)p; }
 static OTuple* T(P p) { return (OTuple*)p; }
-static P newTuple(OColl* set, int i) {
+Obj* newTuple(OColl* set, int i) {
   OTuple* t = own(set->env, new OTuple());
   t->set = set;
   t->index = i;
@@ -215,6 +173,18 @@ static bool inArr(P a, int i) {
 API char* CSharp_IloStringArray_get_string(P a, int i) { return dupstr(inArr(a, i) ? SA(a)->v[i] : ""); }
 API void CSharp_IloStringArray_set_string(P a, int i, const char* s) {
   if (inArr(a, i)) SA(a)->v[i] = cstr(s);
+}
+API void CSharp_IloStringArrayBase_Add__SWIG_2(P a, P b) {
+  std::vector<std::string> more = SA(b)->v;
+  SA(a)->v.insert(SA(a)->v.end(), more.begin(), more.end());
+}
+API void CSharp_IloStringArrayBase_Clear(P a) { SA(a)->v.clear(); }
+API void CSharp_IloStringArrayBase_Remove__SWIG_0(P a, int first, int nb) {
+  if (first < 0 || nb < 0 || first + nb > (int)SA(a)->v.size()) {
+    iloError("IloStringArray: remove out of range");
+    return;
+  }
+  SA(a)->v.erase(SA(a)->v.begin() + first, SA(a)->v.begin() + first + nb);
 }
 // The strings of an array (null: none).
 std::vector<std::string> stringsOf(P a) { return a ? SA(a)->v : std::vector<std::string>(); }

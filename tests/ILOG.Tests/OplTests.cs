@@ -115,6 +115,35 @@ namespace IlogTests
         }
 
         [Fact]
+        public void O02_SetsMapsAndTuplesThroughElements()
+        {
+            OplFactory f = new OplFactory();
+            const string mod = "using CP;\nrange R = 2..6;\n{int} S = {4, 1};\n{string} N = {\"a\", \"b\"};\nint a[R] = [5, 6, 7, 8, 9];\n" +
+                               "tuple T { int id; string name; float w; }\n{T} ts = {<1, \"x\", 1.5>, <2, \"y\", 2.5>, <3, \"z\", 3.5>};\n";
+            OplSettings settings = f.CreateOplSettings(f.CreateOplErrorHandler(new StringWriter()));
+            OplModel opl = f.CreateOplModel(f.CreateOplModelDefinition(f.CreateOplModelSourceFromString(mod, "sets.mod"), settings), f.CreateCP());
+            opl.Generate();
+            IIntRange r = opl.GetElement("R").AsIntRange();
+            Assert.Equal(new[] { 2, 6 }, new[] { r.LB, r.UB });
+            IIntSet s = opl.GetElement("S").AsIntSet();
+            Assert.Equal(new[] { 4, 1 }, new[] { s.GetValue(0), s.GetValue(1) });
+            ISymbolSet n = opl.GetElement("N").AsSymbolSet();
+            Assert.Equal(new[] { "a", "b" }, new[] { n.GetValue(0), n.GetValue(1) });
+            Assert.True(n.Contains("b") && !n.Contains("c"));
+            IIntMap a = (IIntMap)opl.GetElement("a").AsMap();
+            Assert.Equal(new[] { 5, 9, 5, 1 }, new[] { a.Get(2), a.Get(6), a.Size, a.NbDim });
+            // the tuple set's schema names its columns; MakeLast, MakeNext and GetIndex walk it; fields by column number
+            var ts = (ILOG.Opl_Core.Cppimpl.IloTupleSet)opl.GetElement("ts").AsTupleSet();
+            ITupleSchema schema = ts.Schema;
+            Assert.Equal("T: id name w", schema.Name + ": " + schema.GetColumnName(0) + " " + schema.GetColumnName(1) + " " + schema.GetColumnName(2));
+            ITuple last = ts.MakeLast(), second = ts.MakeNext(ts.MakeFirst());
+            Assert.Equal("3 z 3.5 @2, 2 y @1", last.GetIntValue(0) + " " + last.GetStringValue(1) + " " + last.GetNumValue(2) + " @" + ts.GetIndex(last) +
+                         ", " + second.GetIntValue(0) + " " + second.GetStringValue(1) + " @" + ts.GetIndex(second));
+            Assert.ThrowsAny<IloException>(() => ts.MakeNext(last));
+            f.End();
+        }
+
+        [Fact]
         public void O02_LpResultsThroughElements()
         {
             OplFactory f = new OplFactory();
