@@ -30,6 +30,7 @@ double Algo::value(Node* n) {
 }
 
 static Algo* A(P p) { return (Algo*)p; }
+NODELETE(IloAlgorithm)
 API void CSharp_IloAlgorithm_end(P a) { A(a)->end(); }
 API P CSharp_IloAlgorithm_getEnv(P a) { return envOf(a); }
 API P CSharp_IloAlgorithm_getModel(P a) { return A(a)->model; }

@@ -107,6 +107,7 @@ API P CSharp_new_IloIntVar__SWIG_1(P env, int lb, int ub, const char* name) { re
 API P CSharp_new_IloIntVar__SWIG_2(P env, int lb, int ub) { return intVar(env, lb, ub, nullptr); }
 API P CSharp_new_IloIntVar__SWIG_3(P env, int lb) { return intVar(env, lb, IntMax, nullptr); }
 API P CSharp_new_IloIntVar__SWIG_4(P env) { return intVar(env, 0, IntMax, nullptr); }
+API P CSharp_new_IloIntVar__SWIG_0(P impl) { return impl; }
 API P CSharp_new_IloIntVar__SWIG_13(P var) { return var; }
 
 // Empty handles (no object yet).
@@ -220,6 +221,11 @@ API P CSharp_new_IloIntVarArray__SWIG_7(P env, int n, int lb, int ub) {
 }
 API P CSharp_new_IloNumVarArray__SWIG_2(P env, int n) { return newArr(env, n); }
 API P CSharp_new_IloNumVarArray__SWIG_3(P env) { return newArr(env, 0); }
+API P CSharp_new_IloNumVarArray__SWIG_10(P env, int n, double lb, double ub, int type) {
+  Node* a = N(newArr(env, 0));
+  for (int i = 0; i < n; i++) a->k.push_back(mkVar((Env*)env, lb, ub, type, nullptr));
+  return a;
+}
 API P CSharp_new_IloIntExprArray__SWIG_2(P env, int n) { return newArr(env, n); }
 API P CSharp_new_IloIntExprArray__SWIG_3(P env) { return newArr(env, 0); }
 API P CSharp_new_IloNumExprArray__SWIG_2(P env, int n) { return newArr(env, n); }
@@ -276,6 +282,23 @@ API void CSharp_IloExtractableArrayBase_array_set(P a, int i, P x) { arrSet(a, i
 API P CSharp_IloExtractableArrayBase_getEnv(P a) { return envOf(a); }
 API int CSharp_IloExtractableArrayBase_getSize(P a) { return (int)N(a)->k.size(); }
 API P CSharp_IloExtractableArrayBase_operator_get(P a, int i) { return arrGet(a, i); }
+// Arrays of ranges of a forall, of int arrays (IloIntArray2) and of data collections.
+NODELETE(IloForAllRangeArray)
+NODELETE(IloIntArray2)
+NODELETE(IloDiscreteDataCollectionArray)
+API P CSharp_new_IloForAllRangeArray__SWIG_0(P env, int n) { return newArr(env, n); }
+API void CSharp_IloForAllRangeArray_Add__SWIG_0(P a, P x) { arrAdd(a, x); }
+API int CSharp_IloForAllRangeArray_getSize(P a) { return (int)N(a)->k.size(); }
+API P CSharp_IloForAllRangeArray_operator_get(P a, int i) { return arrGet(a, i); }
+API P CSharp_new_IloIntArray2__SWIG_0(P env, int n) { return newArr(env, n); }
+API void CSharp_IloIntArray2_set_IloIntArray(P a, int i, P row) { arrSet(a, i, row); }
+API P CSharp_new_IloDiscreteDataCollectionArray__SWIG_0(P env, int n) { return newArr(env, n); }
+API void CSharp_IloDiscreteDataCollectionArray_Add__SWIG_0(P a, P x) { arrAdd(a, x); }
+API void CSharp_IloDiscreteDataCollectionArray_Clear(P a) { N(a)->k.clear(); }
+API void CSharp_IloDiscreteDataCollectionArray_Remove__SWIG_0(P a, int first, int nb) { arrRemove(a, first, nb); }
+API void CSharp_IloDiscreteDataCollectionArray_array_set(P a, int i, P x) { arrSet(a, i, x); }
+API int CSharp_IloDiscreteDataCollectionArray_getSize(P a) { return (int)N(a)->k.size(); }
+API P CSharp_IloDiscreteDataCollectionArray_get_IloDiscreteDataCollection(P a, int i) { return arrGet(a, i); }
 
 // ---- numeric arrays ------------------------------------------------------------------------------
 static P newNumArr(P env, int n) {

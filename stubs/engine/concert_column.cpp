@@ -47,6 +47,12 @@ API P CSharp_new_IloNumVar__SWIG_8(P col, double lb, double ub, int type, const 
 API P CSharp_new_IloIntVar__SWIG_5(P col, int lb, int ub, const char* name) {
   return install(N(col), mkVar(envOf(col), lb, ub, 0, name));
 }
+API P CSharp_new_IloBoolVar__SWIG_5(P col, const char* name) { return install(N(col), mkVar(envOf(col), 0, 1, 2, name)); }
+API P CSharp_new_IloSemiContVar__SWIG_4(P col, double sclb, double ub, int type, const char* name) {
+  Node* v = mkVar(envOf(col), sclb, ub, type, name);
+  v->flag = 1;   // semi-continuous
+  return install(N(col), v);
+}
 
 // Arrays of SOS1/SOS2 sets are ARRAY nodes like the other arrays of extractables.
 UPCAST(IloSOS1Array)
@@ -59,3 +65,10 @@ API P CSharp_new_IloSOS1Array__SWIG_1(P env, int n) {
   return a;
 }
 API P CSharp_new_IloSOS2Array__SWIG_1(P env, int n) { return CSharp_new_IloSOS1Array__SWIG_1(env, n); }
+static P sosAt(P a, int i) {
+  if (i >= 0 && i < (int)N(a)->k.size()) return N(a)->k[i];
+  iloError("IloArray: index " + std::to_string(i) + " out of range 0.." + std::to_string((int)N(a)->k.size() - 1));
+  return nullptr;
+}
+API P CSharp_IloSOS1Array_operator_get_IloSOS1Array(P a, int i) { return sosAt(a, i); }
+API P CSharp_IloSOS2Array_operator_get_IloSOS2Array(P a, int i) { return sosAt(a, i); }

@@ -72,6 +72,12 @@ UN(IloExponent, EXP)
 UN(IloFloor, FLOOR)
 UN(IloCeil, CEIL)
 UN(IloTrunc, TRUNC)
+// The integer part (a truncation), the fractional part x - trunc(x), the distance to the nearest
+// integer and the sign, built from the operators above.
+UN(IloNumToInt, TRUNC)
+API P CSharp_IloFract(P x) { return mk2(DIFF, N(x), mk1(TRUNC, N(x))); }
+API P CSharp_IloDistToInt(P x) { return mk1(ABS, mk2(DIFF, N(x), mk1(ROUND, N(x)))); }
+API P CSharp_IloSgn(P x) { return mk2(DIFF, mk2c(GT, N(x), 0), mk2c(LT, N(x), 0)); }
 BIN(IloMax__SWIG_6, MAX)
 BINC(IloMax__SWIG_7, MAX, double)
 CBIN(IloMax__SWIG_8, MAX, double)
@@ -338,6 +344,14 @@ API void CSharp_IloRange_setLinearCoef(P r, P var, double c) { setLinearCoef(N(r
 API void CSharp_IloRange_setLinearCoefs(P r, P vars, P vals) {
   for (size_t i = 0; i < N(vars)->k.size() && i < N(vals)->v.size(); i++) setLinearCoef(N(r), N(vars)->k[i], N(vals)->v[i]);
 }
+// A range of a forall is a range like the others (the stand-in's models make none).
+UPCAST(IloForAllRange)
+NODELETE(IloForAllRange)
+API void CSharp_IloForAllRange_setLB(P r, double v) { N(r)->lb = v; }
+API void CSharp_IloForAllRange_setUB(P r, double v) { N(r)->ub = v; }
+API void CSharp_IloForAllRange_setBounds(P r, double lb, double ub) { N(r)->lb = lb; N(r)->ub = ub; }
+API void CSharp_IloForAllRange_setLinearCoef(P r, P var, double c) { setLinearCoef(N(r), N(var), c); }
+API void CSharp_IloForAllRange_setLinearCoefs(P r, P vars, P vals) { CSharp_IloRange_setLinearCoefs(r, vars, vals); }
 
 // ---- objectives --------------------------------------------------------------------------------
 enum { MINIMIZE = 0, MAXIMIZE = 1 };
@@ -383,6 +397,14 @@ API void CSharp_IloObjective_setConstant(P o, double c) {
 API void CSharp_IloObjective_setLinearCoef(P o, P var, double c) { setLinearCoef(N(o), N(var), c); }
 API void CSharp_IloObjective_setLinearCoefs(P o, P vars, P vals) {
   for (size_t i = 0; i < N(vars)->k.size() && i < N(vals)->v.size(); i++) setLinearCoef(N(o), N(vars)->k[i], N(vals)->v[i]);
+}
+// The stand-in's objectives have one criterion: their expression.
+API Bool CSharp_IloObjective_isMultiCrit(P o) { return false; }
+API int CSharp_IloObjective_getNumCriteria(P o) { return 1; }
+API P CSharp_IloObjective_getCriterion(P o, int i) {
+  if (i == 0) return editable(N(o));
+  iloError("IloObjective::getCriterion: index " + std::to_string(i) + " out of range 0..0");
+  return nullptr;
 }
 
 // ---- editable expressions (IloNumExpr, IloIntExpr) ---------------------------------------------
@@ -516,20 +538,68 @@ API void CSharp_IloSolution_remove__SWIG_0(P s, P v) {
       return;
     }
 }
-static double solValue(P s, P v) {
-  auto it = S(s)->vals.find(N(v));
-  if (it == S(s)->vals.end()) {
-    iloError("IloSolution: no value for " + (N(v)->name.empty() ? std::string("this variable") : N(v)->name));
-    return 0;
+bool Sol::range(Node* v, int f, double& lo, double& hi) {
+  auto r = ranges.find({v, f});
+  if (r != ranges.end()) {
+    lo = r->second.first;
+    hi = r->second.second;
+    return true;
   }
-  return it->second;
+  if (v->op == INTERVAL) {
+    auto it = ivals.find(v);
+    if (it == ivals.end()) return false;
+    lo = hi = f == 4 ? it->second[2] - it->second[1] : it->second[f];
+    return true;
+  }
+  auto it = vals.find(v);
+  if (it == vals.end()) return false;
+  lo = hi = it->second;
+  return true;
+}
+void Sol::setRange(Node* v, int f, double lo, double hi) {
+  if (std::find(vars.begin(), vars.end(), v) == vars.end()) vars.push_back(v);
+  ranges[{v, f}] = {lo, hi};
+}
+static double solValue(P s, P v) {
+  double lo, hi;
+  std::string what = N(v)->name.empty() ? std::string("this variable") : N(v)->name;
+  if (!S(s)->range(N(v), 0, lo, hi)) iloError("IloSolution: no value for " + what);
+  else if (lo != hi) iloError("IloSolution: " + what + " is not fixed");
+  else return lo;
+  return 0;
+}
+// The range of a variable in the solution: its bounds when the solution has nothing for it.
+static void varRange(P s, P v, double& lo, double& hi) {
+  if (!S(s)->range(N(v), 0, lo, hi)) lo = N(v)->lb, hi = N(v)->ub;
+}
+static double solMin(P s, P v) { double lo, hi; varRange(s, v, lo, hi); return lo; }
+static double solMax(P s, P v) { double lo, hi; varRange(s, v, lo, hi); return hi; }
+static int toInt(double x) { return (int)std::max(-2147483648.0, std::min(2147483647.0, x)); }
+static void solSetMin(P s, P v, double x) { double lo, hi; varRange(s, v, lo, hi); S(s)->setRange(N(v), 0, x, hi); }
+static void solSetMax(P s, P v, double x) { double lo, hi; varRange(s, v, lo, hi); S(s)->setRange(N(v), 0, lo, x); }
+API double CSharp_IloSolution_getMin__SWIG_0(P s, P v) { return solMin(s, v); }
+API int CSharp_IloSolution_getMin__SWIG_1(P s, P v) { return toInt(solMin(s, v)); }
+API double CSharp_IloSolution_getMax__SWIG_0(P s, P v) { return solMax(s, v); }
+API int CSharp_IloSolution_getMax__SWIG_1(P s, P v) { return toInt(solMax(s, v)); }
+API void CSharp_IloSolution_setMin__SWIG_0(P s, P v, double x) { solSetMin(s, v, x); }
+API void CSharp_IloSolution_setMin__SWIG_1(P s, P v, int x) { solSetMin(s, v, x); }
+API void CSharp_IloSolution_setMax__SWIG_0(P s, P v, double x) { solSetMax(s, v, x); }
+API void CSharp_IloSolution_setMax__SWIG_1(P s, P v, int x) { solSetMax(s, v, x); }
+API void CSharp_IloSolution_setDomain(P s, P v, int lo, int hi) { S(s)->setRange(N(v), 0, lo, hi); }
+API Bool CSharp_IloSolution_isFixed(P s, P v) { return solMin(s, v) == solMax(s, v); }
+API Bool CSharp_IloSolution_isInDomain(P s, P v, int x) {
+  double lo, hi;
+  varRange(s, v, lo, hi);
+  if (x < lo || x > hi) return false;
+  // within the range, and among the variable's values when its domain lists them
+  return N(v)->v.empty() || std::count(N(v)->v.begin(), N(v)->v.end(), (double)x) > 0;
 }
 API double CSharp_IloSolution_getValue__SWIG_0(P s, P o) { return S(s)->objValue; }
 API double CSharp_IloSolution_getValue__SWIG_1(P s, P v) { return solValue(s, v); }
 API int CSharp_IloSolution_getValue__SWIG_2(P s, P v) { return (int)std::lround(solValue(s, v)); }
 API void CSharp_IloSolution_setValue__SWIG_0(P s, P o, double v) { S(s)->objValue = v; }
-API void CSharp_IloSolution_setValue__SWIG_1(P s, P v, double x) { solAdd(s, v); S(s)->vals[N(v)] = x; }
-API void CSharp_IloSolution_setValue__SWIG_2(P s, P v, int x) { solAdd(s, v); S(s)->vals[N(v)] = x; }
+API void CSharp_IloSolution_setValue__SWIG_1(P s, P v, double x) { S(s)->setRange(N(v), 0, x, x); }
+API void CSharp_IloSolution_setValue__SWIG_2(P s, P v, int x) { S(s)->setRange(N(v), 0, x, x); }
 // Copies the algorithm's last solution for the solution's variables.
 void Sol::storeFrom(Algo* a) {
   for (Node* v : vars) {
@@ -537,6 +607,8 @@ void Sol::storeFrom(Algo* a) {
     if (it != a->sol.end()) vals[v] = it->second;
     std::vector<double> iv;
     if (intervalValues(v, a->sol, iv)) ivals[v] = iv;
+    if (it != a->sol.end() || !iv.empty())
+      for (int f = 0; f < 5; f++) ranges.erase({v, f});
   }
   objValue = a->obj;
 }

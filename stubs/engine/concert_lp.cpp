@@ -11,6 +11,7 @@ API P CSharp_new_IloSemiContVar__SWIG_1(P env, double sclb, double ub, int type,
   return v;
 }
 API double CSharp_IloSemiContVar_getSemiContLB(P v) { return N(v)->lb; }
+API void CSharp_IloSemiContVar_setSemiContLB(P v, double x) { N(v)->lb = x; }
 
 // SOS1/SOS2 nodes: the variables in k, their weights in v.
 static P sos(P env, int op, P vars, P vals, const char* name) {
@@ -27,6 +28,11 @@ NODELETE(IloSOS1)
 NODELETE(IloSOS2)
 API P CSharp_new_IloSOS1__SWIG_4(P env, P vars, P vals, const char* name) { return sos(env, SOS1, vars, vals, name); }
 API P CSharp_new_IloSOS2__SWIG_4(P env, P vars, P vals, const char* name) { return sos(env, SOS2, vars, vals, name); }
+// Fill the caller's arrays with the set's variables or weights.
+API void CSharp_IloSOS1_getNumVars(P s, P vars) { N(vars)->k = N(s)->k; }
+API void CSharp_IloSOS2_getNumVars(P s, P vars) { N(vars)->k = N(s)->k; }
+API void CSharp_IloSOS1_getValues(P s, P vals) { N(vals)->v = N(s)->v; }
+API void CSharp_IloSOS2_getValues(P s, P vals) { N(vals)->v = N(s)->v; }
 
 // A conversion node: the variable or array of variables in k[0], the new type (IloNumVar::Type) in flag.
 static P conversion(P env, P x, int type, const char* name) {

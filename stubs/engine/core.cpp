@@ -31,6 +31,10 @@ API void SWIGRegisterExceptionCallbacks_concert(StrCb application, StrCb, StrCb,
   g_appException = application;
 }
 API void SWIGRegisterExceptionArgumentCallbacks_concert(P, P, P) {}
+// A native exception object handed to a managed exception: nothing to free.
+UPCAST(IloException)
+NODELETE(IloException)
+NODELETE(IloQuietException)
 
 static void registerIlo(StrCb ilo, StrCb opl) {
   g_iloException = ilo;

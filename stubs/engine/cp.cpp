@@ -39,11 +39,12 @@ void CPSolver::collect(Node* n) {
   else if (n->op != VAR && n->op != ARRAY && n->op != STRONG) cts.push_back(n);
 }
 
-bool CPSolver::prepare() {
+bool CPSolver::prepare(const std::vector<Node*>& extra) {
   vars.clear(); pos.clear(); cts.clear(); ctv.clear(); props.clear(); objv.clear();
   objective = nullptr;
   collect(model);
   runPrepareHooks(model, cts);
+  cts.insert(cts.end(), extra.begin(), extra.end());
   for (Node* c : cts) {
     std::vector<Node*> vs;
     std::set<Node*> seen;
@@ -70,6 +71,16 @@ bool CPSolver::prepare() {
     }
   allVars = mk(env, ARRAY);
   allVars->k = vars;
+  // the starting point's fixed values, of variables and of the hidden variables of intervals
+  // (k[0..3]: presence, start, size, length)
+  hint.clear();
+  for (Node* x : start ? start->vars : std::vector<Node*>()) {
+    const int fields[] = {0, 1, 3, 4};
+    std::vector<Node*> hv = x->op == INTERVAL ? x->k : std::vector<Node*>{x};
+    double lo, hi;
+    for (size_t i = 0; i < hv.size() && i < 4; i++)
+      if (start->range(x, fields[i], lo, hi) && lo == hi) hint[hv[i]] = (int)lo;
+  }
   for (Phase* ph : phases)
     for (Node* v : ph->vars ? ph->vars->k : std::vector<Node*>())
       if (!pos.count(v))
@@ -84,7 +95,7 @@ void CPSolver::reset() {
   for (Node* v : vars) dom.push_back(initDom(v));
   lastImpact.assign(vars.size(), 0);
   stack.clear();
-  started = exhausted = descend = found = hasSol = false;
+  started = exhausted = descend = found = hasSol = thrown = false;
   branches = fails = solutions = 0;
 }
 
@@ -137,8 +148,8 @@ bool CPSolver::propagate() {
     g_current = this;
     for (Node* p : props) {
       failFlag = false;
-      if (g_propExecute) g_propExecute(p->handle);
-      if (failFlag) {
+      if (g_propExecute && !thrown && g_propExecute(p->handle)) thrown = true;
+      if (failFlag || thrown) {
         g_current = prev;
         return false;
       }
@@ -173,7 +184,8 @@ bool CPSolver::run() {
   if (exhausted) return false;
   if (!started) {
     started = true;
-    if (!propagate()) {
+    bool empty = std::any_of(dom.begin(), dom.end(), [](const std::vector<int>& d) { return d.empty(); });
+    if (empty || !propagate()) {
       fails++;
       exhausted = true;
       return false;
@@ -181,13 +193,14 @@ bool CPSolver::run() {
     descend = true;
   }
   for (;;) {
-    if (aborted || (limitHook && limitHook(this)) || cpStop(this)) {
+    if (aborted || thrown || (limitHook && limitHook(this)) || cpStop(this)) {
       exhausted = true;
       return false;
     }
     if (descend) {
       descend = false;
       int v = chooseVar();
+      if (thrown) continue;
       if (v < 0) {
         record();
         return true;
@@ -207,6 +220,7 @@ bool CPSolver::run() {
       continue;
     }
     int x = chooseValue(f.var);
+    if (thrown) continue;
     f.tried.push_back(x);
     double before = 0, after = 0;
     for (auto& s : dom) before += std::log((double)s.size());
@@ -232,18 +246,18 @@ bool CPSolver::solve() {
   }
   reset();
   cpSearchStart(this);
-  o() << " ! ----------------------------------------------------------------------------\n";
-  o() << " ! " << (objective ? (objective->flag == 1 ? "Maximization" : "Minimization") : "Satisfiability")
+  log() << " ! ----------------------------------------------------------------------------\n";
+  log() << " ! " << (objective ? (objective->flag == 1 ? "Maximization" : "Minimization") : "Satisfiability")
       << " problem - " << (long)vars.size() << " variables, " << (long)(cts.size() + props.size()) << " constraints\n";
   while (run())
     if (!objective) break;
-  bool complete = exhausted && !aborted;
+  bool complete = exhausted && !aborted && !thrown;
   status = found ? (objective && complete ? ST_OPTIMAL : ST_FEASIBLE) : (complete ? ST_INFEASIBLE : ST_UNKNOWN);
   cpSearchEnd(this);
-  if (found && objective) o() << " ! Best objective         : " << obj << (complete ? " (optimal)" : "") << "\n";
-  else if (found) o() << " ! Solution found\n";
-  else o() << " ! Search terminated, model has no solution.\n";
-  info(o());
+  if (found && objective) log() << " ! Best objective         : " << obj << (complete ? " (optimal)" : "") << "\n";
+  else if (found) log() << " ! Solution found\n";
+  else log() << " ! Search terminated, model has no solution.\n";
+  info(log());
   return found;
 }
 
@@ -308,6 +322,41 @@ API P CSharp_new_IloCP__SWIG_0(P env) { return newCP((Env*)env, nullptr); }
 API P CSharp_new_IloCP__SWIG_1(P model) { return newCP(envOf(model), N(model)); }
 API Bool CSharp_IloCP_solve(P cp) { return C(cp)->solve(); }
 API void CSharp_IloCP_store(P cp, P s) { ((Sol*)s)->storeFrom(C(cp)); }
+API void CSharp_IloCP_setStartingPoint(P cp, P s) { C(cp)->start = (Sol*)s; }
+API void CSharp_IloCP_clearStartingPoint(P cp) { C(cp)->start = nullptr; }
+// Searches for a solution within the ranges the solution holds for the model's variables (a
+// variable's value; an interval's presence, start, end, size, length); the one found becomes the
+// solver's solution.
+API Bool CSharp_IloCP_restore(P p, P s) {
+  CPSolver* cp = C(p);
+  Sol* sol = (Sol*)s;
+  std::vector<Node*> within, mv;
+  std::set<Node*> inModel;
+  collectVars(cp->model, mv, inModel);
+  const int ops[] = {PRESENCEOF, STARTOF, ENDOF, SIZEOF, LENGTHOF};
+  for (Node* x : sol->vars)
+    for (int f = 0; f < (x->op == INTERVAL ? 5 : 1); f++) {
+      double lo, hi;
+      if (!inModel.count(x) || !sol->range(x, f, lo, hi)) continue;
+      Node* e = x;
+      if (x->op == INTERVAL) {
+        e = mk1(ops[f], x);
+        e->v = {lo};   // the value when absent: no constraint on an absent interval's times
+      }
+      Node* r = mk1(RANGE, e);
+      r->lb = lo;
+      r->ub = hi;
+      within.push_back(r);
+    }
+  cp->searching = false;
+  if (!cp->model || !cp->prepare(within)) return false;
+  cp->reset();
+  cpSearchStart(cp);
+  bool ok = cp->run();
+  cp->status = ok ? ST_FEASIBLE : cp->thrown ? ST_UNKNOWN : ST_INFEASIBLE;
+  cpSearchEnd(cp);
+  return ok;
+}
 API double CSharp_IloCP_getObjValue(P cp, int i) {
   if (!C(cp)->hasSol) iloError("IloCP::getObjValue: no solution available");
   return C(cp)->obj;
@@ -334,8 +383,9 @@ API Bool CSharp_IloCP_next(P p) {
     return false;
   }
   bool ok = cp->run();
-  cp->status = ok || (cp->found && (cp->aborted || !cp->objective)) ? ST_FEASIBLE
-                : cp->found ? ST_OPTIMAL : cp->aborted ? ST_UNKNOWN : ST_INFEASIBLE;
+  bool stopped = cp->aborted || cp->thrown;
+  cp->status = ok || (cp->found && (stopped || !cp->objective)) ? ST_FEASIBLE
+                : cp->found ? ST_OPTIMAL : stopped ? ST_UNKNOWN : ST_INFEASIBLE;
   return ok;
 }
 API void CSharp_IloCP_endSearch(P p) {

@@ -62,7 +62,9 @@ struct PtrArr : Obj {
   std::vector<Obj*> items;
 };
 
-// Managed overrides (directors): the stand-in calls them with the object's GCHandle.
+// Managed overrides (directors): the stand-in calls them with the object's GCHandle. An override
+// that throws has its exception parked and answers 1 (execute), INT_MIN (choose) or NaN (eval):
+// the search ends at once and calls no other override (CPSolver::thrown).
 typedef int (*VarChooseCb)(long, P, P);
 typedef int (*ValChooseCb)(long, P, P, int);
 typedef double (*VarEvalCb)(long, P, P);
@@ -97,6 +99,9 @@ struct CPSolver : Algo {
   std::vector<Frame> stack;
   bool started = false, exhausted = false, descend = false, searching = false, aborted = false;
   bool failFlag = false, changed = false;
+  bool thrown = false;                     // a managed override threw: the search ends
+  Sol* start = nullptr;                    // the starting point: its values are tried first
+  std::map<Node*, int> hint;               // the starting point's value of each variable
   Phase* chosenPh = nullptr;               // the phase and array index of the last chosen variable
   int chosenJ = -1;
   double trialLo = 0, trialHi = 0;         // objective bounds after the last trialFix
@@ -112,7 +117,7 @@ struct CPSolver : Algo {
   static std::vector<int> initDom(Node* v);
   void collect(Node* n);
   void addVar(Node* v);
-  bool prepare();
+  bool prepare(const std::vector<Node*>& extra = {});   // extra: constraints of this search only
   void reset();
   void fixVals();
   bool propagate();
@@ -134,5 +139,6 @@ struct CPSolver : Algo {
   void filter(Sel* s, std::vector<int>& cand, const std::vector<double>& ev);
   double random();
   void info(OStream& s);
+  OStream& log();                          // the search log: the output, none when LogVerbosity is Quiet
 };
 extern CPSolver* g_current;   // the solver whose search is running (callbacks query it)

@@ -257,15 +257,22 @@ void cpSearchEnd(CPSolver* cp) {
   if (!m->stopped) return;
   // A search stopped by a limit proves nothing: a solution found is feasible, none is unknown.
   cp->status = cp->found ? ST_FEASIBLE : ST_UNKNOWN;
-  cp->o() << " ! Search stopped by a limit.\n";
+  cp->log() << " ! Search stopped by a limit.\n";
 }
+OStream& CPSolver::log() { return param(this, ip::LogVerbosity) == pv::Quiet ? *env->nullStream : o(); }
 unsigned cpRandom(CPSolver* cp) { return M(cp)->rng(); }
 
 // ---- infos -------------------------------------------------------------------------------------
-static long countOps(Node* model, int op) {
+// The variables the caller made: not the hidden ones of intervals, sequences and cumul heights.
+static std::vector<Node*> callerVars(Node* model) {
   std::vector<Node*> vs;
   std::set<Node*> seen;
   collectVars(model, vs, seen);
+  vs.erase(std::remove_if(vs.begin(), vs.end(), [](Node* v) { return v->op == VAR && (v->flag & 2); }), vs.end());
+  return vs;
+}
+static long countOps(Node* model, int op) {
+  std::vector<Node*> vs = callerVars(model);
   // integer variables: the VARs not of float type
   return std::count_if(vs.begin(), vs.end(), [op](Node* v) { return v->op == op && (op != VAR || v->type != 1); });
 }
@@ -276,18 +283,13 @@ API double CSharp_IloCP_getIntInfo(P p, int id) {
     case ii::NumberOfChoicePoints: case ii::NumberOfBranches: return cp->branches;
     case ii::NumberOfFails: return cp->fails;
     case ii::NumberOfSolutions: return cp->solutions;
-    case ii::NumberOfVariables: case ii::NumberOfEngineVariables: return cp->vars.size();
+    case ii::NumberOfVariables: case ii::NumberOfModelVariables: return callerVars(cp->model).size();
+    case ii::NumberOfEngineVariables: return cp->vars.size();
     case ii::NumberOfConstraints: case ii::NumberOfEngineConstraints: return cp->cts.size();
     case ii::NumberOfIntegerVariables: return countOps(cp->model, VAR);
     case ii::NumberOfIntervalVariables: return countOps(cp->model, INTERVAL);
     case ii::NumberOfSequenceVariables: return countOps(cp->model, SEQUENCE);
     case ii::NumberOfStateFunctions: return countOps(cp->model, STATEFN);
-    case ii::NumberOfModelVariables: {
-      std::vector<Node*> vs;
-      std::set<Node*> seen;
-      collectVars(cp->model, vs, seen);
-      return vs.size();
-    }
     case ii::NumberOfCriteria: return cp->objective ? 1 : 0;
     case ii::EffectiveWorkers: case ii::EffectiveDepthFirstWorkers: return 1;
     case ii::SearchStatus:
@@ -398,7 +400,7 @@ void cpWriteModel(OStream& o, const std::vector<Node*>& vars, Node* objective, c
 void cpFailed(CPSolver* cp, Node* ct) {
   CPMisc* m = M(cp);
   long n = cp->fails + 1;
-  if (m->explain.count((int)n)) cp->o() << " ! Failure " << n << " explained by: " << labelled(ct) << "\n";
+  if (m->explain.count((int)n)) cp->log() << " ! Failure " << n << " explained by: " << labelled(ct) << "\n";
 }
 API void CSharp_IloCP_explainFailure__SWIG_0(P cp, int tag) { M(C(cp))->explain.insert(tag); }
 API void CSharp_IloCP_explainFailure__SWIG_1(P cp, P tags) {
@@ -600,13 +602,13 @@ API void CSharp_IloCP_runSeeds__SWIG_0(P p, int n) {
     m->params[ip::RandomSeed] = seed + i;
     bool ok = cp->solve();
     solved += ok;
-    cp->o() << " ! Seed run " << (i + 1) << " (seed " << (seed + i) << "): " << (ok ? "solution" : "no solution")
+    cp->log() << " ! Seed run " << (i + 1) << " (seed " << (seed + i) << "): " << (ok ? "solution" : "no solution")
             << ", " << cp->branches << " branches, " << cp->fails << " fails";
-    if (ok && cp->objective) cp->o() << ", objective " << cp->obj;
-    cp->o() << "\n";
+    if (ok && cp->objective) cp->log() << ", objective " << cp->obj;
+    cp->log() << "\n";
   }
   m->params = saved;
-  cp->o() << " ! Seed runs: " << (long)n << ", with a solution: " << solved << "\n";
+  cp->log() << " ! Seed runs: " << (long)n << ", with a solution: " << solved << "\n";
 }
 API void CSharp_IloCP_runSeeds__SWIG_1(P cp) { CSharp_IloCP_runSeeds__SWIG_0(cp, 30); }
 API int CSharp_IloCP_getRandomInt(P cp, int n) {

@@ -314,6 +314,16 @@ static P valueVar(P env, P vals, const char* name) {
 }
 API P CSharp_new_IloIntVar__SWIG_9(P env, P vals, const char* name) { return valueVar(env, vals, name); }
 API P CSharp_new_IloIntVar__SWIG_10(P env, P vals) { return valueVar(env, vals, nullptr); }
+// n variables over the same values
+API P CSharp_new_IloIntVarArray__SWIG_5(P env, int n, P vals) {
+  Node* a = mkArr((Env*)env, ARRAY);
+  for (int i = 0; i < n; i++) {
+    P x = valueVar(env, vals, nullptr);
+    if (!x) break;   // reported once
+    a->k.push_back(N(x));
+  }
+  return a;
+}
 
 // ---- data collections -------------------------------------------------------------------------------------
 // INTSET/NUMSET keep their values in v (in the order added), INTRANGE/NUMRANGE their bounds in
@@ -341,6 +351,12 @@ NODELETE(IloNumSet)
 NODELETE(IloIntRange)
 NODELETE(IloNumRange)
 NODELETE(IloIntTupleSet)
+NODELETE(IloIntCollection)
+NODELETE(IloNumCollection)
+NODELETE(IloDataCollection)
+NODELETE(IloDiscreteDataCollection)
+NODELETE(IloAnyCollection)
+NODELETE(IloContinuousData)
 API P CSharp_new_IloIntSet__SWIG_0(P env, P arr) {
   Node* s = coll(env, INTSET);
   for (double x : N(arr)->v) setAdd(s, x);
@@ -415,6 +431,47 @@ API Bool CSharp_IloDataCollection_isTupleSet(P c) { return N(c)->op == TUPLESET;
 API Bool CSharp_IloDataCollection_isSymbolSet(P c) { return false; }
 API Bool CSharp_IloDataCollection_isAnySet(P c) { return N(c)->op == INTSET || N(c)->op == NUMSET || N(c)->op == TUPLESET; }
 API char* CSharp_IloDataCollection_getName(P c) { return N(c)->name.empty() ? nullptr : dupstr(N(c)->name); }
+// The stand-in keeps no data columns: no collection is one.
+API Bool CSharp_IloDataCollection_isIntDataColumn(P c) { return false; }
+API Bool CSharp_IloDataCollection_isNumDataColumn(P c) { return false; }
+API Bool CSharp_IloDataCollection_isAnyDataColumn(P c) { return false; }
+API Bool CSharp_IloDataCollection_isIntCollectionColumn(P c) { return false; }
+API Bool CSharp_IloDataCollection_isNumCollectionColumn(P c) { return false; }
+API Bool CSharp_IloDataCollection_isAnyCollectionColumn(P c) { return false; }
+static P as(P c, bool ok, const char* what) {
+  if (ok) return c;
+  iloError(std::string("IloCollectionHelper: the collection is not ") + what);
+  return nullptr;
+}
+API P CSharp_IloCollectionHelper_asIntRange(P c) { return as(c, N(c)->op == INTRANGE, "an int range"); }
+API P CSharp_IloCollectionHelper_asIntSet(P c) { return as(c, N(c)->op == INTSET, "an int set"); }
+API P CSharp_IloCollectionHelper_asNumSet(P c) { return as(c, N(c)->op == NUMSET, "a num set"); }
+API P CSharp_IloCollectionHelper_asAnySet(P c) { return as(c, N(c)->op == ANYSET || N(c)->op == TUPLESET, "a set of symbols or tuples"); }
+UPCAST(IloAnySet)
+NODELETE(IloAnySet)
+
+// Data iterators walk a collection's members in its order (int ranges from the lower bound).
+static DataIter* DI(P p) { return (DataIter*)p; }
+API P CSharp_IloDiscreteDataCollection_Iterator(P c) {
+  DataIter* it = own(envOf(c), new DataIter());
+  it->coll = N(c);
+  return it;
+}
+UPCAST(IloIntDataIterator)
+UPCAST(IloNumDataIterator)
+UPCAST(IloAnyDataIterator)
+NODELETE(IloDataIterator)
+NODELETE(IloIntDataIterator)
+NODELETE(IloNumDataIterator)
+NODELETE(IloAnyDataIterator)
+API Bool CSharp_IloDataIterator_ok(P it) { return DI(it)->i < collSize(DI(it)->coll); }
+API void CSharp_IloDataIterator_operator_next(P it) { DI(it)->i++; }
+API Bool CSharp_IloDataIterator_isTypeInt(P it) { return DI(it)->coll->op == INTSET || DI(it)->coll->op == INTRANGE; }
+API Bool CSharp_IloDataIterator_isTypeNum(P it) { return DI(it)->coll->op == NUMSET || DI(it)->coll->op == NUMRANGE; }
+API Bool CSharp_IloDataIterator_isTypeSymbol(P it) { return DI(it)->coll->op == ANYSET; }
+API Bool CSharp_IloDataIterator_isTypeTuple(P it) { return DI(it)->coll->op == TUPLESET; }
+API int CSharp_IloIntDataIterator_operator_current(P it) { return (int)collValue(DI(it)->coll, DI(it)->i); }
+API double CSharp_IloNumDataIterator_operator_current(P it) { return collValue(DI(it)->coll, DI(it)->i); }
 
 // Tuple sets.
 API P CSharp_new_IloIntTupleSet(P env, int arity) {

@@ -1,6 +1,7 @@
 // Stand-in for the native engine (not the real engine): the CP search strategies. Search phases
 // choose the next variable and its values; selectors keep the best candidates by an evaluator;
 // custom choosers and evaluators call the managed overrides.
+#include <climits>
 #include "cp.h"
 
 VarChooseCb g_varChoose = nullptr;
@@ -44,7 +45,11 @@ int CPSolver::chooseVar() {
     if (cand.empty()) continue;
     int j = cand[0];
     if (ph->varCh && ph->varCh->custom) {
-      j = g_varChoose ? g_varChoose(ph->varCh->handle, this, arr) : -1;
+      j = g_varChoose && !thrown ? g_varChoose(ph->varCh->handle, this, arr) : -1;
+      if (j == INT_MIN) {   // the override threw
+        thrown = true;
+        return -1;
+      }
       if (std::find(cand.begin(), cand.end(), j) == cand.end()) continue;   // declined or fixed
     } else if (ph->varCh) {
       for (Sel* s : ph->varCh->sels) {
@@ -68,9 +73,13 @@ int CPSolver::chooseValue(int var) {
   const Frame& f = stack.back();
   std::vector<int>& d = dom[var];
   Chooser* ch = f.ph ? f.ph->valCh : nullptr;
-  if (!ch) return d[0];
+  if (!ch) {   // the starting point's value first
+    auto h = hint.find(vars[var]);
+    return h != hint.end() && std::count(d.begin(), d.end(), h->second) ? h->second : d[0];
+  }
   if (ch->custom) {
-    int x = g_valChoose ? g_valChoose(ch->handle, this, f.ph->vars ? f.ph->vars : allVars, f.j) : d[0];
+    int x = g_valChoose && !thrown ? g_valChoose(ch->handle, this, f.ph->vars ? f.ph->vars : allVars, f.j) : d[0];
+    thrown = thrown || x == INT_MIN;
     return std::find(d.begin(), d.end(), x) != d.end() ? x : d[0];
   }
   std::vector<int> cand;
@@ -84,6 +93,12 @@ int CPSolver::chooseValue(int var) {
 }
 
 // ---- evaluating ------------------------------------------------------------------------------------
+// The evaluation of a managed override: NaN when it threw.
+static double custom(CPSolver* s, double r) {
+  if (!std::isnan(r)) return r;
+  s->thrown = true;
+  return 0;
+}
 // Fixes variable i to x, propagates and restores the domains: whether that succeeds, the share of
 // the search space it removes, and the objective bounds after it.
 bool CPSolver::trialFix(int i, int x, double& reduction) {
@@ -137,7 +152,7 @@ double CPSolver::valEval(Eval* e, int i, int x) {
       if (!has || !ok) return 0;
       return e->kind == VE_LOWEROBJ ? trialLo - lo : hi - trialHi;
     }
-    case VE_CUSTOM: return g_valEval ? g_valEval(e->handle, this, vars[i], x) : 0;
+    case VE_CUSTOM: return g_valEval && !thrown ? custom(this, g_valEval(e->handle, this, vars[i], x)) : 0;
   }
   return 0;
 }
@@ -170,7 +185,7 @@ double CPSolver::varEval(Eval* e, int i) {
       for (int x : vals) s += valEval(&v, i, x);
       return s / (double)vals.size();
     }
-    case EV_CUSTOM: return g_varEval ? g_varEval(e->handle, this, vars[i]) : 0;
+    case EV_CUSTOM: return g_varEval && !thrown ? custom(this, g_varEval(e->handle, this, vars[i])) : 0;
   }
   return 0;
 }

@@ -101,7 +101,9 @@ struct Node : Obj {
   double lb = -INFINITY, ub = INFINITY;  // bounds of a var, a range or an objective's sense
   int type = 1;                // vars: 0 int, 1 float, 2 bool (the values of IloNumVar.CppType)
   int id = 0;                  // creation order
-  int flag = 0;                // op-specific (sense of an objective, variant of a constraint; VAR: 1 semi-continuous)
+  int flag = 0;                // op-specific (sense of an objective, variant of a constraint; VAR: bits
+                               // 1 semi-continuous and 2 hidden, made by the stand-in for an interval, a
+                               // sequence or a cumul height)
   long handle = 0;             // a managed director's GCHandle (custom constraints, choosers)
   void* ext = nullptr;         // op-specific data
   double val = 0;              // current value during a search
@@ -195,13 +197,26 @@ struct Sol : Obj {
   std::vector<Node*> vars;
   std::map<Node*, double> vals;
   std::map<Node*, std::vector<double>> ivals;  // interval variables: presence, start, end, size
+  // Ranges set on the solution (SetMin, SetDomain, SetStartMax, SetOptional …) by variable and
+  // field (a variable's value or an interval's presence 0, start 1, end 2, size 3, length 4); a
+  // range replaces the value stored for its field.
+  std::map<std::pair<Node*, int>, std::pair<double, double>> ranges;
   double objValue = 0;
   void storeFrom(Algo* a);
+  bool range(Node* v, int field, double& lo, double& hi);   // false when the solution has nothing for it
+  void setRange(Node* v, int field, double lo, double hi);
 };
 // The values (presence, start, end, size) of an interval variable in an algorithm's solution.
 bool intervalValues(Node* itv, const std::map<Node*, double>& sol, std::vector<double>& out);
 // Gives every variable of n its value in sol (0 when sol lacks it).
 void loadValues(Node* n, const std::map<Node*, double>& sol);
+
+// A data iterator (IloDataIterator and its int, num, symbol and tuple kinds): a collection and a
+// position in it.
+struct DataIter : Obj {
+  Node* coll = nullptr;
+  int i = 0;
+};
 
 // ---------------------------------------------------------------------------------------------
 // Registered managed callbacks.

@@ -112,6 +112,29 @@ static void boundLine(Fn* f, double x1, double x2, double a, double b, bool isMi
   });
 }
 static double lineB(double x1, double v1, double x2, double v2) { return x2 == x1 ? 0 : (v2 - v1) / (x2 - x1); }
+// On [x1, x2) f repeats g, whose definition interval is the period; x1 takes g's value at its
+// start plus offset: f(x) = g(g.xmin + (x - x1 + offset) mod period).
+static bool periodicValue(Fn* f, double x1, double x2, Fn* g, double offset) {
+  double period = g->xmax - g->xmin;
+  x1 = std::max(x1, f->xmin);
+  x2 = std::min(x2, f->xmax);
+  if (!(period > 0) || std::isinf(period) || std::isinf(x1) || std::isinf(x2)) {
+    iloError("IloNumToNumFunction: a periodic value needs a bounded range and a bounded, non-empty period");
+    return false;
+  }
+  std::vector<Piece> gs = g->s;
+  for (double o = x1 - (offset - period * std::floor(offset / period)); o < x2; o += period) {
+    double d = o - g->xmin;   // g's x0 lands on x0 + d
+    for (const Piece& p : gs) setLine(f, std::max(p.x0 + d, x1), std::min(p.x1 + d, x2), p.a - (p.b == 0 ? 0 : p.b * d), p.b);
+  }
+  return true;
+}
+// f is dval, but g repeated n times from x0.
+static void periodic(Fn* f, Fn* g, double x0, double n, double dval) {
+  std::vector<Piece> old = f->s;
+  f->s.assign(1, Piece{f->xmin, f->xmax, dval, 0});
+  if (!periodicValue(f, x0, x0 + n * (g->xmax - g->xmin), g, 0)) f->s = old;   // reported: f unchanged
+}
 
 static double extremum(Fn* f, double x1, double x2, bool isMax) {
   double m = isMax ? -INFINITY : INFINITY;
@@ -293,6 +316,21 @@ static P scaled(P f, double k, bool step) {
   prod(g, k);
   return g;
 }
+API void CSharp_IloNumToNumSegmentFunction_SetPeriodic__SWIG_0(P f, P g, double x0, double n, double dval) { periodic(F(f), F(g), x0, n, dval); }
+API void CSharp_IloNumToNumSegmentFunction_SetPeriodicValue__SWIG_0(P f, double x1, double x2, P g, double offset) { periodicValue(F(f), x1, x2, F(g), offset); }
+// Semi-convex: no rise followed by a fall (f(y) <= max(f(x), f(z)) for x <= y <= z): the values at
+// the pieces' ends first do not increase, then do not decrease.
+API Bool CSharp_IloNumToNumSegmentFunction_IsSemiConvex(P f) {
+  bool rising = false;
+  double last = NAN;
+  for (const Piece& q : F(f)->s)
+    for (double v : {pv(q, q.x0), pv(q, q.x1)}) {
+      if (v < last && rising) return false;
+      rising = rising || v > last;
+      last = v;
+    }
+  return true;
+}
 API P CSharp_operator_prod__SWIG_18(P f, double k) { return scaled(f, k, false); }
 API P CSharp_operator_prod__SWIG_19(double k, P f) { return scaled(f, k, false); }
 
@@ -332,6 +370,11 @@ API P CSharp_IloNumToNumStepFunction_CopyImpl(P f) { return copyFn(F(f), true); 
 API void CSharp_IloNumToNumStepFunction_SetSteps(P f, P x, P v) { setSteps(F(f), N(x)->v, N(v)->v); }
 API void CSharp_IloNumToNumStepFunction_SetMax__SWIG_1(P f, P g) { bound(F(f), F(g), false); }
 API void CSharp_IloNumToNumStepFunction_SetMin__SWIG_1(P f, P g) { bound(F(f), F(g), true); }
+API void CSharp_IloNumToNumStepFunction_SetPeriodic__SWIG_0(P f, P g, double x0, double n, double dval) { periodic(F(f), F(g), x0, n, dval); }
+API void CSharp_IloNumToNumStepFunction_SetPeriodic__SWIG_1(P f, P g, double x0, double n) { periodic(F(f), F(g), x0, n, 0); }
+API void CSharp_IloNumToNumStepFunction_SetPeriodic__SWIG_2(P f, P g, double x0) { periodic(F(f), F(g), x0, INFINITY, 0); }
+API void CSharp_IloNumToNumStepFunction_SetPeriodicValue__SWIG_0(P f, double x1, double x2, P g, double offset) { periodicValue(F(f), x1, x2, F(g), offset); }
+API void CSharp_IloNumToNumStepFunction_SetPeriodicValue__SWIG_1(P f, double x1, double x2, P g) { periodicValue(F(f), x1, x2, F(g), 0); }
 API P CSharp_operator_prod__SWIG_16(P f, double k) { return scaled(f, k, true); }
 API P CSharp_operator_prod__SWIG_17(double k, P f) { return scaled(f, k, true); }
 

@@ -62,6 +62,10 @@ struct OTuple : Obj {
   OVal value() const { return set && index >= 0 && index < set->size() ? set->at(index) : OVal(); }
 };
 std::string showVal(const OVal& v, int precision = -1);
+// One value handed out as an IloObjectBase (IloOplObject): an item of a map index array.
+struct OItem : Obj {
+  OVal v;
+};
 
 // ---- the parsed model ------------------------------------------------------------------------------
 enum XT { X_NUM, X_STR, X_NAME, X_INDEX, X_FIELD, X_BIN, X_NEG, X_SUM, X_RANGE, X_SET, X_ARR, X_TUPLE, X_CALL, X_REL };

@@ -15,6 +15,12 @@ template <class T> static T* mkT(Env* e, int op) {
   return n;
 }
 static Itv* I(P p) { return (Itv*)p; }
+// a variable the stand-in makes for the search (not counted as the caller's)
+static Node* hidden(Env* e, double lb, double ub, int type) {
+  Node* v = mkVar(e, lb, ub, type, nullptr);
+  v->flag |= 2;
+  return v;
+}
 static Node* cst(Node* like, double c) { return mkConst(envOf(like), c); }
 static Node* named(Node* n, const char* name) {
   n->name = cstr(name);
@@ -578,10 +584,10 @@ static P newItv(P env, int szmin, int szmax, bool opt, P intensity, int gran, co
   a->intensity = (Fn*)intensity;
   a->gran = gran;
   if (szmin > szmax) iloError("IloIntervalVar: the minimal size is greater than the maximal size");
-  a->k.push_back(mkVar(e, opt ? 0 : 1, 1, 2, nullptr));   // presence
-  a->k.push_back(mkVar(e, 0, 0, 0, nullptr));             // start
-  a->k.push_back(mkVar(e, 0, 0, 0, nullptr));             // size
-  if (intensity) a->k.push_back(mkVar(e, 0, 0, 0, nullptr));   // length
+  a->k.push_back(hidden(e, opt ? 0 : 1, 1, 2));   // presence
+  a->k.push_back(hidden(e, 0, 0, 0));             // start
+  a->k.push_back(hidden(e, 0, 0, 0));             // size
+  if (intensity) a->k.push_back(hidden(e, 0, 0, 0));   // length
   return a;
 }
 API P CSharp_new_IloIntervalVar__SWIG_0() { return newItv(nullptr, 0, IntervalMax, false, nullptr, 100, nullptr); }
@@ -611,6 +617,16 @@ API void CSharp_IloIntervalVar_SetAbsent(P a) { I(a)->k[0]->lb = I(a)->k[0]->ub 
 API void CSharp_IloIntervalVar_SetOptional(P a) { I(a)->k[0]->lb = 0; I(a)->k[0]->ub = 1; }
 API Bool CSharp_IloIntervalVar_isPresent(P a) { return I(a)->k[0]->lb == 1; }
 API Bool CSharp_IloIntervalVar_isAbsent(P a) { return I(a)->k[0]->ub == 0; }
+API P CSharp_IloIntervalVar_getCppIntensity(P a) { return I(a)->intensity; }
+API int CSharp_IloIntervalVar_getGranularity(P a) { return I(a)->gran; }
+static void setIntensity(P a, P f, int gran) {
+  Itv* x = I(a);
+  x->intensity = (Fn*)f;
+  x->gran = gran;
+  if (f && x->k.size() < 4) x->k.push_back(hidden(x->env, 0, 0, 0));   // the length now differs from the size
+}
+API void CSharp_IloIntervalVar_setCppIntensity__SWIG_0(P a, P f, int gran) { setIntensity(a, f, gran); }
+API void CSharp_IloIntervalVar_setCppIntensity__SWIG_1(P a, P f) { setIntensity(a, f, 100); }
 
 // arrays of interval variables (ARRAY nodes)
 NODELETE(IloIntervalVarArray)
@@ -621,6 +637,10 @@ API P CSharp_new_IloIntervalVarArray__SWIG_0(P env, int n) {
 }
 API void CSharp_IloIntervalVarArray_Add__SWIG_0(P a, P x) { N(a)->k.push_back(N(x)); }
 API void CSharp_IloIntervalVarArray_End(P a) {}
+NODELETE(IloIntervalSequenceVarArray)
+API P CSharp_new_IloIntervalSequenceVarArray__SWIG_0(P env, int n) { return CSharp_new_IloIntervalVarArray__SWIG_0(env, n); }
+API void CSharp_IloIntervalSequenceVarArray_Add__SWIG_0(P a, P x) { N(a)->k.push_back(N(x)); }
+API void CSharp_IloIntervalSequenceVarArray_End(P a) {}
 
 // ---- entry points: sequence variables ------------------------------------------------------------
 UPCAST(IloIntervalSequenceVar)
@@ -633,7 +653,7 @@ static P newSeq(P env, P arr, P types, const char* name) {
     for (Node* x : N(arr)->k)
       if (x) q->k.push_back(x);
   int n = q->flag = (int)q->k.size();
-  for (int i = 0; i < n; i++) q->k.push_back(mkVar(e, 0, 0, 0, nullptr));   // positions
+  for (int i = 0; i < n; i++) q->k.push_back(hidden(e, 0, 0, 0));   // positions
   if (types) {
     q->v = N(types)->v;
     if ((int)q->v.size() != n) iloError("IloIntervalSequenceVar: the types array must have one type per interval");
@@ -673,6 +693,19 @@ API void CSharp_IloTransitionDistance_setValue(P t, int i, int j, int d) {
   else N(t)->v[(size_t)i * N(t)->flag + j] = d;
 }
 API int CSharp_IloTransitionDistance_getValue(P t, int i, int j) { return tdIndex(t, i, j) ? (int)N(t)->v[(size_t)i * N(t)->flag + j] : 0; }
+// from a square table of distances (an IloIntArray2: an ARRAY of int arrays, one row per state)
+API P CSharp_new_IloTransitionDistance__SWIG_2(P table) {
+  std::vector<Node*>& rows = N(table)->k;
+  size_t n = rows.size();
+  Node* t = N(newTd(envOf(table), (int)n, nullptr));
+  for (Node* r : rows)
+    if (!r || r->v.size() != n || *std::min_element(r->v.begin(), r->v.end()) < 0) {
+      iloError("IloTransitionDistance: the table must be square with non-negative distances");
+      return t;
+    }
+  for (size_t i = 0; i < n; i++) std::copy(rows[i]->v.begin(), rows[i]->v.end(), t->v.begin() + i * n);
+  return t;
+}
 
 // ---- entry points: interval expressions ------------------------------------------------------------
 #define ITVEXPR(Name, op)                                                                       \
@@ -855,7 +888,7 @@ API P CSharp_operator_diff__SWIG_9(P f) { return cumul(envOf(f), {N(f)}, {-1}); 
 // an elementary function: its height (a constant, or a variable in [hmin, hmax]), its interval
 static P elem(int op, Env* e, Node* a, double hmin, double hmax, std::initializer_list<double> times) {
   if (hmin > hmax) iloError("IloCumulFunctionExpr: the minimal height is greater than the maximal height");
-  Node* h = hmin == hmax ? mkConst(e, hmin) : mkVar(e, hmin, hmax, 0, nullptr);
+  Node* h = hmin == hmax ? mkConst(e, hmin) : hidden(e, hmin, hmax, 0);
   Node* el = mk(e, op);
   el->k.push_back(h);
   if (a) el->k.push_back(a);
@@ -896,6 +929,8 @@ API P CSharp_IloAlwaysEqual__SWIG_1(P env, P f, P a, int v) { return cumulRange(
 // ---- entry points: state functions ----------------------------------------------------------------
 UPCAST(IloStateFunction)
 NODELETE(IloStateFunction)
+UPCAST(IloStateFunctionExpr)
+NODELETE(IloStateFunctionExpr)
 static P newState(P env, P td, const char* name) {
   SFn* f = mkT<SFn>(env ? (Env*)env : defaultEnv(), STATEFN);
   f->td = N(td);
@@ -997,17 +1032,46 @@ static Sol* S(P p) { return (Sol*)p; }
 API void CSharp_IloSolution_add__SWIG_2(P s, P a) {
   if (std::find(S(s)->vars.begin(), S(s)->vars.end(), N(a)) == S(s)->vars.end()) S(s)->vars.push_back(N(a));
 }
-static double ival(P s, P a, int i) {
-  auto it = S(s)->ivals.find(N(a));
-  if (it == S(s)->ivals.end()) {
-    iloError("IloSolution: no value for " + (N(a)->name.empty() ? std::string("this interval") : N(a)->name));
-    return 0;
-  }
-  return i < 0 ? it->second[2] - it->second[1] : it->second[i];
+// A fixed field of an interval in a solution: presence 0, start 1, end 2, size 3, length 4.
+static double ival(P s, P a, int f) {
+  double lo, hi;
+  std::string what = N(a)->name.empty() ? std::string("this interval") : N(a)->name;
+  if (!S(s)->range(N(a), f, lo, hi)) iloError("IloSolution: no value for " + what);
+  else if (lo != hi) iloError("IloSolution: the interval " + what + " is not fixed");
+  else return lo;
+  return 0;
 }
-API Bool CSharp_IloSolution_isPresent(P s, P a) { return ival(s, a, 0) != 0; }
-API Bool CSharp_IloSolution_isAbsent(P s, P a) { return ival(s, a, 0) == 0; }
-API int CSharp_IloSolution_getStart(P s, P a) { return (int)ival(s, a, 1); }
-API int CSharp_IloSolution_getEnd(P s, P a) { return (int)ival(s, a, 2); }
-API int CSharp_IloSolution_getSize(P s, P a) { return (int)ival(s, a, 3); }
-API int CSharp_IloSolution_getLength(P s, P a) { return (int)ival(s, a, -1); }
+// The range of a field: what the solution holds, else the interval's own bounds.
+static void itvRange(P s, P a, int f, double& lo, double& hi) {
+  if (S(s)->range(N(a), f, lo, hi)) return;
+  Itv* x = I(a);
+  int b[5][2] = {{(int)x->k[0]->lb, (int)x->k[0]->ub}, {x->smin, x->smax}, {x->emin, x->emax}, {x->szmin, x->szmax}, {x->lmin, x->lmax}};
+  lo = b[f][0];
+  hi = b[f][1];
+}
+static Bool presence(P s, P a, double x) {
+  double lo, hi;
+  if (S(s)->range(N(a), 0, lo, hi)) return lo == x && hi == x;
+  iloError("IloSolution: no value for " + (N(a)->name.empty() ? std::string("this interval") : N(a)->name));
+  return false;
+}
+API Bool CSharp_IloSolution_isPresent(P s, P a) { return presence(s, a, 1); }
+API Bool CSharp_IloSolution_isAbsent(P s, P a) { return presence(s, a, 0); }
+API void CSharp_IloSolution_setPresent(P s, P a) { S(s)->setRange(N(a), 0, 1, 1); }
+API void CSharp_IloSolution_setAbsent(P s, P a) { S(s)->setRange(N(a), 0, 0, 0); }
+API void CSharp_IloSolution_setOptional(P s, P a) { S(s)->setRange(N(a), 0, 0, 1); }
+static int itvMin(P s, P a, int f) { double lo, hi; itvRange(s, a, f, lo, hi); return (int)lo; }
+static int itvMax(P s, P a, int f) { double lo, hi; itvRange(s, a, f, lo, hi); return (int)hi; }
+static void itvSetMin(P s, P a, int f, int x) { double lo, hi; itvRange(s, a, f, lo, hi); S(s)->setRange(N(a), f, x, hi); }
+static void itvSetMax(P s, P a, int f, int x) { double lo, hi; itvRange(s, a, f, lo, hi); S(s)->setRange(N(a), f, lo, x); }
+#define ITVSOL(Name, f)                                                                            \
+  API int CSharp_IloSolution_get##Name(P s, P a) { return (int)ival(s, a, f); }                    \
+  API int CSharp_IloSolution_get##Name##Min(P s, P a) { return itvMin(s, a, f); }                  \
+  API int CSharp_IloSolution_get##Name##Max(P s, P a) { return itvMax(s, a, f); }                  \
+  API void CSharp_IloSolution_set##Name(P s, P a, int x) { S(s)->setRange(N(a), f, x, x); }        \
+  API void CSharp_IloSolution_set##Name##Min(P s, P a, int x) { itvSetMin(s, a, f, x); }           \
+  API void CSharp_IloSolution_set##Name##Max(P s, P a, int x) { itvSetMax(s, a, f, x); }
+ITVSOL(Start, 1)
+ITVSOL(End, 2)
+ITVSOL(Size, 3)
+ITVSOL(Length, 4)

@@ -48,6 +48,21 @@ namespace IlogTests
         }
 
         [Fact]
+        public void Cp10_CountsOfVariablesAreTheCallers()
+        {
+            CP cp = new CP();
+            IIntVar x = cp.IntVar(0, 5, "x");
+            var a = new ILOG.Concert.Cppimpl.IloIntervalVar(cp.getEnvImpl(), 2, "a");
+            var b = new ILOG.Concert.Cppimpl.IloIntervalVar(cp.getEnvImpl(), 3, "b");
+            cp.Add(cp.EndBeforeStart(a, b));
+            cp.Add(cp.Le(cp.EndOf(b), x));
+            Assert.True(cp.Solve());
+            Assert.Equal(1, cp.GetInfo(CP.IntInfo.NumberOfIntegerVariables));
+            Assert.Equal(2, cp.GetInfo(CP.IntInfo.NumberOfIntervalVariables));
+            cp.End();
+        }
+
+        [Fact]
         public void Cp10_UnknownOrOutOfRangeValueRejected()
         {
             CP cp = new CP();

@@ -71,6 +71,17 @@ namespace IlogTests
         }
 
         [Fact]
+        public void Cp01_EmptyDomainFails()
+        {
+            CP cp = new CP();
+            IIntVar x = cp.IntVar(0, 5, "x");
+            cp.Add(cp.Ge(x, 0));
+            x.Max = -2;
+            Assert.False(cp.Solve());
+            cp.End();
+        }
+
+        [Fact]
         public void Cp12_Output()
         {
             CP cp = new CP();
@@ -100,6 +111,19 @@ namespace IlogTests
             cp.Add(cp.Ge(cp.IntVar(0, int.MaxValue, "big"), 0));
             Assert.ThrowsAny<IloException>(() => cp.Solve());
             Assert.Contains("big", err.ToString());
+            cp.End();
+        }
+
+        [Fact]
+        public void Cp12_QuietWritesNoLog()
+        {
+            CP cp = new CP();
+            cp.Add(cp.Ge(cp.IntVar(0, 3, "x"), 2));
+            var log = new StringWriter();
+            cp.SetOut(log);
+            cp.SetParameter(CP.IntParam.LogVerbosity, CP.ParameterValues.Quiet);
+            Assert.True(cp.Solve());
+            Assert.Equal("", log.ToString());
             cp.End();
         }
 
@@ -319,6 +343,9 @@ namespace IlogTests
             Assert.True(set.IsIntSet);
             Assert.Same(set, ICollectionHelper.asIntSet(set));
             Assert.Equal(3, cp.IntSet(2, 4).Size);
+            var seen = new System.Collections.Generic.List<int>();
+            foreach (int v in cp.IntSet(new[] { 9, 2, 5 })) seen.Add(v);
+            Assert.Equal(new[] { 9, 2, 5 }, seen);
 
             var ns = new ILOG.Concert.Cppimpl.IloNumSet(cp.getEnvImpl());
             ns.Add(0.5);

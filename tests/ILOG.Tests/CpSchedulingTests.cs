@@ -1,3 +1,4 @@
+using System.Linq;
 using ILOG.Concert;
 using ILOG.Concert.Cppimpl;
 using ILOG.CP;
@@ -163,6 +164,16 @@ namespace IlogTests
             Assert.Equal(1, sol.GetStart(c));
             Assert.Equal(5, cp.GetCPImpl().getObjValue());
             cp.End();
+
+            // a table of transition distances: 4 between the types puts a gap of 4 between a and b
+            cp = new CP();
+            a = Task(cp, 2, "a");
+            b = Task(cp, 3, "b");
+            cp.Add(cp.NoOverlap(Sequence(cp, new IIntervalVar[] { a, b }, new[] { 0, 1 }), cp.TransitionDistance(new[] { new[] { 0, 4 }, new[] { 4, 0 } }, "td")));
+            cp.AddMinimize(cp.Max(new IIntExpr[] { cp.EndOf(a), cp.EndOf(b) }));
+            Assert.True(cp.Solve());
+            Assert.Equal(9, cp.GetCPImpl().getObjValue());
+            cp.End();
         }
 
         [Fact]
@@ -251,6 +262,12 @@ namespace IlogTests
             Assert.Equal(8, step.GetValue(3));
             Assert.Equal(8, step.GetMax(0, 10));
             Assert.Equal(56, step.GetArea(0, 10));
+            // a pattern 5, 2, 2 repeated twice from 4, 7 elsewhere
+            IloNumToNumStepFunction pattern = new IloNumToNumStepFunction(cp.getEnvImpl(), 0, 3, 2);
+            pattern.SetValue(0, 1, 5);
+            INumToNumStepFunction periodic = cp.NumToNumStepFunction();
+            periodic.SetPeriodic(pattern, 4, 2, 7);
+            Assert.Equal(new double[] { 7, 5, 2, 5, 2, 7 }, new[] { 3, 4, 6, 7, 9, 10 }.Select(t => periodic.GetValue(t)));
             INumToNumStepFunctionCursor sc = cp.NumToNumStepFunctionCursor(step, 3);
             Assert.Equal(2, sc.GetSegmentMin());
             Assert.Equal(4, sc.GetSegmentMax());

@@ -303,6 +303,41 @@ namespace IlogTests
         }
 
         [Fact]
+        public void Cp07_RemovedCustomConstraintNoLongerActs()
+        {
+            CP cp = new CP();
+            IIntVar[] v = cp.IntVarArray(2, 1, 2, "v");
+            cp.Add(cp.Le(v[0], v[1]));
+            var ct = new Different(cp, v);
+            cp.Add(ct);
+            Assert.Equal(1, CountSolutions(cp));
+            cp.Remove(ct);
+            Assert.Equal(3, CountSolutions(cp));
+            cp.End();
+        }
+
+        class Throws : CustomConstraint
+        {
+            public Throws(CP cp, IIntVar x) : base(cp) { AddVar(x); }
+            public override void Execute() { throw new System.InvalidOperationException("from Execute"); }
+        }
+
+        [Fact]
+        public void Cp07_ExceptionInExecuteReachesCaller()
+        {
+            CP cp = new CP();
+            IIntVar x = cp.IntVar(0, 3, "x");
+            var ct = new Throws(cp, x);
+            cp.Add(ct);
+            Assert.Equal("from Execute", Assert.Throws<System.InvalidOperationException>(() => cp.Solve()).Message);
+            // the program goes on
+            cp.Remove(ct);
+            cp.Add(cp.Ge(x, 2));
+            Assert.True(cp.Solve());
+            cp.End();
+        }
+
+        [Fact]
         public void Cp08_EnumeratingSolutions()
         {
             CP cp = new CP();

@@ -492,6 +492,10 @@ namespace ILOG.CP {
       
       /// Overrides to avoid null pointer error
       public override IAddable Remove(IAddable obj) {
+	 if (obj is CustomConstraint) {
+	    base.Remove(((CustomConstraint)obj).getImpl());
+	    return obj;
+	 }
 	 if (obj != null) {
 	    return base.Remove(obj);
 	 }

@@ -433,8 +433,18 @@ public class cp_wrap {
     return ((GCHandle)new IntPtr(objectPtr)).Target;
   }
 
+  // An exception thrown in a caller's override must not cross into native code: it is parked for the
+  // check after the native call (the first one is kept) and the override answers the value that
+  // tells the engine to end the search: 1 (execute), int.MinValue (choose) or NaN (eval).
+  private static T parked<T>(Exception e, T failed) {
+    if (!cp_wrapPINVOKE.SWIGPendingException.Pending) cp_wrapPINVOKE.SWIGPendingException.Set(e);
+    return failed;
+  }
+
   private static int doCallIloPropagatorWrapper_execute(long objectPtr) {
-    ((IloPropagatorWrapper)target(objectPtr)).execute();
+    try {
+      ((IloPropagatorWrapper)target(objectPtr)).execute();
+    } catch (Exception e) { return parked(e, 1); }
     return 0;
   }
 
@@ -444,7 +454,9 @@ public class cp_wrap {
   }
 
   private static int doCallIloIntVarChooserWrapper_choose(long objectPtr, IntPtr cp, IntPtr vars) {
-    return ((IloIntVarChooserWrapper)target(objectPtr)).choose(new IloCP(cp, false), new ILOG.Concert.Cppimpl.IloIntVarArray(vars, false));
+    try {
+      return ((IloIntVarChooserWrapper)target(objectPtr)).choose(new IloCP(cp, false), new ILOG.Concert.Cppimpl.IloIntVarArray(vars, false));
+    } catch (Exception e) { return parked(e, int.MinValue); }
   }
 
   private static int doCallIloIntVarChooserWrapper_free(long objectPtr) {
@@ -453,7 +465,9 @@ public class cp_wrap {
   }
 
   private static int doCallIloIntValueChooserWrapper_choose(long objectPtr, IntPtr cp, IntPtr vars, int index) {
-    return ((IloIntValueChooserWrapper)target(objectPtr)).choose(new IloCP(cp, false), new ILOG.Concert.Cppimpl.IloIntVarArray(vars, false), index);
+    try {
+      return ((IloIntValueChooserWrapper)target(objectPtr)).choose(new IloCP(cp, false), new ILOG.Concert.Cppimpl.IloIntVarArray(vars, false), index);
+    } catch (Exception e) { return parked(e, int.MinValue); }
   }
 
   private static int doCallIloIntValueChooserWrapper_free(long objectPtr) {
@@ -462,7 +476,9 @@ public class cp_wrap {
   }
 
   private static double doCallIloIntVarEvalWrapper_eval(long objectPtr, IntPtr cp, IntPtr var) {
-    return ((IloIntVarEvalWrapper)target(objectPtr)).eval(new IloCP(cp, false), new ILOG.Concert.Cppimpl.IloIntVar(var, false));
+    try {
+      return ((IloIntVarEvalWrapper)target(objectPtr)).eval(new IloCP(cp, false), new ILOG.Concert.Cppimpl.IloIntVar(var, false));
+    } catch (Exception e) { return parked(e, double.NaN); }
   }
 
   private static int doCallIloIntVarEvalWrapper_free(long objectPtr) {
@@ -471,7 +487,9 @@ public class cp_wrap {
   }
 
   private static double doCallIloIntValueEvalWrapper_eval(long objectPtr, IntPtr cp, IntPtr var, int value) {
-    return ((IloIntValueEvalWrapper)target(objectPtr)).eval(new IloCP(cp, false), new ILOG.Concert.Cppimpl.IloIntVar(var, false), value);
+    try {
+      return ((IloIntValueEvalWrapper)target(objectPtr)).eval(new IloCP(cp, false), new ILOG.Concert.Cppimpl.IloIntVar(var, false), value);
+    } catch (Exception e) { return parked(e, double.NaN); }
   }
 
   private static int doCallIloIntValueEvalWrapper_free(long objectPtr) {

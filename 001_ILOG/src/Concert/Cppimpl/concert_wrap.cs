@@ -19,11 +19,11 @@ using EditorBrowsableAttribute = global::System.ComponentModel.EditorBrowsableAt
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public partial class concert_wrap {
   /// <summary>
-  /// This converter slot is shared by every caller in the process. It stays null until setConverter
-  /// runs, and each later call replaces the previous value, so getConverter returns whichever
-  /// converter was stored last.
+  /// This converter slot is shared by every caller in the process. It holds the Concert converter
+  /// until setConverter runs, and each later call replaces the previous value, so getConverter
+  /// returns whichever converter was stored last.
   /// </summary>
-  private static IloConverterUtils _converter;
+  private static IloConverterUtils _converter = new IloConverterUtils();
   private static concert_wrapPINVOKE.CallNotifierStream_writeToManaged callNotifierStream_writeToManaged;
   private static concert_wrapPINVOKE.CallNotifierStream_free callNotifierStream_free;
   private static concert_wrapPINVOKE.CallPullStream_readFromManaged callPullStream_readFromManaged;
