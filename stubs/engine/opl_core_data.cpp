@@ -20,6 +20,10 @@ static P newSym(Env* e, const std::string& s) {
 }
 API char* CSharp_IloSymbol_getString(P p) { return dupstr(((OSym*)p)->s); }
 NODELETE(IloSymbol)
+// The position of a string in a set of strings (-1 when absent; other collections hold no strings).
+API int CSharp_IloDiscreteDataCollection_getIndex__SWIG_4(P c, const char* s) {
+  return N(c)->op == ANYSET ? ((OColl*)c)->find(OVal::str(cstr(s))) : -1;
+}
 
 // ---- maps ----------------------------------------------------------------------------------------------
 static std::string mapName(OColl* m) { return m->name.empty() ? "IloMap" : "IloMap " + m->name; }
@@ -118,7 +122,6 @@ static P indexers(OColl* m) {
   a->k.insert(a->k.end(), m->more.begin(), m->more.end());
   return a;
 }
-NODELETE(IloDiscreteDataCollectionArray)
 
 // Maps of values: int, float and string maps.
 MAPBASE(IloIntMapBase)
