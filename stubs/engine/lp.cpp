@@ -15,6 +15,7 @@ struct Simplex {
   std::vector<double> lo, hi, x, cost, sgn;
   std::vector<int> head, pos;             // basic column of each row; row of a column (-1: nonbasic)
   long iters = 0;
+  int diverging = -1;                     // the entering column of an unbounded iteration
   const LP* lp = nullptr;
 
   void basics() {
@@ -69,7 +70,7 @@ struct Simplex {
         lim = std::max(lim, 0.0);
         if (lim < t - EPS || (r >= 0 && lim <= t + EPS && b < head[r])) t = lim, r = i;
       }
-      if (t == INFINITY) return LP_UNBOUNDED;
+      if (t == INFINITY) { diverging = q; return LP_UNBOUNDED; }
       if (r < 0) {  // the entering column moves to its other bound
         x[q] = dir > 0 ? hi[q] : lo[q];
         continue;
@@ -90,6 +91,16 @@ struct Simplex {
       if (pos[j] >= 0) continue;
       double d = reduced(j);
       if ((d < -EPS && x[j] < hi[j] - EPS) || (d > EPS && x[j] > lo[j] + EPS)) st.dualInfeas += std::fabs(d);
+    }
+    // Reduced costs for the true costs (artificials cost nothing and are 0 in the problem): c x =
+    // c0 + sum d_j x_j over the nonbasic columns and rows, each at least its value at a bound.
+    st.dualObj = lp->c0;
+    for (int j = 0; j < n + m; j++) {
+      if (pos[j] >= 0) continue;
+      double d = j < n ? lp->c[j] : 0;
+      for (int i = 0; i < m; i++)
+        if (head[i] < n) d -= lp->c[head[i]] * T[i][j];
+      if (std::fabs(d) > EPS) st.dualObj += d * (d > 0 ? lo[j] : hi[j]);
     }
   }
   int status(int j) const {
@@ -212,6 +223,7 @@ void solveLP(const LP& lp, LPSol& s, long itLimit, const IterHook& hook) {
   st = S.run(itLimit, hook);
   s.status = st;
   s.iters = S.iters;
+  if (st == LP_UNBOUNDED) s.diverging = S.diverging;
   if (st != LP_OPTIMAL) return;
   S.basics();
   s.x.assign(S.x.begin(), S.x.begin() + n);

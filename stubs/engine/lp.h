@@ -33,14 +33,16 @@ struct LPSol {
   std::vector<int> cstat, rstat;
   double obj = 0;
   long iters = 0, phase1 = 0;
+  int diverging = -1;         // LP_UNBOUNDED: the column (j < n) or row (n + i) along which it is
 };
 
 // Called before each simplex iteration with the iteration count; false stops the solve (LP_ABORTED).
 typedef std::function<bool(long)> IterHook;
 // The simplex's state when it last called the hook: objective (minimized form), sum of the
-// primal infeasibilities, sum of the reduced costs of the wrong sign.
+// primal infeasibilities, sum of the reduced costs of the wrong sign, dual objective (the bound the
+// duals of the current basis give over the column and row bounds; -inf where they give none).
 struct IterState {
-  double obj = 0, infeas = 0, dualInfeas = 0;
+  double obj = 0, infeas = 0, dualInfeas = 0, dualObj = 0;
 };
 extern IterState g_iterState;
 void solveLP(const LP& lp, LPSol& s, long itLimit, const IterHook& hook);

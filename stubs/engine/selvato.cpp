@@ -215,6 +215,7 @@ struct Search {
     for (auto& r : extra) lp.addRow(r.first, r.second.first, r.second.second);
     for (const CutRow& r : s.rows) lp.addRow(r.a, r.lo, r.hi);
     for (const CutRow& r : nd.rows) lp.addRow(r.a, r.lo, r.hi);
+    if (!nd.cstat0.empty()) lp.cstat0 = nd.cstat0, lp.rstat0 = nd.rstat0, lp.rstat0.resize(lp.m, BS_BASIC);
     return lp;
   }
   // Solves a node's relaxation, adding violated user cuts (and lazy constraints at integer points),
@@ -351,6 +352,7 @@ bool Selvato::run(bool populating) {
   hasSol = primalFeas = dualFeas = dualsValid = false;
   status = ST_UNKNOWN;
   selvatoStatus = SS_UNKNOWN;
+  diverging = nullptr;
   if (!build(pb)) {
     status = ST_ERROR;
     return false;
@@ -372,6 +374,7 @@ bool Selvato::run(bool populating) {
   if (ownAborter) ownAborter->aborted = false;
   solveNode = [&](BBNode& nd, LPSol& sol) { return S.solveNode(nd, sol, true); };
   candidate = [&](const BBNode& nd, const std::vector<double>& x) { return S.candidate(x, nd); };
+  children = [&](const BBNode& nd, const LPSol& sol) { return S.branch(nd, sol.x, sol.obj); };
   double inc = mip && !populating ? cutoff() : INFINITY, tolPruned = INFINITY;
   std::vector<double> incX;
   LPSol incLP;
@@ -479,7 +482,11 @@ bool Selvato::run(bool populating) {
     int st = aborted() ? LP_ABORTED : solved ? sol.status : S.solveNode(nd, sol, true);
     if (st == LP_ABORTED) { stop = SS_ABORTUSER; break; }
     if (st == LP_ITLIM) { stop = limitStatus(); break; }
-    if (st == LP_UNBOUNDED && nd.id == 0) rootUnbounded = true;
+    if (st == LP_UNBOUNDED && nd.id == 0) {
+      rootUnbounded = true;
+      int d = sol.diverging, n = (int)p.cols.size();
+      diverging = d < 0 ? nullptr : d < n ? p.cols[d] : d - n < (int)p.rows.size() ? p.rows[d - n] : nullptr;
+    }
     if (st != LP_OPTIMAL) continue;
     for (SelvatoHooks* h : hooks) h->nodeSolved(*this, nd, sol);
     tryProposed(nd.id);
@@ -526,6 +533,7 @@ bool Selvato::run(bool populating) {
   open = nullptr;
   solveNode = nullptr;
   candidate = nullptr;
+  children = nullptr;
   if (ownAborter) ownAborter->aborted = false;
   for (BBNode& nd : stack) tolPruned = std::min(tolPruned, nd.bound);
   if (!mip) nodes = 0;
@@ -762,6 +770,25 @@ API double CSharp_IloSelvato_getSlack__SWIG_0(P s, P r, int soln) { return slack
 API double CSharp_IloSelvato_getSlack__SWIG_1(P s, P r) { return slack(SV(s), N(r), -1); }
 API void CSharp_IloSelvato_getSlacks__SWIG_0(P s, P vals, P rngs, int soln) { fill(vals, rngs, [&](Node* r) { return slack(SV(s), r, soln); }); }
 API void CSharp_IloSelvato_getSlacks__SWIG_1(P s, P vals, P rngs) { fill(vals, rngs, [&](Node* r) { return slack(SV(s), r, -1); }); }
+// Forall ranges: the ranges a forall constraint stands for, each one a row like any range.
+API void CSharp_IloSelvato_getForAllRanges(P, P out, P ct) {
+  if (N(ct)->op != FORALL) {
+    iloError("Selvato: the constraint is not a forall constraint");
+    return;
+  }
+  N(out)->k = N(ct)->k;
+}
+static double bound(Node* r, bool upper) {
+  LinForm f;
+  double lo = 0, hi = 0;
+  if (!rowOf(r, f, lo, hi)) iloError("Selvato: the range is not linear");
+  return upper ? hi : lo;
+}
+API double CSharp_IloSelvato_getLB(P, P r) { return bound(N(r), false); }
+API double CSharp_IloSelvato_getUB(P, P r) { return bound(N(r), true); }
+API double CSharp_IloSelvato_getDual__SWIG_1(P s, P r) { return dual(SV(s), N(r)); }
+API double CSharp_IloSelvato_getSlack__SWIG_2(P s, P r, int soln) { return slack(SV(s), N(r), soln); }
+API double CSharp_IloSelvato_getSlack__SWIG_3(P s, P r) { return slack(SV(s), N(r), -1); }
 
 // counters (of the extracted model, and of the last solve)
 // Columns of a kind: K_INT, K_BOOL, or -1 semi-continuous, -2 semi-integer.
@@ -789,6 +816,55 @@ API int CSharp_IloSelvato_getNiterations(P s) { return (int)SV(s)->iters; }
 API int CSharp_IloSelvato_getNphaseOneIterations(P s) { return (int)SV(s)->phase1; }
 API int CSharp_IloSelvato_getNnodes(P s) { return (int)SV(s)->nodes; }
 API int CSharp_IloSelvato_getNnodesLeft(P s) { return (int)SV(s)->nodesLeft; }
+// What a solver that runs only the simplex (and exact QP) never does: barrier, sifting and crossover
+// iterations; nor leaves: superbasic columns or rows (its solutions are basic).
+API int CSharp_IloSelvato_getNbarrierIterations(P) { return 0; }
+API int CSharp_IloSelvato_getNsiftingIterations(P) { return 0; }
+API int CSharp_IloSelvato_getNsiftingPhaseOneIterations(P) { return 0; }
+API int CSharp_IloSelvato_getNcrossDExch(P) { return 0; }
+API int CSharp_IloSelvato_getNcrossDPush(P) { return 0; }
+API int CSharp_IloSelvato_getNcrossPExch(P) { return 0; }
+API int CSharp_IloSelvato_getNcrossPPush(P) { return 0; }
+API int CSharp_IloSelvato_getNprimalSuperbasics(P) { return 0; }
+API int CSharp_IloSelvato_getNdualSuperbasics(P) { return 0; }
+// Indicator constraints (IfThen) of the extracted model (its solve reports them as not supported).
+static int indicators(Node* n) {
+  int c = n && n->op == IMPLY;
+  if (n && (n->op == MODEL || n->op == AND))
+    for (Node* k : n->k) c += indicators(k);
+  return c;
+}
+API int CSharp_IloSelvato_getNindicators(P s) { return indicators(SV(s)->model); }
+
+// The last solve: its algorithm (ids of the Algorithm getters: None 0, Primal 2, FeasOpt 8, MIP 9;
+// relaxations are solved by primal methods, the simplex or the exact QP), the algorithm of a MIP's
+// node relaxations, and the status of the node relaxation that stopped a MIP at a limit.
+static bool solved(Selvato* s) { return s->status != ST_UNKNOWN || s->selvatoStatus != SS_UNKNOWN; }
+API int CSharp_IloSelvato_getAlgorithm(P sp) {
+  Selvato* s = SV(sp);
+  if (s->selvatoStatus >= 14 && s->selvatoStatus <= 19) return 8;   // FeasibleRelaxedSum ... OptimalRelaxedQuad
+  return !solved(s) ? 0 : s->pb.isMIP() ? 9 : 2;
+}
+API int CSharp_IloSelvato_getSubAlgorithm(P sp) { return solved(SV(sp)) && SV(sp)->pb.isMIP() ? 2 : 0; }
+API int CSharp_IloSelvato_getSelvatoSubStatus(P sp) {
+  int st = SV(sp)->selvatoStatus;
+  bool lim = st == SS_ABORTITLIM || st == SS_ABORTTIMELIM || st == SS_ABORTDETTIMELIM;
+  return lim && SV(sp)->pb.isMIP() ? st : SS_UNKNOWN;
+}
+// The objective value a MIP solution must beat: the incumbent's, or the cutoff parameter's if better.
+API double CSharp_IloSelvato_getCutoff(P sp) {
+  Selvato* s = SV(sp);
+  double c = s->cutoff();
+  if (s->hasSol) c = std::min(c, s->pb.sense * s->obj);
+  return s->pb.sense * c;
+}
+// The variable or constraint along which the last solve found its relaxation unbounded.
+API P CSharp_IloSelvato_getDiverging(P s) {
+  if (!SV(s)->diverging) iloError("Selvato: the last solve found no unbounded direction");
+  return SV(s)->diverging;
+}
+API void CSharp_IloSelvato_setDeleteMode(P s, int mode) { SV(s)->deleteMode = mode; }
+API char* CSharp_IloSelvato_getVersion(P) { return dupstr("1.0 (stand-in for the native engine)"); }
 
 // priorities and branch directions
 static void eachVar(P vars, P vals, const std::function<void(Node*, double)>& f) {
@@ -806,6 +882,8 @@ API void CSharp_IloSelvato_setDirections__SWIG_0(P s, P vars, P dirs) { eachVar(
 API void CSharp_IloSelvato_setDirections__SWIG_1(P s, P vars, P dirs) { eachVar(vars, dirs, [&](Node* v, double d) { SV(s)->direction[v] = (int)d; }); }
 API int CSharp_IloSelvato_getDirection__SWIG_0(P s, P v) { return SV(s)->direction.count(N(v)) ? SV(s)->direction[N(v)] : 0; }
 API int CSharp_IloSelvato_getDirection__SWIG_1(P s, P v) { return CSharp_IloSelvato_getDirection__SWIG_0(s, v); }
+API void CSharp_IloSelvato_getDirections__SWIG_0(P s, P dirs, P vars) { fill(dirs, vars, [&](Node* v) { return (double)CSharp_IloSelvato_getDirection__SWIG_0(s, v); }); }
+API void CSharp_IloSelvato_getPriorities__SWIG_0(P s, P pri, P vars) { fill(pri, vars, [&](Node* v) { return CSharp_IloSelvato_getPriority__SWIG_0(s, v); }); }
 // A branch-direction array holds its directions as numbers.
 API P CSharp_new_IloSelvato__BranchDirectionArray__SWIG_0(P env, int n) {
   Node* a = mkArr((Env*)env, NUMARRAY);

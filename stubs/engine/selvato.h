@@ -72,6 +72,7 @@ struct BBNode {
   SvEvaluator* eval = nullptr;        // the node evaluator of the subtree
   double evalValue = 0;
   bool evaluated = false;
+  std::vector<int> cstat0, rstat0;    // a starting basis for the node's LP (a solve callback's setStart)
 };
 
 // The places where callbacks and goals plug into the search. The base class does nothing.
@@ -103,6 +104,8 @@ struct Selvato : Algo {
   LPSol lps;                          // the last relaxation solved (duals, reduced costs, basis)
   std::vector<double> x;              // the incumbent, by column
   int selvatoStatus = SS_UNKNOWN;
+  Node* diverging = nullptr;          // the column or row along which the last solve found the root unbounded
+  int deleteMode = 0;                 // DeleteMode: LeaveBasis 0, FixBasis 1 (no basis outlives a model change here)
   bool dualsValid = false, primalFeas = false, dualFeas = false;
   long iters = 0, phase1 = 0, nodes = 0, nodesLeft = 0;
   int incumbentNode = -1;
@@ -131,6 +134,7 @@ struct Selvato : Algo {
   int nextNode = 1;                   // the id of the next node made
   std::function<int(BBNode&, LPSol&)> solveNode;
   std::function<bool(const BBNode&, const std::vector<double>&)> candidate;  // integer and SOS feasible
+  std::function<std::vector<BBNode>(const BBNode&, const LPSol&)> children; // the solver's branches of a non-candidate
   // Annotations (values by variable, constraint or objective) and the VM configuration: selvato_files.cpp.
   struct Annotation {
     std::string name;

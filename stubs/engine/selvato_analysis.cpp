@@ -490,7 +490,13 @@ static double quality(Selvato* s, int q, int soln) {
 API double CSharp_IloSelvato_getQuality__SWIG_0(P s, int q, P var, P rng) { return quality(SV(s), q, -1); }
 API double CSharp_IloSelvato_getQuality__SWIG_7(P s, int q, int soln, P var, P rng) { return quality(SV(s), q, soln); }
 
-// Row activities A x of the current solution.
+// Row activities A x of the current solution (of ranges, forall ranges alike).
+static double ax(Selvato* s, Node* r) {
+  const std::vector<double>* x = values(s, -1);
+  int i = x ? row(s->pb, r) : -1;
+  return i < 0 ? 0 : activity(s->pb.lp, i, *x);
+}
+API double CSharp_IloSelvato_getAX__SWIG_2(P s, P r) { return ax(SV(s), N(r)); }
 API void CSharp_IloSelvato_getAX__SWIG_1(P sp, P vals, P rngs) {
   Selvato* s = SV(sp);
   const std::vector<double>* x = values(s, -1);
@@ -502,6 +508,7 @@ API void CSharp_IloSelvato_getAX__SWIG_1(P sp, P vals, P rngs) {
   }
   put(vals, v);
 }
+API void CSharp_IloSelvato_getAX__SWIG_3(P s, P vals, P rngs) { CSharp_IloSelvato_getAX__SWIG_1(s, vals, rngs); }
 
 // By how much the current solution violates a bound: positive below a lower bound, negative above
 // an upper one.
@@ -595,6 +602,38 @@ API void CSharp_IloSelvato_getRay(P sp, P vals, P vars) {
   put(vals, sol.x);
   if (vars) N(vars)->k = p.cols;
 }
+// For a model whose quadratic objective is not convex (minimizing; not concave maximizing): a
+// direction x of the columns with x'Qx < 0 (Q of the minimized form), the eigenvector of Q's least
+// eigenvalue, found by cyclic Jacobi rotations.
+API void CSharp_IloSelvato_qpIndefCertificate__SWIG_0(P sp, P vars, P vals) {
+  Problem p;
+  if (!SV(sp)->build(p)) return;
+  std::vector<std::vector<double>> A = p.lp.Q;
+  int n = (int)A.size(), least = 0;
+  std::vector<std::vector<double>> V(n, std::vector<double>(n, 0.0));   // the eigenvectors are its rows
+  for (int i = 0; i < n; i++) V[i][i] = 1;
+  auto rot = [](double& a, double& b, double c, double s) {
+    double u = a, w = b;
+    a = c * u - s * w, b = s * u + c * w;
+  };
+  for (int sweep = 0; sweep < 100; sweep++)
+    for (int i = 0; i < n; i++)
+      for (int j = i + 1; j < n; j++) {
+        if (std::fabs(A[i][j]) < 1e-14) continue;
+        double th = (A[j][j] - A[i][i]) / (2 * A[i][j]);
+        double t = (th >= 0 ? 1 : -1) / (std::fabs(th) + std::sqrt(th * th + 1)), c = 1 / std::sqrt(t * t + 1);
+        for (int k = 0; k < n; k++) rot(A[i][k], A[j][k], c, t * c), rot(V[i][k], V[j][k], c, t * c);
+        for (int k = 0; k < n; k++) rot(A[k][i], A[k][j], c, t * c);
+      }
+  for (int i = 1; i < n; i++)
+    if (A[i][i] < A[least][least]) least = i;
+  if (n == 0 || A[least][least] >= -1e-9) {
+    iloError("Selvato: the objective is convex: there is no certificate of the contrary");
+    return;
+  }
+  put(vals, V[least]);
+  N(vars)->k = p.cols;
+}
 
 // ---- the conflict refiner --------------------------------------------------------------------------
 // A bound of a variable as a constraint.
@@ -606,6 +645,8 @@ API P CSharp_new_IloBound__SWIG_2(P var, int type) {
 }
 UPCAST(IloBound)
 NODELETE(IloBound)
+API P CSharp_IloBound_getVar_cpp(P b) { return N(b)->expr(); }
+API int CSharp_IloBound_getType_cpp(P b) { return N(b)->flag; }
 
 // What a candidate constraint or bound is in a problem: a row, or a column's lower or upper bound.
 struct Cand {
@@ -899,6 +940,19 @@ API Bool CSharp_IloSelvato_feasOpt__SWIG_1(P s, P rngs, P rlb, P rub, P vars, P 
   std::vector<Node*> c = items(rngs), v = items(vars);
   std::vector<double> a = nums(rlb), b = nums(rub), e = nums(vlb), f = nums(vub);
   for (size_t i = 0; i < c.size(); i++) r.con(c[i], i < a.size() ? a[i] : 0, i < b.size() ? b[i] : 0);
+  for (size_t i = 0; i < v.size(); i++) r.var(v[i], i < e.size() ? e[i] : 0, i < f.size() ? f[i] : 0);
+  return r.run();
+}
+// Ranges and forall ranges alike.
+API Bool CSharp_IloSelvato_feasOpt__SWIG_0(P s, P rngs, P rlb, P rub, P frngs, P flb, P fub, P vars, P vlb, P vub) {
+  Relaxer r(SV(s));
+  for (auto& g : {std::vector<P>{rngs, rlb, rub}, std::vector<P>{frngs, flb, fub}}) {
+    std::vector<Node*> c = items(g[0]);
+    std::vector<double> a = nums(g[1]), b = nums(g[2]);
+    for (size_t i = 0; i < c.size(); i++) r.con(c[i], i < a.size() ? a[i] : 0, i < b.size() ? b[i] : 0);
+  }
+  std::vector<Node*> v = items(vars);
+  std::vector<double> e = nums(vlb), f = nums(vub);
   for (size_t i = 0; i < v.size(); i++) r.var(v[i], i < e.size() ? e[i] : 0, i < f.size() ? f[i] : 0);
   return r.run();
 }

@@ -192,14 +192,36 @@ double cbValue(P e) {
   return c ? cbEval(c->s, c->sol->x, N(e)) : 0;
 }
 void cbValues(P vals, P vars) { fillNums(vals, vars, [](Node* v) { return cbValue(v); }); }
-void cbSlacks(P vals, P rngs) {
-  fillNums(vals, rngs, [](Node* r) {
-    CbCtx* c = relaxed();
-    CutRow row;
-    if (!c || !cbRow(c->s, r, row)) return 0.0;
-    double a = activity(row, c->sol->x);
-    return row.hi < INFINITY ? row.hi - a : a - row.lo;
-  });
+double cbSlack(Node* r) {
+  CbCtx* c = relaxed();
+  CutRow row;
+  if (!c || !cbRow(c->s, r, row)) return 0.0;
+  double a = activity(row, c->sol->x);
+  return row.hi < INFINITY ? row.hi - a : a - row.lo;
+}
+void cbSlacks(P vals, P rngs) { fillNums(vals, rngs, cbSlack); }
+// The stand-in's branching keeps no pseudo costs: every extracted variable's is 0.
+double cbPseudoCost(P v) {
+  if (cbCtx()) cbCol(g_cbCtx->s, N(v));
+  return 0;
+}
+// Whether the relaxation's values of an SOS's variables, in the order of their weights, have at
+// most one nonzero (SOS1) or two adjacent ones (SOS2).
+Bool cbSOSFeasible(P sos) {
+  CbCtx* c = relaxed();
+  if (!c) return 0;
+  Node* q = N(sos);
+  std::vector<std::pair<double, double>> w;   // weight, value
+  for (size_t i = 0; i < q->k.size(); i++) {
+    int j = cbCol(c->s, q->k[i]);
+    if (j < 0) return 0;
+    w.push_back({i < q->v.size() ? q->v[i] : (double)i, c->sol->x[j]});
+  }
+  std::stable_sort(w.begin(), w.end(), [](const std::pair<double, double>& a, const std::pair<double, double>& b) { return a.first < b.first; });
+  int first = -1, last = -1;
+  for (size_t i = 0; i < w.size(); i++)
+    if (std::fabs(w[i].second) > 1e-6) last = (int)i, first = first < 0 ? (int)i : first;
+  return first < 0 || last - first < (q->op == SOS1 ? 1 : 2);
 }
 // IntegerFeasibility ids: Feasible 1, Infeasible 2.
 int cbFeas(P v) {
@@ -331,13 +353,14 @@ struct SvCallbackHooks : Obj, SelvatoHooks {
     CbCtx c;
     c.s = &s, c.nd = &nd, c.sol = &sol;
     if (nd.id >= 0) call(c, {CB_UserCut});
+    if (c.endCuts) c.added = 0;
     if (candidate) call(c, {CB_LazyConstraint});
     return c.added > 0;
   }
   void nodeSolved(Selvato& s, BBNode& nd, LPSol& sol) override {
     if (!has(CB_Heuristic)) return;
     CbCtx c;
-    c.s = &s, c.work = nd, c.nd = &c.work, c.own = sol, c.sol = &c.own;
+    c.s = &s, c.work = nd, c.nd = &c.work, c.own = sol, c.sol = &c.own, c.solved = true;
     call(c, {CB_Heuristic});
   }
   bool incumbent(Selvato& s, BBNode& nd, LPSol& sol) override {
@@ -432,12 +455,13 @@ static void boundBy(CbCtx* c, BBNode& k, Node* v, double b, int dir) {
   if (dir >= 0) k.lo[j] = std::max(k.lo[j], b);
   if (dir <= 0) k.hi[j] = std::min(k.hi[j], b);
 }
+static void boundAll(CbCtx* c, BBNode& k, P vars, P bounds, P dirs) {
+  for (size_t i = 0; i < N(vars)->k.size() && i < N(bounds)->v.size() && i < N(dirs)->v.size(); i++)
+    boundBy(c, k, N(vars)->k[i], N(bounds)->v[i], (int)N(dirs)->v[i]);
+}
 static P branchVars(P vars, P bounds, P dirs, double est, P data) {
   CbCtx* c = BRANCHING;
-  return makeBranch(c, [&](BBNode& k) {
-    for (size_t i = 0; i < N(vars)->k.size() && i < N(bounds)->v.size() && i < N(dirs)->v.size(); i++)
-      boundBy(c, k, N(vars)->k[i], N(bounds)->v[i], (int)N(dirs)->v[i]);
-  }, est, data);
+  return makeBranch(c, [&](BBNode& k) { boundAll(c, k, vars, bounds, dirs); }, est, data);
 }
 static P branchVar(P var, double bound, int dir, double est, P data) {
   CbCtx* c = BRANCHING;
@@ -447,8 +471,12 @@ static P branchCts(P cts, double est, P data) {
   CbCtx* c = BRANCHING;
   return makeBranch(c, [&](BBNode& k) { cbAddRows(c->s, N(cts), k.rows, nullptr); }, est, data);
 }
+static P branchBoth(P cts, P vars, P bounds, P dirs, double est, P data) {
+  CbCtx* c = BRANCHING;
+  return makeBranch(c, [&](BBNode& k) { cbAddRows(c->s, N(cts), k.rows, nullptr), boundAll(c, k, vars, bounds, dirs); }, est, data);
+}
 // The bounds branch i of the solver changes, as (variable, bound, direction); its estimate.
-static double getBranch(P vars, P bounds, P dirs, int i) {
+double cbBranch(P vars, P bounds, P dirs, int i) {
   CbCtx* c = BRANCHING;
   if (!c) return 0;
   if (i < 0 || i >= (int)c->kids->size()) {
@@ -467,7 +495,7 @@ static double getBranch(P vars, P bounds, P dirs, int i) {
     }
   return c->s->pb.sense * k.estimate;
 }
-static int branchType() {
+int cbBranchType() {
   CbCtx* c = BRANCHING;
   if (!c || c->kids->empty()) return 0;
   int changed = 0;
@@ -490,6 +518,45 @@ static int ownStatus() {
   return c && c->solved ? cbStatus(c->own) : SS_UNKNOWN;
 }
 static Bool ownOptimal() { return ownStatus() == SS_OPTIMAL; }
+// The same as an IloAlgorithm status.
+static int ownAlgStatus() {
+  switch (ownStatus()) {
+    case SS_OPTIMAL: return ST_OPTIMAL;
+    case SS_INFEASIBLE: return ST_INFEASIBLE;
+    case SS_UNBOUNDED: return ST_UNBOUNDED;
+    default: return ST_UNKNOWN;
+  }
+}
+// A starting point for the next solve of the subproblem: the simplex starts from the basis it
+// gives (given columns at a bound nonbasic there, the others basic; the columns not given at their
+// lower bound; rows with a nonzero dual nonbasic at the bound nearer their activity, the others
+// basic), or afresh when that is no feasible basis.
+static void setStart(P x, P vars, P pi, P rngs) {
+  CbCtx* c = OWNLP;
+  if (!c) return;
+  Problem& p = c->s->pb;
+  BBNode& w = c->work;
+  size_t n = p.cols.size();
+  std::vector<double> v(n);
+  w.cstat0.assign(n, BS_LOWER);
+  w.rstat0.assign(p.lp.m, BS_BASIC);
+  for (size_t j = 0; j < n; j++) v[j] = std::isfinite(w.lo[j]) ? w.lo[j] : std::isfinite(w.hi[j]) ? w.hi[j] : 0;
+  for (size_t i = 0; x && vars && i < N(vars)->k.size() && i < N(x)->v.size(); i++) {
+    int j = cbCol(c->s, N(vars)->k[i]);
+    if (j < 0) continue;
+    v[j] = N(x)->v[i];
+    w.cstat0[j] = v[j] == w.lo[j] ? BS_LOWER : v[j] == w.hi[j] ? BS_UPPER : BS_BASIC;
+  }
+  for (size_t k = 0; pi && rngs && k < N(rngs)->k.size() && k < N(pi)->v.size(); k++) {
+    auto it = p.rowIndex.find(N(rngs)->k[k]);
+    if (it == p.rowIndex.end()) iloError("Selvato: a constraint of the start is not extracted");
+    if (it == p.rowIndex.end() || N(pi)->v[k] == 0) continue;
+    int i = it->second;
+    double a = 0;
+    for (size_t j = 0; j < n; j++) a += p.lp.A[i][j] * v[j];
+    w.rstat0[i] = std::fabs(a - p.lp.rlo[i]) <= std::fabs(a - p.lp.rhi[i]) ? BS_LOWER : BS_UPPER;
+  }
+}
 static void setBound(Node* v, double lb, double ub) {
   CbCtx* c = OWNLP;
   int j = c ? cbCol(c->s, v) : -1;
@@ -534,24 +601,69 @@ static P nodeData() {
   API void E(k, abort)(P c) { cbAbort(c); }                                                          \
   API int E(k, getNcols)(P) { return problem() ? (int)problem()->cols.size() : 0; }                  \
   API int E(k, getNrows)(P) { return problem() ? problem()->lp.m : 0; }                              \
-  API int E(k, getNQCs)(P) { return problem() ? problem()->nqc : 0; }
+  API int E(k, getNQCs)(P) { return problem() ? problem()->nqc : 0; }                                \
+  API P E(k, getEnv)(P c) { return CB(c)->env; }                                                     \
+  API P E(k, getModel)(P) { return cbCtx() ? g_cbCtx->s->model : nullptr; }
 SV_KINDS(SV_BASE)
-#define SV_UPCAST(k) UPCAST(IloSelvato__##k##CallbackI)
+#define SV_UPCAST(k) UPCAST(IloSelvato__##k##CallbackI) NODELETE(IloSelvato__##k##CallbackI)
 SV_KINDS(SV_UPCAST)
 UPCAST(IloSelvato__OptimizationCallbackI)
 UPCAST(IloSelvato__ControlCallbackI)
+NODELETE(IloSelvato__CallbackI)
+NODELETE(IloSelvato__OptimizationCallbackI)
+NODELETE(IloSelvato__ControlCallbackI)
+// The director of ControlCallbackWrapper: no callback class derives from that wrapper, so no object
+// of the solver's ever calls these.
+static LongCb g_controlImpl, g_controlFree;
+API void CSharp_registerCallControlCallbackWrapper_callbackImpl(LongCb f) { g_controlImpl = f; }
+API void CSharp_registerCallControlCallbackWrapper_free(LongCb f) { g_controlFree = f; }
+
+// A count of what the stand-in never does, or a start: 0 (queried outside of a callback: reported).
+static int never() {
+  cbCtx();
+  return 0;
+}
+// The solve's clock: the stand-in counts time in simplex iterations (its time limits act on them),
+// from 0 at the start of each solve to its time limit at the latest.
+API double CSharp_IloSelvato__CallbackI_getSelvatoTime(P) { return cbNiter(); }
+API double CSharp_IloSelvato__CallbackI_getDetTime(P) { return cbNiter(); }
+API double CSharp_IloSelvato__CallbackI_getStartTime(P) { return never(); }
+API double CSharp_IloSelvato__CallbackI_getStartDetTime(P) { return never(); }
+API double CSharp_IloSelvato__CallbackI_getEndTime(P) { return cbCtx() ? g_cbCtx->s->param(PRM_TILIM) : 0; }
+API double CSharp_IloSelvato__CallbackI_getEndDetTime(P) { return cbCtx() ? g_cbCtx->s->param(PRM_DETTILIM) : 0; }
 
 #define SV_INFO(k)                                                                                    \
   SV_MIPINFO(k##CallbackWrapper)                                                                      \
   API int E(k, getDirection__SWIG_0)(P, P v) { return cbDirection(v); }                              \
   API int E(k, getDirection__SWIG_1)(P, P v) { return cbDirection(v); }
 #define SV_MIPK(k) SV_INFO(k) SV_MIP(k##CallbackWrapper)
-#define SV_CONTROL(k) SV_MIPK(k) SV_NODE(k##CallbackWrapper) SV_VALUES(k##CallbackWrapper) \
-  API P E(k, getNodeData)(P) { return nodeData(); }
+#define SV_CONTROL(k) SV_MIPK(k) SV_NODE(k##CallbackWrapper) SV_VALUES(k##CallbackWrapper)             \
+  API P E(k, getNodeData)(P) { return nodeData(); }                                                  \
+  API double E(k, getSlack)(P, P r) { return cbSlack(N(r)); }                                        \
+  API double E(k, getDownPseudoCost__SWIG_0)(P, P v) { return cbPseudoCost(v); }                     \
+  API double E(k, getDownPseudoCost__SWIG_1)(P, P v) { return cbPseudoCost(v); }                     \
+  API double E(k, getUpPseudoCost__SWIG_0)(P, P v) { return cbPseudoCost(v); }                       \
+  API double E(k, getUpPseudoCost__SWIG_1)(P, P v) { return cbPseudoCost(v); }                       \
+  API int E(k, getFeasibility__SWIG_0)(P, P q) { return cbSOSFeasible(q) ? 1 : 2; }                  \
+  API int E(k, getFeasibility__SWIG_1)(P, P q) { return cbSOSFeasible(q) ? 1 : 2; }                  \
+  API int E(k, getFeasibility__SWIG_2)(P, P v) { return cbFeas(v); }                                 \
+  API int E(k, getFeasibility__SWIG_3)(P, P v) { return cbFeas(v); }                                 \
+  API Bool E(k, isSOSFeasible__SWIG_0)(P, P q) { return cbSOSFeasible(q); }                          \
+  API Bool E(k, isSOSFeasible__SWIG_1)(P, P q) { return cbSOSFeasible(q); }
 SV_INFO(MIPInfo) SV_INFO(ProbingInfo) SV_INFO(DisjunctiveCutInfo) SV_INFO(FlowMIRCutInfo) SV_INFO(FractionalCutInfo)
 SV_MIPK(MIP) SV_MIPK(Probing) SV_MIPK(DisjunctiveCut) SV_MIPK(FlowMIRCut) SV_MIPK(FractionalCut)
-SV_MIPK(Incumbent) SV_MIPK(Node) SV_MIPK(Solve)
-SV_CONTROL(Branch) SV_CONTROL(Heuristic) SV_CONTROL(LazyConstraint) SV_CONTROL(UserCut)
+SV_MIPK(Incumbent) SV_MIPK(Node)
+SV_CONTROL(Branch) SV_CONTROL(Heuristic) SV_CONTROL(LazyConstraint) SV_CONTROL(UserCut) SV_CONTROL(Solve)
+API long CSharp_IloSelvato__MIPInfoCallbackI_getNnodes64(P) { return cbNnodes(); }
+
+// The stand-in probes nothing and separates no cuts: the root's (empty) separation is done once the
+// root is processed, probing never leaves its first phase.
+static double rootDone() { return cbCtx() && g_cbCtx->s->nodes > 0 ? 1 : 0; }
+#define SV_PROGRESS(k) API double E(k, getProgress)(P) { return rootDone(); }
+SV_PROGRESS(Probing) SV_PROGRESS(ProbingInfo) SV_PROGRESS(FractionalCut) SV_PROGRESS(FractionalCutInfo)
+SV_PROGRESS(DisjunctiveCut) SV_PROGRESS(DisjunctiveCutInfo) SV_PROGRESS(FlowMIRCut) SV_PROGRESS(FlowMIRCutInfo)
+API int E(Probing, getPhase)(P) { return never(); }
+API int E(ProbingInfo, getPhase)(P) { return never(); }
 
 // Continuous callbacks: the simplex's state at the iteration.
 #define SV_LP(k)                                                                                      \
@@ -564,11 +676,20 @@ SV_CONTROL(Branch) SV_CONTROL(Heuristic) SV_CONTROL(LazyConstraint) SV_CONTROL(U
   API Bool E(k, isDualFeasible)(P) { return g_iterState.dualInfeas <= 1e-9; }
 SV_LP(Continuous) SV_LP(Simplex) SV_LP(Barrier) SV_LP(Network)
 SV_DUAL(Continuous) SV_DUAL(Simplex) SV_DUAL(Barrier)
+API long E(Simplex, getNiterations64)(P) { return cbNiter(); }
+API double E(Barrier, getDualObjValue)(P) { return cbCtx() ? sense() * g_iterState.dualObj : 0; }
+// The stand-in runs no crossover.
+API int E(Crossover, getNdualExchanges)(P) { return never(); }
+API int E(Crossover, getNdualPushes)(P) { return never(); }
+API int E(Crossover, getNprimalExchanges)(P) { return never(); }
+API int E(Crossover, getNprimalPushes)(P) { return never(); }
+API int E(Crossover, getNsuperbasics)(P) { return never(); }
 
 // Incumbent callbacks: the candidate solution.
 SV_VALUES(IncumbentCallbackWrapper)
 API double E(Incumbent, getObjValue)(P) { return cbObjValue(); }
 API void E(Incumbent, getSlacks)(P, P a, P b) { cbSlacks(a, b); }
+API double E(Incumbent, getSlack)(P, P r) { return cbSlack(N(r)); }
 API P E(Incumbent, getNodeData)(P) { return nodeData(); }
 API P E(Incumbent, getNodeId)(P) { return cbCtx() ? cbNodeId(g_cbCtx->s->env, g_cbCtx->nd->id) : nullptr; }
 API void E(Incumbent, reject)(P) {
@@ -576,9 +697,10 @@ API void E(Incumbent, reject)(P) {
 }
 
 // Branch callbacks.
-API int E(Branch, getNbranches)(P) { return BRANCHING ? (int)g_cbCtx->kids->size() : 0; }
-API double E(Branch, getBranch__SWIG_0)(P, P vars, P bounds, P dirs, int i) { return getBranch(vars, bounds, dirs, i); }
-API int E(Branch, getBranchType)(P) { return branchType(); }
+int cbNbranches() { return BRANCHING ? (int)g_cbCtx->kids->size() : 0; }
+API int E(Branch, getNbranches)(P) { return cbNbranches(); }
+API double E(Branch, getBranch__SWIG_0)(P, P vars, P bounds, P dirs, int i) { return cbBranch(vars, bounds, dirs, i); }
+API int E(Branch, getBranchType)(P) { return cbBranchType(); }
 API Bool E(Branch, isIntegerFeasible)(P) { return cbIntFeasible(); }
 API P E(Branch, getNodeId)(P) { return BRANCHING ? cbNodeId(g_cbCtx->s->env, g_cbCtx->nd->id) : nullptr; }
 API P E(Branch, makeBranch__SWIG_0)(P, P vars, P bounds, P dirs, double est, P data) { return branchVars(vars, bounds, dirs, est, data); }
@@ -587,6 +709,8 @@ API P E(Branch, makeBranch__SWIG_4)(P, P var, double b, int dir, double est, P d
 API P E(Branch, makeBranch__SWIG_6)(P, P var, double b, int dir, double est, P data) { return branchVar(var, b, dir, est, data); }
 API P E(Branch, makeBranch__SWIG_8)(P, P cts, double est, P data) { return branchCts(cts, est, data); }
 API P E(Branch, makeBranch__SWIG_10)(P, P ct, double est, P data) { return branchCts(ct, est, data); }
+API P E(Branch, makeBranch__SWIG_12)(P, P cts, P vars, P bounds, P dirs, double est, P data) { return branchBoth(cts, vars, bounds, dirs, est, data); }
+API P E(Branch, makeBranch__SWIG_14)(P, P cts, P vars, P bounds, P dirs, double est, P data) { return branchBoth(cts, vars, bounds, dirs, est, data); }
 API void E(Branch, prune)(P) {
   if (CbCtx* c = BRANCHING) c->prune = true;
 }
@@ -606,6 +730,24 @@ API double E(Node, getObjValue__SWIG_0)(P, long i) { return openNode(i) ? sense(
 API void E(Node, selectNode__SWIG_0)(P, long i) {
   if (openNode(i)) g_cbCtx->select = (int)i;
 }
+// And by node id: the number of the open node with that id.
+static long openNumber(P id) {
+  CbCtx* c = cbCtx();
+  for (size_t i = 0; c && c->s->open && i < c->s->open->size(); i++)
+    if ((*c->s->open)[i].id == ((SvNodeId*)id)->id) return (long)i;
+  if (c) iloError("Selvato: node " + std::to_string(((SvNodeId*)id)->id) + " is not an open node");
+  return -1;
+}
+#define SV_BYID(m, T) \
+  API T E(Node, m##__SWIG_1)(P cb, P id) { long i = openNumber(id); return i < 0 ? T() : E(Node, m##__SWIG_0)(cb, i); }
+SV_BYID(getBranchVar, P) SV_BYID(getDepth, int) SV_BYID(getEstimatedObjValue, double) SV_BYID(getInfeasibilitySum, double)
+SV_BYID(getNinfeasibilities, int) SV_BYID(getNodeData, P) SV_BYID(getObjValue, double)
+API void E(Node, selectNode__SWIG_1)(P cb, P id) {
+  long i = openNumber(id);
+  if (i >= 0) E(Node, selectNode__SWIG_0)(cb, i);
+}
+API long E(Node, getNodeNumber64)(P, P id) { return openNumber(id); }
+API int CSharp_IloSelvato__NodeCallbackI_getNodeNumber(P, P id) { return (int)openNumber(id); }
 
 // Solve and heuristic callbacks.
 #define SV_OWN(k)                                                                                     \
@@ -615,6 +757,10 @@ API void E(Node, selectNode__SWIG_0)(P, long i) {
   API Bool E(k, isPrimalFeasible)(P) { return ownOptimal(); }                                       \
   API Bool E(k, isDualFeasible)(P) { return ownOptimal(); }
 SV_OWN(Solve) SV_OWN(Heuristic)
+API int E(Solve, getStatus)(P) { return ownAlgStatus(); }
+API int E(Heuristic, getStatus)(P) { return ownAlgStatus(); }
+API void CSharp_IloSelvato__SolveCallbackI_setStart__SWIG_0(P, P x, P vars, P pi, P rngs) { setStart(x, vars, pi, rngs); }
+API void CSharp_IloSelvato__SolveCallbackI_setStart__SWIG_1(P, P x, P vars, P pi, P rngs) { setStart(x, vars, pi, rngs); }
 API void E(Solve, useSolution)(P) {
   CbCtx* c = OWNLP;
   if (c && !c->solved) iloError("Selvato: useSolution needs a solve of the node first");
@@ -629,8 +775,16 @@ API void E(Heuristic, setSolution__SWIG_1)(P, P vars, P vals, double) { setSolut
 API void E(Heuristic, setSolution__SWIG_2)(P, P vars, P vals) { setSolution(vars, vals); }
 API void E(Heuristic, setSolution__SWIG_3)(P, P vars, P vals, double) { setSolution(vars, vals); }
 
-// User cuts (global or local to the node's subtree) and lazy constraints (local).
+// User cuts and lazy constraints, global or local to the node's subtree.
 API P E(UserCut, add__SWIG_0)(P, P con) { return addCut(con, false); }
 API P E(UserCut, add__SWIG_1)(P, P con, int) { return addCut(con, false); }
 API P E(UserCut, addLocal)(P, P con) { return addCut(con, true); }
+API P E(LazyConstraint, add__SWIG_0)(P, P con) { return addCut(con, false); }
+API P E(LazyConstraint, add__SWIG_1)(P, P con, int) { return addCut(con, false); }
 API P E(LazyConstraint, addLocal)(P, P con) { return addCut(con, true); }
+// The node's cut loop: user cut callbacks run only inside it (never after it); aborting it leaves
+// the node's relaxation as it is, the cuts added apply from the node's children on.
+API void E(UserCut, abortCutLoop)(P) {
+  if (CbCtx* c = cbCtx()) c->endCuts = true;
+}
+API Bool E(UserCut, isAfterCutLoop)(P) { return never(); }

@@ -9,10 +9,11 @@ struct CbCtx {
   Selvato* s = nullptr;
   BBNode* nd = nullptr;                 // the node (a node evaluator: the node it evaluates)
   LPSol* sol = nullptr;                 // the node's relaxation, or the candidate incumbent
-  long iter = 0;                        // continuous callbacks: the iteration count
+  long iter = -1;                       // continuous callbacks: the iteration count (-1: the solver's)
   std::vector<BBNode>* kids = nullptr;  // branch callbacks: the children the solver would make
   std::vector<BBNode> made;             // the children a branch callback made
   bool prune = false, reject = false, use = false, solved = false;
+  bool endCuts = false;                 // user cut callbacks: the node's cut loop ends
   int select = -1;                      // node callbacks: the open node chosen
   int added = 0;                        // cuts added that the relaxation violates
   BBNode work;                          // solve and heuristic callbacks: their own subproblem
@@ -65,6 +66,13 @@ void cbSlacks(P vals, P rngs);
 int cbFeas(P v);
 void cbFeasibilities(P stat, P vars);
 Bool cbIntFeasible();
+double cbSlack(Node* rng);
+double cbPseudoCost(P v);
+Bool cbSOSFeasible(P sos);
+// The branches the solver makes (branch callbacks) or would make (goals) at the node.
+int cbNbranches();
+double cbBranch(P vars, P bounds, P dirs, int i);
+int cbBranchType();
 
 // The entry points of the queries that callbacks of the MIP kinds and goals share; X is the
 // class prefix of the entry points.
@@ -102,8 +110,6 @@ Bool cbIntFeasible();
   API void CSharp_##X##_getUBs__SWIG_1(P, P a, P b) { cbBounds(a, b, true); }               \
   API double CSharp_##X##_getObjValue(P) { return cbObjValue(); }                            \
   API void CSharp_##X##_getSlacks(P, P a, P b) { cbSlacks(a, b); }                           \
-  API int CSharp_##X##_getFeasibility__SWIG_0(P, P v) { return cbFeas(v); }                 \
-  API int CSharp_##X##_getFeasibility__SWIG_1(P, P v) { return cbFeas(v); }                 \
   API void CSharp_##X##_getFeasibilities__SWIG_0(P, P a, P b) { cbFeasibilities(a, b); }    \
   API void CSharp_##X##_getFeasibilities__SWIG_1(P, P a, P b) { cbFeasibilities(a, b); }
 // Values of the node's relaxation (or of the candidate incumbent).

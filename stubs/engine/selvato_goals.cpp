@@ -142,7 +142,9 @@ struct SvGoalHooks : SelvatoHooks {
           if (g->dead || !g_goalExecute) break;
           P next = nullptr;
           CbCtx c;
-          c.s = &s, c.nd = &nd, c.sol = &sol;
+          std::vector<BBNode> kids;   // the branches the solver would make at the node
+          if (!s.candidate(nd, sol.x)) kids = s.children(nd, sol), cbDescribe(s, nd, sol, kids);
+          c.s = &s, c.nd = &nd, c.sol = &sol, c.kids = &kids;
           cbRun(c, [&] { next = g_goalExecute(g->handle); });
           if (next) nd.goals.push_back(G(next));
           break;
@@ -229,6 +231,11 @@ API void CSharp_GoalWrapper_setDotnetObjectPtr(P g, long h) { G(g)->handle = h; 
 UPCAST(GoalWrapper)
 UPCAST(IloSelvato__GoalI)
 NODELETE(GoalWrapper)
+NODELETE(IloSelvato__GoalI)
+NODELETE(IloSelvato__GoalBaseI)
+// A wrapper's own execute and duplicateGoal run its managed side, as the solver does.
+API P CSharp_GoalWrapper_execute(P g) { return g_goalExecute && !G(g)->dead ? g_goalExecute(G(g)->handle) : nullptr; }
+API P CSharp_GoalWrapper_duplicateGoal(P g) { return g_goalDuplicate && !G(g)->dead ? g_goalDuplicate(G(g)->handle) : nullptr; }
 
 // Queries of a user goal's Execute: its node and the node's relaxation.
 SV_MIPINFO(IloSelvato__GoalI)
@@ -237,6 +244,25 @@ SV_NODE(IloSelvato__GoalI)
 SV_VALUES(IloSelvato__GoalI)
 API double CSharp_IloSelvato__GoalI_getValue__SWIG_3(P, P e) { return cbValue(e); }
 API Bool CSharp_IloSelvato__GoalI_isIntegerFeasible(P) { return cbIntFeasible(); }
+API double CSharp_IloSelvato__GoalI_getDownPseudoCost__SWIG_0(P, P v) { return cbPseudoCost(v); }
+API double CSharp_IloSelvato__GoalI_getUpPseudoCost__SWIG_0(P, P v) { return cbPseudoCost(v); }
+API int CSharp_IloSelvato__GoalI_getFeasibility__SWIG_0(P, P v) { return cbFeas(v); }
+API int CSharp_IloSelvato__GoalI_getFeasibility__SWIG_1(P, P v) { return cbFeas(v); }
+API int CSharp_IloSelvato__GoalI_getFeasibility__SWIG_2(P, P q) { return cbSOSFeasible(q) ? 1 : 2; }
+API int CSharp_IloSelvato__GoalI_getFeasibility__SWIG_3(P, P q) { return cbSOSFeasible(q) ? 1 : 2; }
+API int CSharp_IloSelvato__GoalI_getNbranches(P) { return cbNbranches(); }
+API double CSharp_IloSelvato__GoalI_getBranch(P, P vars, P bounds, P dirs, int i) { return cbBranch(vars, bounds, dirs, i); }
+API int CSharp_IloSelvato__GoalI_getBranchType(P) { return cbBranchType(); }
+// IloSelvato::GoalI::IntegerFeasibility and BranchType: the values of the control callbacks' ones.
+ENUMV(get_IloSelvato__GoalI_ImpliedInfeasible, 0)
+ENUMV(get_IloSelvato__GoalI_Feasible, 1)
+ENUMV(get_IloSelvato__GoalI_Infeasible, 2)
+ENUMV(get_IloSelvato__GoalI_ImpliedFeasible, 3)
+ENUMV(get_IloSelvato__GoalI_BranchOnVariable, 0)
+ENUMV(get_IloSelvato__GoalI_BranchOnSOS1, 1)
+ENUMV(get_IloSelvato__GoalI_BranchOnSOS2, 2)
+ENUMV(get_IloSelvato__GoalI_BranchOnAny, 3)
+ENUMV(get_IloSelvato__GoalI_UserBranch, 4)
 API P CSharp_new_IloSelvato__GoalI__IntegerFeasibilityArray__SWIG_0(P env, int n) {
   Node* a = mkArr((Env*)env, NUMARRAY);
   a->v.assign(n > 0 ? n : 0, 0.0);
@@ -263,6 +289,15 @@ API P CSharp_new_IloSelvato__NodeEvaluator__SWIG_1(P impl) { return impl; }
 UPCAST(NodeEvaluatorWrapper)
 NODELETE(NodeEvaluatorWrapper)
 NODELETE(IloSelvato__NodeEvaluator)
+NODELETE(IloSelvato__NodeEvaluatorI)
+// Likewise a node evaluator's own evaluate, init and subsume.
+API double CSharp_NodeEvaluatorWrapper_evaluate(P e) { return g_evalEvaluate && !EV(e)->dead ? g_evalEvaluate(EV(e)->handle) : 0; }
+API void CSharp_NodeEvaluatorWrapper_init(P e) {
+  if (g_evalInit && !EV(e)->dead) g_evalInit(EV(e)->handle);
+}
+API Bool CSharp_NodeEvaluatorWrapper_subsume(P e, double best, double cur) {
+  return g_evalSubsume && !EV(e)->dead && g_evalSubsume(EV(e)->handle, best, cur);
+}
 // What an evaluator reads of the node it evaluates.
 static BBNode* evaluated() {
   CbCtx* c = cbCtx();

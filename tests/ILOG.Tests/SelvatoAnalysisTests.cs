@@ -51,6 +51,8 @@ namespace IlogTests
             Assert.Equal(7L, s.GetParam(Selvato.Param.MIP.Limits.Nodes));
             s.SetParam(Selvato.IntParam.ItLim, 500);                  // an int parameter that is also long
             Assert.Equal(500L, s.GetParam(Selvato.LongParam.ItLim));
+            s.SetParam(Selvato.Param.Emphasis.MIP, Selvato.MIPEmphasis.Feasibility);
+            Assert.Equal(Selvato.MIPEmphasis.Feasibility, s.GetParam(Selvato.Param.Emphasis.MIP));
             Assert.True(s.GetDefault(Selvato.Param.Preprocessing.Presolve));
             s.SetParam(Selvato.Param.Preprocessing.Presolve, false);
             Assert.Equal(".", s.GetDefault(Selvato.Param.WorkDir));

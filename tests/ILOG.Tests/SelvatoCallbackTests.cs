@@ -34,7 +34,17 @@ namespace IlogTests
         class FlowMIR : Selvato.FlowMIRCutCallback { protected override void Main() { counts[7]++; } }
         class FlowMIRInfo : Selvato.FlowMIRCutInfoCallback { protected override void Main() { counts[8]++; } }
         class Continuous : Selvato.ContinuousCallback { protected override void Main() { counts[9]++; } }
-        class Barrier : Selvato.BarrierCallback { protected override void Main() { counts[10]++; } }
+        class Barrier : Selvato.BarrierCallback
+        {
+            public double MinDual = double.MaxValue;
+            public bool Stop;
+            protected override void Main()
+            {
+                counts[10]++;
+                MinDual = Math.Min(MinDual, GetDualObjValue());
+                if (Stop && GetNiterations() >= 1) Abort();
+            }
+        }
         class Crossover : Selvato.CrossoverCallback { protected override void Main() { counts[11]++; } }
         class Network : Selvato.NetworkCallback { protected override void Main() { counts[12]++; } }
         class Simplex : Selvato.SimplexCallback
@@ -89,17 +99,23 @@ namespace IlogTests
             s.AddLe(s.Sum(x, s.Prod(2, y)), 10);
             s.AddMaximize(s.Sum(s.Prod(3, x), y));
             Simplex lp = new Simplex();
+            Barrier barrier = new Barrier();
             s.Use(lp);
+            s.Use(barrier);
             Assert.True(s.Solve());
             Assert.Equal(s.Niterations - 1, lp.LastIteration);
             Assert.True(lp.WasInfeasible);
             Assert.True(lp.Feasible);
             Assert.True(lp.LastObj <= s.ObjValue + 1e-9);
-            // A callback's Abort stops that solve only.
-            s.ClearCallbacks();
-            s.Use(new StopAtFirst());
-            Assert.False(s.Solve());
-            Assert.Equal(Selvato.SelvatoStatus.AbortUser, s.GetSelvatoStatus());
+            Assert.InRange(barrier.MinDual, s.ObjValue - 1e-9, 1e9);   // the dual objective bounds the optimum
+            // A callback's Abort (a continuous or a barrier one's) stops that solve only.
+            foreach (Selvato.Callback stop in new Selvato.Callback[] { new StopAtFirst(), new Barrier { Stop = true } })
+            {
+                s.ClearCallbacks();
+                s.Use(stop);
+                Assert.False(s.Solve());
+                Assert.Equal(Selvato.SelvatoStatus.AbortUser, s.GetSelvatoStatus());
+            }
             s.ClearCallbacks();
             Assert.True(s.Solve());
             Assert.Equal(30, s.ObjValue, 6);

@@ -113,6 +113,8 @@ namespace IlogTests
             Selvato s = Knapsack(out IIntVar[] abc, out INumVar z, out IRange cap);
             s.SetPriority(abc[2], 5);
             s.SetDirection(abc[0], Selvato.BranchDirection.Up);
+            Assert.Equal(new[] { 0, 0, 5 }, s.GetPriorities(abc));
+            Assert.Equal(new[] { Selvato.BranchDirection.Up, Selvato.BranchDirection.Global, Selvato.BranchDirection.Global }, s.GetDirections(abc));
             Assert.True(s.Solve());
             Assert.True(s.IsMIP);
             Assert.Equal(12, s.ObjValue, 6);
@@ -302,6 +304,7 @@ namespace IlogTests
             s.AddMaximize(s.Sum(x, y));
             s.AddLazyConstraint(s.Le(x, 4));
             Assert.Equal(1, s.NLCs);
+            Assert.NotEqual(Selvato.CutType.User, Selvato.CutType.Cover);
             Assert.True(s.Solve());
             Assert.Equal(7, s.ObjValue, 6);
             s.ClearLazyConstraints();
@@ -356,6 +359,9 @@ namespace IlogTests
             Assert.Contains("infeasible", warn.ToString());
             Assert.True(s.Niterations > 0);
             Assert.True(s.Nnodes > 0);
+            // Only the simplex runs: no barrier, sifting or crossover work, no superbasics; no indicators.
+            Assert.Equal(0, s.NbarrierIterations + s.NsiftingIterations + s.NsiftingPhaseOneIterations + s.NcrossDExch
+                + s.NcrossDPush + s.NcrossPExch + s.NcrossPPush + s.NdualSuperbasics + s.NprimalSuperbasics + s.Nindicators);
             s.AddLazyConstraint(s.Le(z, 5));
             s.AddUserCut(s.Le(z, 6));
             Assert.Equal(1, s.NLCs);

@@ -5,7 +5,7 @@ using ILOG.Concert.Cppimpl;
 namespace ILOG.SELVATO.Cppimpl {
 
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
- public abstract class BarrierCallbackWrapper : IloSelvato__BarrierCallbackI {
+ public abstract class BarrierCallbackWrapper : IloSelvato__BarrierCallbackI, ILOG.SELVATO.ContinuousCallbackCppInterface, ILOG.SELVATO.CallbackCppInterface, ILOG.SELVATO.BarrierCallbackCppInterface {
   private IntPtr swigCPtr;
   public abstract void callbackImpl();
   private System.Runtime.InteropServices.GCHandle _thisHandle;

@@ -1279,50 +1279,8 @@ class selvato_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BarrierCallbackIUpcast")]
   public static extern System.IntPtr IloSelvato__BarrierCallbackIUpcast(System.IntPtr jarg1);
 
-  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BarrierCallbackI_getCompCount")]
-  public static extern int IloSelvato__BarrierCallbackI_getCompCount(System.IntPtr jarg1);
-
-  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BarrierCallbackI_getCompCount64")]
-  public static extern long IloSelvato__BarrierCallbackI_getCompCount64(System.IntPtr jarg1);
-
-  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BarrierCallbackI_getDcost")]
-  public static extern double IloSelvato__BarrierCallbackI_getDcost(System.IntPtr jarg1);
-
-  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BarrierCallbackI_getDinfeas")]
-  public static extern double IloSelvato__BarrierCallbackI_getDinfeas(System.IntPtr jarg1);
-
-  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BarrierCallbackI_getDualObj")]
-  public static extern double IloSelvato__BarrierCallbackI_getDualObj(System.IntPtr jarg1);
-
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BarrierCallbackI_getDualObjValue")]
   public static extern double IloSelvato__BarrierCallbackI_getDualObjValue(System.IntPtr jarg1);
-
-  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BarrierCallbackI_getIdualCount")]
-  public static extern int IloSelvato__BarrierCallbackI_getIdualCount(System.IntPtr jarg1);
-
-  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BarrierCallbackI_getIdualCount64")]
-  public static extern long IloSelvato__BarrierCallbackI_getIdualCount64(System.IntPtr jarg1);
-
-  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BarrierCallbackI_getIprimalCount")]
-  public static extern int IloSelvato__BarrierCallbackI_getIprimalCount(System.IntPtr jarg1);
-
-  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BarrierCallbackI_getIprimalCount64")]
-  public static extern long IloSelvato__BarrierCallbackI_getIprimalCount64(System.IntPtr jarg1);
-
-  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BarrierCallbackI_getNormalizedDualInfeasibility")]
-  public static extern double IloSelvato__BarrierCallbackI_getNormalizedDualInfeasibility(System.IntPtr jarg1);
-
-  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BarrierCallbackI_getNormalizedPrimalInfeasibility")]
-  public static extern double IloSelvato__BarrierCallbackI_getNormalizedPrimalInfeasibility(System.IntPtr jarg1);
-
-  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BarrierCallbackI_getPcost")]
-  public static extern double IloSelvato__BarrierCallbackI_getPcost(System.IntPtr jarg1);
-
-  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BarrierCallbackI_getPinfeas")]
-  public static extern double IloSelvato__BarrierCallbackI_getPinfeas(System.IntPtr jarg1);
-
-  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BarrierCallbackI_getPrimalObj")]
-  public static extern double IloSelvato__BarrierCallbackI_getPrimalObj(System.IntPtr jarg1);
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_IloSelvato__BasisStatusArray_Add__SWIG_0")]
   public static extern void IloSelvato__BasisStatusArray_Add__SWIG_0(System.IntPtr jarg1, System.IntPtr jarg2);
