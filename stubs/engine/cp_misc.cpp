@@ -382,6 +382,9 @@ static std::string text(Node* n) {
 }
 static std::string labelled(Node* c) { return (c->name.empty() ? "" : c->name + ": ") + text(c); }
 std::string cpText(Node* n) { return text(n); }
+// ToString of a modeling object: its expression.
+API char* CSharp_IloExtractable_ToString(P p) { return dupstr(text(N(p))); }
+API char* CSharp_IloConstraint_ToString(P p) { return dupstr(text(N(p))); }
 // Variables, an objective (may be null) and constraints, in the modeling language's syntax.
 void cpWriteModel(OStream& o, const std::vector<Node*>& vars, Node* objective, const std::vector<Node*>& cts) {
   for (Node* v : vars) {

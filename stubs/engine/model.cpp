@@ -223,22 +223,23 @@ bool linearize(Node* n, LinForm& f, double s) {
       return true;
     }
     case PROD: {
-      // a product of a constant part and at most two linear parts
+      // a product of a constant part and one quadratic or at most two linear parts
       std::vector<LinForm> parts;
       double coef = s;
       for (Node* c : n->k) {
         LinForm a;
-        if (!linearize(c, a, 1.0) || !a.quad.empty()) return false;
-        if (a.lin.empty()) coef *= a.c;
+        if (!linearize(c, a, 1.0)) return false;
+        if (a.lin.empty() && a.quad.empty()) coef *= a.c;
         else parts.push_back(a);
       }
       if (parts.empty()) { f.c += coef; return true; }
       if (parts.size() == 1) {
         for (auto& x : parts[0].lin) f.lin[x.first] += coef * x.second;
+        for (auto& x : parts[0].quad) f.quad[x.first] += coef * x.second;
         f.c += coef * parts[0].c;
         return true;
       }
-      if (parts.size() > 2) return false;
+      if (parts.size() > 2 || !parts[0].quad.empty() || !parts[1].quad.empty()) return false;
       for (auto& x : parts[0].lin)
         for (auto& y : parts[1].lin) {
           Node* p = x.first; Node* q = y.first;

@@ -320,6 +320,7 @@ API P CSharp_IloMapIndexArrayBase_operator_get(P a, int i) {
 static OVal& OV(P p) { return ((OObj*)p)->v; }
 UPCAST(IloOplObject)
 NODELETE(IloOplObject)
+NODELETE(IloObjectBase)
 API Bool CSharp_IloObjectBase_isInt(P o) { return OV(o).k == V_INT; }
 API Bool CSharp_IloObjectBase_isNum(P o) { return OV(o).k == V_NUM; }
 API Bool CSharp_IloObjectBase_isString(P o) { return OV(o).k == V_STR; }

@@ -528,6 +528,25 @@ API char* CSharp_OplDataSerializer_cpp_printObjectToString(P d, P o) {
   objectText(d, o, s);
   return dupstr(s);
 }
+// ToString of data: its .dat text (a Concert range: its bounds); a tuple schema: its declaration.
+static char* dataText(P c) {
+  Node* n = N(c);
+  if ((n->op == INTRANGE || n->op == NUMRANGE) && !dynamic_cast<OColl*>(n)) return dupstr(fmtNum(n->lb) + ".." + fmtNum(n->ub));
+  return dupstr(datText(coll(c)));
+}
+#define TOTEXT(cls) API char* CSharp_##cls##_ToString(P c) { return dataText(c); }
+TOTEXT(IloDataCollection) TOTEXT(IloTupleSet) TOTEXT(IloIntMapBase) TOTEXT(IloNumMapBase) TOTEXT(IloSymbolMapBase)
+TOTEXT(IloExtractableMapBase) TOTEXT(IloIntCollectionMapBase) TOTEXT(IloNumCollectionMapBase) TOTEXT(IloAnyCollectionMapBase)
+API char* CSharp_IloTuple_ToString(P t) { return dupstr(datText(((OTuple*)t)->value())); }
+API char* CSharp_IloObjectBase_ToString(P o) { return dupstr(datText(((OObj*)o)->v)); }
+API char* CSharp_IloOplObject_ToString(P o) { return dupstr(datText(((OObj*)o)->v)); }
+API char* CSharp_IloTupleSchema_ToString(P p) {
+  OSchema* s = (OSchema*)p;
+  std::string t = "tuple " + s->name + " {";
+  for (size_t i = 0; i < s->cols.size(); i++)
+    t += std::string(" ") + (i >= s->types.size() ? "" : s->types[i] == V_INT ? "int " : s->types[i] == V_NUM ? "float " : "string ") + s->cols[i] + ";";
+  return dupstr(t + " }");
+}
 
 // ---- what a data handler runs or invokes ------------------------------------------------------------------
 // A custom data handler's function, by its HandleInvoke (false: it has none of that name).

@@ -26,6 +26,10 @@ namespace IlogTests
             foreach (object o in cp)
                 names.Add(((IAddable)o).Name);
             Assert.Equal(new[] { "y" }, names);
+            // an extractable prints as its expression
+            IConstraint c = cp.Le(cp.Sum(x, cp.Prod(2, y)), 7);
+            cp.Add(c);
+            Assert.Equal("x + 2*y <= 7", c.ToString());
             cp.End();
         }
     }

@@ -41,6 +41,14 @@ namespace IlogTests
             Assert.True(s.Solve());
             Assert.Equal(9, s.ObjValue, 6);
             s.End();
+
+            // A semi-continuous column: min w, w>=1, w in {0} or [2, 5] -> w=2.
+            s = new Selvato();
+            IObjective min = s.AddMinimize();
+            ISemiContVar w = s.SemiContVar(s.Column(min, 1).And(s.Column(s.AddRange(1, Inf), 1)), 2, 5, NumVarType.Float, "w");
+            Assert.True(s.Solve());
+            Assert.Equal(2, s.GetValue(w), 6);
+            s.End();
         }
 
         static ILPMatrix RowByRow(Selvato s)

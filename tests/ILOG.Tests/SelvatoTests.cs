@@ -225,13 +225,13 @@ namespace IlogTests
             Assert.Equal(1, s.GetValue(y), 6);
             Assert.Equal(2, s.GetDual(r), 6);
 
-            // An integer variable makes it a MIQP: min (x-0.6)^2 + (y-0.6)^2 over integers, x+y<=1 -> (1,0).
+            // An integer variable makes it a MIQP: min 2(x-0.6)^2 + (y-0.6)^2 over integers, x+y<=1 -> (1,0).
             s.ClearModel();
             IIntVar i = s.IntVar(-3, 3, "i"), j = s.IntVar(-3, 3, "j");
             s.AddLe(s.Sum(i, j), 1);
-            s.AddMinimize(s.Sum(s.Square(s.Diff(i, 0.6)), s.Square(s.Diff(j, 0.6))));
+            s.AddMinimize(s.Sum(s.Prod(2, s.Square(s.Diff(i, 0.6))), s.Square(s.Diff(j, 0.6))));
             Assert.True(s.Solve());
-            Assert.Equal(0.36 + 0.16, s.ObjValue, 6);
+            Assert.Equal(2 * 0.16 + 0.36, s.ObjValue, 6);
 
             // A concave objective is refused; a quadratic constraint is reported.
             s.ClearModel();
