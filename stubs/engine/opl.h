@@ -121,6 +121,7 @@ struct OModelDef : Obj {
   OSettings* settings = nullptr;
   OHandler* handler = nullptr;
   std::vector<Obj*> defs;    // element definitions (opl_analysis.cpp), made at the first query
+  Obj* src = nullptr;        // the model source it was read from
   const ODecl* decl(const std::string& name) const;
 };
 // Reads a model text in the subset; throws OplFail on the first error.
@@ -152,6 +153,8 @@ struct OSource : Obj {
   long handle = 0;           // a wrapper's GCHandle
   ODataHandler* handler = nullptr;
   std::map<std::string, OElem*> elems;   // data given by elements or by the data handler
+  OHandler* errors = nullptr;            // the error handler set on a data source
+  bool compiled = false;                 // a model source made compiled (its compiled form is its text)
 };
 void parseDat(OSource* s);
 // The text of a source: its file, or its stream read once. Throws OplFail. A file goes through the
@@ -169,14 +172,16 @@ struct OHandler : Obj {
   OHandler* impl = nullptr;  // a custom implementation (a wrapper with a director)
   long handle = 0;           // wrapper: the managed object's GCHandle
   int errors = 0, warnings = 0;
-  // Reports a message; returns what a custom handler answered (true for the default one).
-  bool report(int severity, const std::string& msg, const std::string& source, int line);
+  // Reports a message (id: its catalog id); returns what a custom handler answered (true for the
+  // default one).
+  bool report(int severity, const std::string& msg, const std::string& source, int line, const std::string& id = "");
 };
 struct OProfiler;
 struct OSettings : Obj {
   OHandler* handler = nullptr;
   OProfiler* profiler = nullptr;
   OCallback* resolver = nullptr;      // the resource resolver
+  Obj* controller = nullptr;          // the execution controller
   std::map<std::string, long> ints;    // flags and display settings by name
   std::map<std::string, std::string> strs;   // paths and names (opl_run.cpp)
   OSettings* run = nullptr;            // the run settings (opl_run.cpp)
@@ -217,6 +222,7 @@ struct OModel : Obj {
   std::vector<Publish> publish;       // NAME to CONN("spec") statements, done at PostProcess
   std::vector<OCallback*> publishers; // result publishers, called after PostProcess
   OCallback* labels = nullptr;        // the label callback of the generation under way
+  Obj* debugger = nullptr;            // the script debugger made for the model (opl_script.cpp)
   OHandler* handler() const { return settings && settings->handler ? settings->handler : def->handler; }
   OElem* elem(const std::string& name) const {
     auto it = elems.find(name);
@@ -257,7 +263,7 @@ void publishCustom(OModel* m);
 // Calls the result publishers of a model (throws OplFail), and the label callback of a generation
 // for a labelled constraint.
 void publishResults(OModel* m);
-void labelled(OModel* m, const std::string& label, Node* ct, bool inForAll);
+void labelled(OModel* m, const OCt& c, Node* ct, const std::map<std::string, OVal>& scope);
 // A value as .dat text.
 std::string datText(const OVal& v);
 OVal copyVal(Env* e, const OVal& v);
@@ -269,6 +275,27 @@ typedef std::map<std::string, OVal> Scope;
 OVal evalEx(OModel* m, Ex* e, Scope& sc, bool values = false);
 // Runs script statements (execute blocks, main). Throws OplFail.
 void runScript(OModel* m, const OScript& s);
+// Before each script statement: the model's script debugger stops at its breakpoints (opl_script.cpp).
+void debugStatement(OModel* m, int line);
+// Script expressions evaluated with the names of sc bound, as the callbacks do for the item under way
+// (opl_script.cpp); a failure is reported through the model's error handler and raised.
+char* scriptText(P x, const Scope& sc);
+double scriptNum(P x, const Scope& sc);
+int scriptInt(P x, const Scope& sc);
+P scriptObject(P x, const Scope& sc);
+// Index arrays (IloMapIndexArray: values) and OPL objects (IloOplObject: one value) as the callbacks
+// and script expressions give and take them (opl_script.cpp).
+P indexArray(Env* e, const std::vector<OVal>& items);
+std::vector<OVal> indexValues(P a);
+P oplObject(Env* e, const OVal& v);
+OVal objectValue(P o);
+
+// ---- exceptions of managed overrides (opl_callbacks.cpp) ---------------------------------------------
+// An override that threw parked its exception (the trampolines of opl_lang_wrap catch it): pending
+// until the managed check after the native call throws it. After a managed call the stand-in ends
+// the operation under way with managedCheck(), which throws an OplFail that oplFail passes over.
+bool managedPending();
+void managedCheck();
 
 // ---- profiling (opl_analysis.cpp) ------------------------------------------------------------------
 // Times a section of the profiler of settings s (if it has one) while it lives.

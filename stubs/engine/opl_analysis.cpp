@@ -26,18 +26,29 @@ struct OProfiler : Obj {
     double secs;
   };
   std::vector<Sec> secs;                               // in the order first entered
-  std::vector<std::pair<int, Clock::time_point>> open;  // the sections entered, innermost last
-  void enter(const std::string& name) {
-    int parent = open.empty() ? -1 : open.back().first, i = 0;
+  std::vector<std::pair<int, Clock::time_point>> open;  // the sections entered, innermost last (-1: ignored)
+  OStream* trace = nullptr;                            // where entering and exiting are written
+  bool ignoreUser = false;                             // the user's sections are not timed
+  // Enters a section (user: one of the user's sections; again: a reentered section counts no new call).
+  void enter(const std::string& name, bool user = false, bool again = false) {
+    int parent = -1, i = 0;
+    for (auto o = open.rbegin(); o != open.rend() && parent < 0; ++o) parent = o->first;
+    if (user && ignoreUser) {
+      open.push_back({-1, Clock::now()});
+      return;
+    }
     while (i < (int)secs.size() && !(secs[i].parent == parent && secs[i].name == name)) i++;
     if (i == (int)secs.size()) secs.push_back({name, parent, 0, 0});
-    secs[i].calls++;
+    if (!again || !secs[i].calls) secs[i].calls++;
     open.push_back({i, Clock::now()});
+    if (trace) *trace << std::string(2 * open.size() - 2, ' ') << "enter " << name << "\n";
   }
   bool exit() {
     if (open.empty()) return false;
-    secs[open.back().first].secs += std::chrono::duration<double>(Clock::now() - open.back().second).count();
+    int i = open.back().first;
+    if (i >= 0) secs[i].secs += std::chrono::duration<double>(Clock::now() - open.back().second).count();
     open.pop_back();
+    if (i >= 0 && trace) *trace << std::string(2 * open.size(), ' ') << "exit " << secs[i].name << "\n";
     return true;
   }
   void print(OStream& o, int parent, int depth) const {
@@ -72,17 +83,33 @@ void profileSolves(OModel* m) {
 
 static OProfiler* PF(P p) { return (OProfiler*)p; }
 API P CSharp_new_OplProfiler__SWIG_0(P env) { return own((Env*)env, new OProfiler()); }
+// A profiler that writes each section it enters and exits to the trace stream.
+API P CSharp_new_OplProfiler__SWIG_1(P env, P trace) {
+  OProfiler* p = own((Env*)env, new OProfiler());
+  p->trace = (OStream*)trace;
+  return p;
+}
 NODELETE(OplProfiler)
+UPCAST(OplProfilerI)
+NODELETE(OplProfilerI)
 API void CSharp_OplProfiler_End(P p) {}
 API void CSharp_OplProfiler_printReport(P p, P os) {
   OStream& o = *(OStream*)os;
   o << "// profile (engine stand-in): calls and seconds by section\n";
   PF(p)->print(o, -1, 0);
 }
-API void CSharp_OplProfiler_enterSectionOther(P p, const char* name) { PF(p)->enter(cstr(name)); }
+// The user's sections: other sections and ODM sections (shown as "ODM name").
+API void CSharp_OplProfiler_enterSectionOther(P p, const char* name) { PF(p)->enter(cstr(name), true); }
+API void CSharp_OplProfiler_reenterSectionOther(P p, const char* name) { PF(p)->enter(cstr(name), true, true); }
 API void CSharp_OplProfiler_exitSectionOther(P p) {
   if (!PF(p)->exit()) oplError("OplProfiler: no section to exit");
 }
+API void CSharp_OplProfiler_enterSectionODM(P p, const char* name) { PF(p)->enter("ODM " + std::string(cstr(name)), true); }
+API void CSharp_OplProfiler_reenterSectionODM(P p, const char* name) { PF(p)->enter("ODM " + std::string(cstr(name)), true, true); }
+API void CSharp_OplProfiler_exitSectionODM(P p) {
+  if (!PF(p)->exit()) oplError("OplProfiler: no section to exit");
+}
+API void CSharp_OplProfiler_setIgnoreUserSection(P p, Bool ignore) { PF(p)->ignoreUser = ignore != 0; }
 static OSettings* ST(P p) { return (OSettings*)p; }
 API Bool CSharp_OplSettings_hasProfiler(P s) { return ST(s)->profiler != nullptr; }
 API P CSharp_OplSettings_getProfiler(P s) { return ST(s)->profiler; }

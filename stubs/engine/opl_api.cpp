@@ -14,27 +14,42 @@ API void CSharp_registerCallOplErrorHandlerWrapper_handleError(EhCb cb) { g_ehEr
 API void CSharp_registerCallOplErrorHandlerWrapper_handleWarning(EhCb cb) { g_ehWarning = cb; }
 API void CSharp_registerCallOplErrorHandlerWrapper_ok(LongCb cb) { g_ehOk = cb; }
 
-bool OHandler::report(int severity, const std::string& msg, const std::string& source, int line) {
-  if (severity > 0) errors++;
-  else warnings++;
-  OHandler* w = impl;
-  EhCb cb = severity == 2 ? g_ehFatal : severity == 1 ? g_ehError : g_ehWarning;
-  if (w && w->handle && cb) {
-    OMsg* m = own(w->env, new OMsg());
-    m->text = msg;
-    OLoc* l = own(w->env, new OLoc());
-    l->source = source;
-    l->line = line;
-    return cb(w->handle, m, l) != 0;
-  }
-  OStream& o = out ? *out : *envOf(this)->error;
+// The base handling: the message is counted and written to the handler's stream.
+static bool written(OHandler* h, int severity, const std::string& msg, const std::string& source, int line) {
+  if (severity > 0) h->errors++;
+  else h->warnings++;
+  OStream& o = h->out ? *h->out : *envOf(h)->error;
   std::string where = source.empty() ? "" : line > 0 ? source + ":" + std::to_string(line) + ": " : source + ": ";
   o << where << (severity == 0 ? "Warning: " : "") << msg << "\n";
   return true;
 }
+// A handler's own handling: the override of a wrapper with a director, else the base handling.
+static bool handled(OHandler* w, int severity, OMsg* m, OLoc* l) {
+  EhCb cb = severity == 2 ? g_ehFatal : severity == 1 ? g_ehError : g_ehWarning;
+  if (w->handle && cb) {
+    if (severity > 0) w->errors++;
+    else w->warnings++;
+    return cb(w->handle, m, l) != 0;
+  }
+  return written(w, severity, m ? m->text : "", l ? l->source : "", l ? l->line : 0);
+}
+bool OHandler::report(int severity, const std::string& msg, const std::string& source, int line, const std::string& id) {
+  OHandler* w = impl && impl->handle ? impl : nullptr;
+  if (!w) return written(this, severity, msg, source, line);
+  if (severity > 0) errors++;
+  else warnings++;
+  OMsg* m = own(w->env, new OMsg());
+  m->text = msg;
+  m->name = id;
+  OLoc* l = own(w->env, new OLoc());
+  l->source = source;
+  l->line = line;
+  return handled(w, severity, m, l);
+}
 
 void oplFail(OHandler* h, const OplFail& f) {
-  if (h && !f.reported) h->report(1, f.msg, f.source, f.line);
+  if (h && !f.reported && !managedPending()) h->report(1, f.msg, f.source, f.line);
+  if (managedPending()) return;   // an override threw: its exception is the one raised
   std::string where = f.source.empty() ? "" : f.line > 0 ? f.source + ":" + std::to_string(f.line) + ": " : f.source + ": ";
   oplError(where + f.msg);
 }
@@ -58,6 +73,50 @@ API Bool CSharp_OplErrorHandler_ok(P h) {
   if (w && w->handle && g_ehOk) return g_ehOk(w->handle) != 0;
   return H(h)->errors == 0;
 }
+API void CSharp_OplErrorHandler_End(P h) {}
+// Messages reported through a handler (a custom one's overrides).
+static void reportOn(P h, int severity, P msg, P loc) {
+  OMsg* m = (OMsg*)msg;
+  OLoc* l = (OLoc*)loc;
+  H(h)->report(severity, m ? m->text : "", l ? l->source : "", l ? l->line : 0, m ? m->name : "");
+}
+API void CSharp_OplErrorHandler_fatal(P h, P m, P l) { reportOn(h, 2, m, l); }
+API void CSharp_OplErrorHandler_error(P h, P m, P l) { reportOn(h, 1, m, l); }
+API void CSharp_OplErrorHandler_warning__SWIG_0(P h, P m, P l) { reportOn(h, 0, m, l); }
+// A catalog warning: the stand-in's catalog has no texts, the message is the id with its parameters.
+API void CSharp_OplErrorHandler_warning__SWIG_1(P h, const char* id, const char* p1, const char* p2, const char* p3) {
+  std::string text = cstr(id);
+  for (const char* p : {p1, p2, p3})
+    if (p && *p) text += (text == cstr(id) ? ": " : ", ") + std::string(p);
+  H(h)->report(0, text, "", 0, cstr(id));
+}
+// Ends the operation under way, as an error.
+API void CSharp_OplErrorHandler_abort(P h) { oplError("OplErrorHandler: aborted after " + std::to_string(H(h)->errors) + " errors"); }
+// A handler implementation's own methods call its overrides, as virtual calls do; the wrapper's
+// methods are the base handling (an assertion that fails is an error).
+static bool assertFailed(P w, const char* label, P names, P values, P loc) {
+  std::string text = "assert " + std::string(cstr(label)) + " failed";
+  std::vector<std::string> ns = stringsOf(names);
+  std::vector<OVal> vs = indexValues(values);
+  for (size_t i = 0; i < ns.size() && i < vs.size(); i++) text += (i ? ", " : " for ") + ns[i] + " = " + showVal(vs[i]);
+  OLoc* l = (OLoc*)loc;
+  return written(H(w), 1, text, l ? l->source : "", l ? l->line : 0);
+}
+API Bool CSharp_OplErrorHandlerBaseI_handleFatal__SWIG_1(P w, P m, P l) { return handled(H(w), 2, (OMsg*)m, (OLoc*)l); }
+API Bool CSharp_OplErrorHandlerBaseI_handleError__SWIG_1(P w, P m, P l) { return handled(H(w), 1, (OMsg*)m, (OLoc*)l); }
+API Bool CSharp_OplErrorHandlerBaseI_handleWarning__SWIG_1(P w, P m, P l) { return handled(H(w), 0, (OMsg*)m, (OLoc*)l); }
+API Bool CSharp_OplErrorHandlerBaseI_handleAssertFail__SWIG_1(P w, const char* label, P n, P v, P l) { return assertFailed(w, label, n, v, l); }
+API Bool CSharp_OplErrorHandlerBaseI_ok(P w) { return H(w)->handle && g_ehOk ? g_ehOk(H(w)->handle) != 0 : H(w)->errors == 0; }
+static std::string textOf(P m) { return m ? ((OMsg*)m)->text : ""; }
+static std::string sourceOf(P l) { return l ? ((OLoc*)l)->source : ""; }
+static int lineOf(P l) { return l ? ((OLoc*)l)->line : 0; }
+API Bool CSharp_OplErrorHandlerWrapper_handleFatal(P w, P m, P l) { return written(H(w), 2, textOf(m), sourceOf(l), lineOf(l)); }
+API Bool CSharp_OplErrorHandlerWrapper_handleError(P w, P m, P l) { return written(H(w), 1, textOf(m), sourceOf(l), lineOf(l)); }
+API Bool CSharp_OplErrorHandlerWrapper_handleWarning(P w, P m, P l) { return written(H(w), 0, textOf(m), sourceOf(l), lineOf(l)); }
+API Bool CSharp_OplErrorHandlerWrapper_handleAssertFail(P w, const char* label, P n, P v, P l) { return assertFailed(w, label, n, v, l); }
+API Bool CSharp_OplErrorHandlerWrapper_superHandleAssertFail(P w, const char* label, P n, P v, P l) { return assertFailed(w, label, n, v, l); }
+API Bool CSharp_OplErrorHandlerWrapper_ok(P w) { return H(w)->errors == 0; }
+API Bool CSharp_OplErrorHandlerWrapper_superOk(P w) { return H(w)->errors == 0; }
 NODELETE(OplErrorHandler)
 API P CSharp_new_OplErrorHandlerWrapper(P env) { return newHandler(env, nullptr); }
 API void CSharp_OplErrorHandlerWrapper_setDotnetObjectPtr(P w, long h) { H(w)->handle = h; }
@@ -69,7 +128,27 @@ NODELETE(OplErrorHandlerI)
 NODELETE(IloRttiEnvObjectI)
 
 API char* CSharp_OplMessage_getLocalized(P m) { return dupstr(((OMsg*)m)->text); }
+// The catalog id of a message (its name); the stand-in's own messages come from no catalog.
+API char* CSharp_OplMessage_getMessageCatalogId(P m) { return dupstr(((OMsg*)m)->name); }
 NODELETE(OplMessage)
+// The stand-in raises its errors as managed exceptions and makes no exception objects: an exception
+// handle is read as the message it carries.
+UPCAST(OplException)
+NODELETE(OplException)
+API char* CSharp_OplException_GetMessage(P e) {
+  OMsg* m = dynamic_cast<OMsg*>((Obj*)e);
+  if (!m) oplError("OplException: the handle is not a message");
+  return dupstr(m ? m->text : "");
+}
+// The message catalog's ids (the stand-in has no catalog texts).
+#define CATALOG(id) API char* CSharp_get_OplMessageCatalog_##id() { return dupstr(#id); }
+CATALOG(GENERAL_008) CATALOG(ENGINE_005) CATALOG(ENGINE_006) CATALOG(ENGINE_007) CATALOG(PARSE_107) CATALOG(DATA_019)
+CATALOG(GENERATE_059) CATALOG(GENERATE_130) CATALOG(GENERATE_131) CATALOG(GENERATE_132) CATALOG(GENERATE_133)
+CATALOG(GENERATE_134) CATALOG(GENERATE_135) CATALOG(GENERATE_136) CATALOG(GENERATE_137) CATALOG(GENERATE_138)
+CATALOG(GENERATE_139) CATALOG(GENERATE_217) CATALOG(GENERATE_218) CATALOG(GENERATE_219) CATALOG(GENERATE_220)
+CATALOG(GENERATE_221) CATALOG(INTERFACE_062) CATALOG(INTERFACE_063) CATALOG(INTERFACE_064) CATALOG(INTERFACE_065)
+CATALOG(SCRIPT_037)
+NODELETE(OplMessageCatalog)
 static OLoc* L(P p) { return (OLoc*)p; }
 API int CSharp_OplLocation_getLine(P l) { return L(l)->line; }
 API char* CSharp_OplLocation_getSource(P l) { return dupstr(L(l)->source); }
@@ -82,6 +161,18 @@ API P CSharp_new_OplSettings(P env, P handler) {
   return s;
 }
 NODELETE(OplSettings)
+// What the settings hold; an error when they hold none.
+static P held(Obj* o, const char* what) {
+  if (!o) oplError(std::string("OplSettings: no ") + what + " is set");
+  return o;
+}
+static OSettings* ST(P s) { return (OSettings*)s; }
+API P CSharp_OplSettings_getExecutionController(P s) { return held(ST(s)->controller, "execution controller"); }
+API void CSharp_OplSettings_setExecutionController(P s, P c) { ST(s)->controller = (Obj*)c; }
+API void CSharp_OplSettings_removeExecutionController(P s, P c) {
+  if (!c || ST(s)->controller != c) return oplError("OplSettings: this execution controller is not set");
+  ST(s)->controller = nullptr;
+}
 
 // ---- model sources and definitions -------------------------------------------------------------------
 static OSource* newSource(P env, const char* name, P in, bool file) {
@@ -109,13 +200,26 @@ std::string sourceText(OSource* s, OSettings* st, const std::string& from) {
 }
 API P CSharp_new_OplModelSource__SWIG_0(P env, const char* file) { return newSource(env, file, nullptr, true); }
 API P CSharp_new_OplModelSource__SWIG_1(P env, P in, const char* name) { return newSource(env, name, in, false); }
+// Compiled sources: the stand-in's compiled form of a model is its text.
+API P CSharp_new_OplModelSource__SWIG_2(P env, const char* file, Bool compiled) {
+  OSource* s = newSource(env, file, nullptr, true);
+  s->compiled = compiled != 0;
+  return s;
+}
+API P CSharp_new_OplModelSource__SWIG_3(P env, P in, const char* name, Bool compiled) {
+  OSource* s = newSource(env, name, in, false);
+  s->compiled = compiled != 0;
+  return s;
+}
 NODELETE(OplModelSource)
+API Bool CSharp_OplModelSource_isCompiled(P s) { return ((OSource*)s)->compiled; }
 
 static OModelDef* D(P p) { return (OModelDef*)p; }
 static P newDefinition(P src, OSettings* settings, OHandler* handler) {
   OSource* s = (OSource*)src;
   OModelDef* d = own(envOf(src), new OModelDef());
   d->source = s->source;
+  d->src = s;
   d->settings = settings;
   d->handler = handler ? handler : settings ? settings->handler : nullptr;
   try {

@@ -196,6 +196,71 @@ API void CSharp_OplDataSourceWrapper_setDotnetObjectPtr(P w, long h) { S(w)->han
 UPCAST(OplDataSourceWrapper)
 NODELETE(OplDataSourceBaseI)
 API P CSharp_OplDataSource_getDataHandler(P s) { return handlerOf(S(s)); }
+API void CSharp_OplDataSource_setDataHandler(P s, P h) { S(s)->handler = DH(h); }
+API void CSharp_OplDataSource_setErrorHandler(P s, P h) { S(s)->errors = (OHandler*)h; }
+API void CSharp_OplDataSource_End(P s) {}
+API char* CSharp_OplDataSource_getDataSourceName(P s) { return dupstr(S(s)->source); }
+// The subset's .dat has no prepare block.
+API Bool CSharp_OplDataSource_hasPrepare(P s) { return false; }
+API P CSharp_OplDataSource_getPrepare(P s) {
+  oplError("OplDataSource '" + S(s)->source + "': the data source has no prepare block");
+  return nullptr;
+}
+// A source implementation's methods concern the source it implements (its owner); read calls its
+// override, as a virtual call does (the base reads nothing).
+static OSource* ownerOf(P w) { return S(w)->owner ? S(w)->owner : S(w); }
+API P CSharp_OplDataSourceBaseI_getDataHandler(P w) { return handlerOf(ownerOf(w)); }
+API char* CSharp_OplDataSourceBaseI_getDataSourceName(P w) { return dupstr(ownerOf(w)->source); }
+// Its error handler: the one set on the source, else that of the model it is read for.
+API P CSharp_OplDataSourceBaseI_getErrorHandler(P w) {
+  OSource* s = ownerOf(w);
+  ODataHandler* h = handlerOf(s);
+  OHandler* e = s->errors ? s->errors : h->model ? h->model->handler() : nullptr;
+  if (!e) oplError("OplDataSource '" + s->source + "': no error handler (none is set and no model reads it)");
+  return e;
+}
+API void CSharp_OplDataSourceBaseI_read(P w) {
+  if (S(w)->handle && g_dsRead) g_dsRead(S(w)->handle);
+}
+// Reads the source into its data handler (a serializer writes it): the data of a .dat, of data
+// elements or of a custom source. Errors go to the source's error handler and are raised.
+API void CSharp_OplDataSource_read(P p) {
+  OSource* s = S(p);
+  ODataHandler* h = handlerOf(s);
+  try {
+    h->error.clear();
+    if (s->impl) {
+      if (s->impl->handle && g_dsRead) g_dsRead(s->impl->handle);
+      managedCheck();
+      if (!h->error.empty()) throw OplFail{h->error, s->source, 0};
+      return;
+    }
+    if ((s->fromFile || s->in) && !s->parsed) {
+      s->text = sourceText(s);
+      s->items.clear();
+      parseDat(s);
+      s->parsed = true;
+    }
+    static OModelDef none;   // .dat values are literals: evaluated without a model's names
+    OModel tmp;
+    tmp.def = &none;
+    tmp.outer = mk(s->env, MODEL);
+    Scope sc;
+    std::vector<std::pair<std::string, OVal>> data;
+    for (const DatItem& it : s->items)
+      if (it.kind == 0) data.push_back({it.name, evalEx(&tmp, it.value, sc)});
+    for (auto& e : s->elems) data.push_back({e.first, e.second->val});
+    for (auto& d : data) {
+      CSharp_OplDataHandler_StartElement(h, d.first.c_str());
+      h->add(d.second);
+      CSharp_OplDataHandler_EndElement(h);
+      if (!h->error.empty()) throw OplFail{h->error, s->source, 0};
+    }
+  } catch (OplFail& f) {
+    if (f.source.empty()) f.source = s->source;
+    oplFail(s->errors, f);
+  }
+}
 
 // ---- custom data handlers ---------------------------------------------------------------------------------------
 typedef int (*CdhCb)(long, const char*, const char*, const char*);
@@ -203,8 +268,11 @@ static CdhCb g_cdhConnection, g_cdhRead, g_cdhPublish;
 API void CSharp_registerCallOplCustomDataHandlerWrapper_handleConnection(CdhCb cb) { g_cdhConnection = cb; }
 API void CSharp_registerCallOplCustomDataHandlerWrapper_handleReadElement(CdhCb cb) { g_cdhRead = cb; }
 API void CSharp_registerCallOplCustomDataHandlerWrapper_handlePublishElement(CdhCb cb) { g_cdhPublish = cb; }
-API void CSharp_registerCallOplCustomDataHandlerWrapper_handleInvoke(P cb) {}
-API void CSharp_registerCallOplCustomDataHandlerWrapper_closeConnections(LongCb cb) {}
+typedef int (*CdhInvokeCb)(long, const char*, const char*);
+static CdhInvokeCb g_cdhInvoke;
+static LongCb g_cdhClose;
+API void CSharp_registerCallOplCustomDataHandlerWrapper_handleInvoke(CdhInvokeCb cb) { g_cdhInvoke = cb; }
+API void CSharp_registerCallOplCustomDataHandlerWrapper_closeConnections(LongCb cb) { g_cdhClose = cb; }
 API void CSharp_registerCallOplCustomDataHandlerWrapper_free(LongCb cb) {}
 static OCustom* CU(P p) { return (OCustom*)p; }
 API P CSharp_new_OplCustomDataHandler(P impl) {
@@ -229,6 +297,26 @@ API void CSharp_OplCustomDataHandlerBaseI_raiseError(P w, const char* msg) {
   if (c->error.empty()) c->error = cstr(msg);
 }
 API void CSharp_OplModel_registerCustomDataHandler(P m, const char* id, P h) { ((OModel*)m)->handlers[cstr(id)] = CU(h); }
+API P CSharp_OplCustomDataHandler_getEnv(P c) { return envOf(c); }
+API void CSharp_OplCustomDataHandler_End(P c) {}
+// A handler implementation's own methods call its overrides, as virtual calls do (the base does
+// nothing and knows no function).
+static long overridden(P w) { return (CU(w)->impl ? CU(w)->impl : CU(w))->handle; }
+API void CSharp_OplCustomDataHandlerBaseI_handleConnection(P w, const char* c, const char* id, const char* spec) {
+  if (overridden(w) && g_cdhConnection) g_cdhConnection(overridden(w), c, id, spec);
+}
+API void CSharp_OplCustomDataHandlerBaseI_handleReadElement(P w, const char* c, const char* name, const char* spec) {
+  if (overridden(w) && g_cdhRead) g_cdhRead(overridden(w), c, name, spec);
+}
+API void CSharp_OplCustomDataHandlerBaseI_handlePublishElement(P w, const char* c, const char* name, const char* spec) {
+  if (overridden(w) && g_cdhPublish) g_cdhPublish(overridden(w), c, name, spec);
+}
+API Bool CSharp_OplCustomDataHandlerBaseI_handleInvoke(P w, const char* name, const char* fn) {
+  return overridden(w) && g_cdhInvoke ? g_cdhInvoke(overridden(w), name, fn) != 0 : false;
+}
+API void CSharp_OplCustomDataHandlerBaseI_closeConnections(P w) {
+  if (overridden(w) && g_cdhClose) g_cdhClose(overridden(w));
+}
 
 // Calls one of a custom handler's methods for a .dat statement, and raises what it reported.
 static void callCustom(OModel* m, OCustom* c, CdhCb cb, const DatItem& it, const std::string& subId, const std::string& src,
@@ -243,6 +331,7 @@ static void callCustom(OModel* m, OCustom* c, CdhCb cb, const DatItem& it, const
   w->src = src;
   w->line = it.line;
   if (w->handle && cb) cb(w->handle, it.conn.c_str(), subId.c_str(), it.spec.c_str());
+  managedCheck();
   if (!w->error.empty()) throw OplFail{w->error, src, it.line, true};
   if (!dh->error.empty()) throw OplFail{dh->error, src, it.line};
 }
@@ -255,6 +344,7 @@ void readCustom(OModel* m, OSource* s) {
     h->error.clear();
     s->elems.clear();
     if (s->impl->handle && g_dsRead) g_dsRead(s->impl->handle);
+    managedCheck();
     if (!h->error.empty()) throw OplFail{h->error, s->source, 0};
     return;
   }

@@ -468,7 +468,7 @@ void OModel::generate() {
       OVal v = evalEx(this, c.rel, sc);
       v.node->name = name;
       outer->k.push_back(v.node);
-      if (!c.label.empty()) labelled(this, c.label, v.node, c.over != nullptr);
+      if (!c.label.empty()) labelled(this, c, v.node, sc);
       return v;
     };
     if (!c.over) {

@@ -287,7 +287,12 @@ API void CSharp_OplRunConfiguration_addDatPath(P rc, const char* dat) {
   RC(rc)->dats.push_back(cstr(dat));
   if (RC(rc)->model) RC(rc)->model->sources.push_back((OSource*)CSharp_new_OplDataSource__SWIG_1(envOf(rc), cstr(dat)));
 }
-API Bool CSharp_OplRunConfiguration_IsCompiledModel(P rc) { return false; }
+// Whether the model source of the configuration's definition was made compiled (a configuration of
+// a model file reads it as text).
+API Bool CSharp_OplRunConfiguration_IsCompiledModel(P rc) {
+  OModelDef* d = RC(rc)->def;
+  return d && d->src && ((OSource*)d->src)->compiled;
+}
 API void CSharp_OplRunConfiguration_setErrorHandler(P rc, P h) { RC(rc)->handler = (OHandler*)h; }
 API P CSharp_OplRunConfiguration_getErrorHandler(P rc) { return RC(rc)->errorHandler(); }
 API void CSharp_OplRunConfiguration_setSettings(P rc, P s) {
@@ -438,13 +443,17 @@ static double now() {
 }
 OSection::OSection(OModel* m, int section, const std::string& what) : m(m), section(section), what(what) {
   if (m->run) ::section(m->run->progress, true, section, what, now());
+  managedCheck();
 }
 OSection::~OSection() {
   if (m->run) ::section(m->run->progress, false, section, what, now());
 }
 void postProcessStarts(OModel* m) {
   if (m->run)
-    for (OListener* l : std::vector<OListener*>(m->run->postProcess)) startPostProcess(l);
+    for (OListener* l : std::vector<OListener*>(m->run->postProcess)) {
+      startPostProcess(l);
+      managedCheck();
+    }
 }
 
 // The handles forward to their implementation; an implementation's own methods do nothing.
@@ -491,16 +500,96 @@ API P CSharp_OplModel_getProgressListener(P m) { return runOf(M(m))->progress; }
 // Ending a model tells its dispose listeners.
 API void CSharp_OplModel_End(P m) {
   if (M(m)->run)
-    for (OListener* l : std::vector<OListener*>(M(m)->run->dispose)) dispose(l, m);
+    for (OListener* l : std::vector<OListener*>(M(m)->run->dispose))
+      if (!managedPending()) dispose(l, m);
 }
+
+// ---- execution controllers ---------------------------------------------------------------------------
+// A controller handle (its implementation in impl), an implementation, or a wrapper that passes what
+// it hears to its delegate. A controller counts the calls it is told of that have not returned; the
+// engine tells the controller of a model's settings of each execute block and main it runs, and
+// stops it before its next statement once the controller is asked to abort. An abort asked for while
+// aborts are disabled or while nothing runs is dropped.
+struct OController : Obj {
+  OController* impl = nullptr;
+  OController* deleg = nullptr;
+  int running = 0;
+  bool enabled = true, aborted = false;
+};
+static OController* EC(P p) { return (OController*)p; }
+API P CSharp_new_OplExecutionController(P impl) {
+  OController* c = own(impl ? envOf(impl) : defaultEnv(), new OController());
+  c->impl = EC(impl);
+  return c;
+}
+API void CSharp_OplExecutionController_setImpl__SWIG_1(P c, P impl) { EC(c)->impl = EC(impl); }
+API void CSharp_OplExecutionController_end(P c) {}
+API P CSharp_OplExecutionController_getOut(P c) { return envOf(c)->out; }
+API void CSharp_OplExecutionController_enableAbort(P c) { EC(c)->enabled = true; }
+API void CSharp_OplExecutionController_disableAbort(P c) { EC(c)->enabled = false; }
+API void CSharp_OplExecutionController_abort(P c) {
+  if (EC(c)->enabled && EC(c)->running > 0) EC(c)->aborted = true;
+}
+API P CSharp_new_OplExecutionControllerWrapper(P env, P deleg) {
+  OController* c = own((Env*)env, new OController());
+  c->deleg = EC(deleg);
+  return c;
+}
+UPCAST(OplExecutionControllerWrapper)
+NODELETE(OplExecutionController)
+NODELETE(OplExecutionControllerBaseI)
+NODELETE(OplExecutionControllerWrapper)
+API P CSharp_OplExecutionControllerBaseI_getDelegate(P c) {
+  if (!EC(c)->deleg) oplError("OplExecutionController: the controller has no delegate");
+  return EC(c)->deleg;
+}
+// A call that starts (+1) or returns (-1), told along the chain of implementations and delegates.
+static void told(OController* c, int call) {
+  for (std::set<OController*> seen; c && seen.insert(c).second; c = c->impl ? c->impl : c->deleg) {
+    c->running = std::max(0, c->running + call);
+    if (!c->running) c->aborted = false;
+  }
+}
+// Whether the controller or one along its chain was asked to abort.
+static bool abortAsked(OController* c) {
+  for (std::set<OController*> seen; c && seen.insert(c).second; c = c->impl ? c->impl : c->deleg)
+    if (c->aborted) return true;
+  return false;
+}
+// Models and engines made or ended change nothing the stand-in's controllers keep.
+#define CONTROLLER(cls)                                                                   \
+  API void CSharp_##cls##_notifyNew__SWIG_0(P c, P x) {}                                   \
+  API void CSharp_##cls##_notifyNew__SWIG_1(P c, P x) {}                                   \
+  API void CSharp_##cls##_notifyNew__SWIG_2(P c, P x) {}                                   \
+  API void CSharp_##cls##_notifyEnd__SWIG_0(P c, P x) {}                                   \
+  API void CSharp_##cls##_notifyEnd__SWIG_1(P c, P x) {}                                   \
+  API void CSharp_##cls##_notifyEnd__SWIG_2(P c, P x) {}                                   \
+  API void CSharp_##cls##_notifyCall__SWIG_0(P c, P x) { told(EC(c), 1); }                 \
+  API void CSharp_##cls##_notifyCall__SWIG_1(P c, P x) { told(EC(c), 1); }                 \
+  API void CSharp_##cls##_notifyCall__SWIG_2(P c, P x) { told(EC(c), 1); }                 \
+  API void CSharp_##cls##_notifyReturn__SWIG_0(P c, P x, Bool ok) { told(EC(c), -1); }     \
+  API void CSharp_##cls##_notifyReturn__SWIG_1(P c, P x, Bool ok) { told(EC(c), -1); }     \
+  API void CSharp_##cls##_notifyReturn__SWIG_2(P c, P x, Bool ok) { told(EC(c), -1); }
+CONTROLLER(OplExecutionController)
+CONTROLLER(OplExecutionControllerBaseI)
+CONTROLLER(OplExecutionControllerWrapper)
+// The controller of a model's settings hears of a script while it runs.
+struct Running {
+  OController* c;
+  Running(OModel* m) : c(m->settings ? (OController*)m->settings->controller : nullptr) { told(c, 1); }
+  ~Running() { told(c, -1); }
+};
 
 // ---- scripts --------------------------------------------------------------------------------------------
 void runScript(OModel* m, const OScript& s) {
   Scope sc;
   bool isMain = &s == &m->def->main;
+  Running run(m);
   for (Ex* st : s.body) {
     const std::string& f = st->s;
     auto fail = [&](const std::string& msg) { throw OplFail{msg, m->def->source, st->line}; };
+    if (abortAsked(run.c)) fail(std::string(isMain ? "main" : "execute block") + " aborted by the execution controller");
+    debugStatement(m, st->line);
     if (f == "writeln" || f == "write") {
       std::string line;
       for (Ex* a : st->a) line += showVal(evalEx(m, a, sc, m->generated && m->algo && m->algo->hasSol));
@@ -620,10 +709,13 @@ API void CSharp_OplModel_runSeed(P p, int n) {
       if (ok && m->objective) o << "objective " << a->obj << "\n";
       else o << (ok ? "solution" : "no solution") << "\n";
       if (m->run)
-        for (OListener* l : std::vector<OListener*>(m->run->runSeed)) runSeed(l, i);
+        for (OListener* l : std::vector<OListener*>(m->run->runSeed))
+          if (!managedPending()) runSeed(l, i);
+      if (managedPending()) break;
     }
     if (s) s->prm = saved;
     else CSharp_IloCP_setIntParameter(a, CP_RANDOMSEED, seed);
+    managedCheck();
   } catch (OplFail& f) {
     oplFail(m->handler(), f);
   }
@@ -688,6 +780,7 @@ static void tune(const std::vector<OModel*>& models, P fixed, P result, OTuning*
     if (!s) throw OplFail{"tuneParam: the model's engine is not Selvato", m->def->source, 0};
     if (!m->generated) m->generate();
     if (h && g_tuneStart) g_tuneStart(h, s);
+    managedCheck();
     for (size_t i = 0; i < dirs.size(); i++) {
       auto prm = s->prm;
       auto sprm = s->sprm;
@@ -701,8 +794,10 @@ static void tune(const std::vector<OModel*>& models, P fixed, P result, OTuning*
       done++;
       if (w) w->progress = done / total, w->remaining = total - done;
       if (h && g_tuneProgress) g_tuneProgress(h);
+      managedCheck();
     }
     if (h && g_tuneEnd) g_tuneEnd(h, s);
+    managedCheck();
   }
   size_t best = std::min_element(work.begin(), work.end()) - work.begin();
   if (result) {
@@ -739,6 +834,7 @@ static Bool tuneProject(P p, P fixed, P result, P names, P settings, P cb) {
       if (!m) return false;
       OTuning* w = cb && TU(cb)->impl ? TU(cb)->impl : nullptr;
       if (w && w->handle && g_tuneGenerate) g_tuneGenerate(w->handle, m, n.c_str());
+      managedCheck();
       if (!m->generated) m->generate();
       models.push_back(m);
     }

@@ -215,6 +215,9 @@ namespace IlogTests
             Generate(f, Settings(f), src, f.CreateOplDataSource(Data("lp.dat")), selvato);
             Assert.True(selvato.Solve());
             Assert.Equal(11, selvato.ObjValue, 6);
+            // a run configuration knows whether its model source was made compiled
+            Assert.True(f.CreateOplRunConfiguration(f.CreateOplModelDefinition(src, Settings(f))).IsCompiledModel());
+            Assert.False(f.CreateOplRunConfiguration(Data("lp.mod")).IsCompiledModel());
             f.End();
         }
     }

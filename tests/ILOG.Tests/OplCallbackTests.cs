@@ -15,12 +15,14 @@ namespace IlogTests
         static string Data(string name) => Path.Combine(AppContext.BaseDirectory, "data", "opl", name);
 
         // callbacks.mod with its data, generated (with the label callback, if one is given) and solved
-        static OplModel Run(OplFactory f, TextWriter errors, out CP cp, OplLabelCallback labels = null, bool solve = true)
+        static OplModel Run(OplFactory f, TextWriter errors, out CP cp, OplLabelCallback labels = null, bool solve = true,
+                            Action<OplModel> prepare = null)
         {
             OplSettings settings = f.CreateOplSettings(f.CreateOplErrorHandler(errors));
             cp = f.CreateCP();
             OplModel opl = f.CreateOplModel(f.CreateOplModelDefinition(f.CreateOplModelSource(Data("callbacks.mod")), settings), cp);
             opl.AddDataSource(f.CreateOplDataSource(Data("callbacks.dat")));
+            prepare?.Invoke(opl);
             if (labels == null)
                 opl.Generate();
             else
@@ -34,10 +36,13 @@ namespace IlogTests
         {
             public List<string> Seen = new List<string>();
             public string Ask = "cost";
+            public System.Exception Thrown;
             public Report(OplFactory f) : base(f) { }
             public override string GetCustomResultPublisherName() { return "report"; }
             public override void Publish()
             {
+                if (Thrown != null)
+                    throw Thrown;
                 OplElement e = GetElement(Ask);
                 if (Ask == "cost")
                     Seen.Add("cost=" + e.AsNum() + " z=" + Model.GetElement("z") + " ok=" + ErrorHandler.Ok);
@@ -68,8 +73,15 @@ namespace IlogTests
         class Labels : IloCustomOplLabelCallback
         {
             public List<string> Seen = new List<string>();
+            public OplScriptExpression Limit;
+            public System.Exception Thrown;
             public Labels(OplFactory f) : base(f, false) { }
-            public override void customMain(string label) { Seen.Add(label + " " + currentConstraint().Name + " " + isInForAll()); }
+            public override void customMain(string label)
+            {
+                if (Thrown != null)
+                    throw Thrown;
+                Seen.Add(label + " " + currentConstraint().Name + " " + isInForAll() + " " + isLogical() + (isInForAll() ? " " + evaluateNum(Limit) : ""));
+            }
         }
 
         [Fact]
@@ -77,8 +89,9 @@ namespace IlogTests
         {
             OplFactory f = new OplFactory();
             var labels = new Labels(f);
-            Run(f, new StringWriter(), out CP cp, labels);
-            Assert.Equal(new[] { "total total False", "lim lim[1] True", "lim lim[2] True" }, labels.Seen);
+            // inside the callback: whether the constraint is logical, and an expression over its forall's index
+            Run(f, new StringWriter(), out CP cp, labels, prepare: opl => labels.Limit = opl.makeScriptExpression("limit", null, "limit[i]"));
+            Assert.Equal(new[] { "total total False False", "diff diff False True", "lim lim[1] True False 2", "lim lim[2] True False 1" }, labels.Seen);
             Assert.Equal(14, cp.GetCPImpl().getObjValue(0));
             // outside a generation no constraint is being labelled
             Assert.ThrowsAny<IloException>(() => labels.currentConstraint());
@@ -157,6 +170,32 @@ namespace IlogTests
             OplModel unsolved = Run(f, new StringWriter(), out cp, solve: false);
             var e = Assert.ThrowsAny<IloException>(() => unsolved.processDecisionExprSolution("cost", terms));
             Assert.Contains("no solution available", e.Message);
+            f.End();
+        }
+
+        class Refusing : CustomOplErrorHandler
+        {
+            public Refusing(OplFactory f) : base(f) { }
+            public override bool CustomHandleError(OplMessage message, OplLocation location) { throw new FormatException(message.getLocalized()); }
+            public override bool CustomHandleFatal(OplMessage message, OplLocation location) { return true; }
+            public override bool CustomHandleWarning(OplMessage message, OplLocation location) { return true; }
+            public override bool CustomOk() { return true; }
+        }
+
+        [Fact]
+        public void ExceptionsOfOverridesReachTheCaller()
+        {
+            OplFactory f = new OplFactory();
+            // an override's exception ends the operation under way and reaches its caller; the program goes on
+            var e = Assert.Throws<FormatException>(() =>
+                f.CreateOplModelDefinition(f.CreateOplModelSourceFromString("dvar int x in 0..;", "bad.mod"), f.CreateOplSettings(new Refusing(f))));
+            Assert.Contains("syntax error", e.Message);
+            var labels = new Labels(f) { Thrown = new TimeoutException("labels") };
+            Assert.Same(labels.Thrown, Assert.Throws<TimeoutException>(() => Run(f, new StringWriter(), out _, labels)));
+            OplModel opl = Run(f, new StringWriter(), out _);
+            var report = new Report(f) { Thrown = new TimeoutException("report") };
+            opl.addResultPublisher(report);
+            Assert.Same(report.Thrown, Assert.Throws<TimeoutException>(() => opl.PostProcess()));
             f.End();
         }
 

@@ -156,7 +156,28 @@ namespace IlogTests
             OplModel wrong = f.CreateOplModel(def, f.CreateSelvato());
             Assert.ThrowsAny<IloException>(() => wrong.Main());
             Assert.Contains("wrong.mod:14: 'cp.solve': the model's engine is Selvato", errors.ToString());
+
+            // the execution controller's abort (here asked when the generation starts) stops main before its next statement
+            OplSettings settings = f.CreateOplSettings(f.CreateOplErrorHandler(new StringWriter()));
+            var controller = new OplExecutionController(null);
+            settings.setExecutionController(controller);
+            OplModel stopped = Model(f, settings, "main.mod");
+            stopped.setProgressListener(new OplProgressListener(new AbortOnLoad { Controller = controller, Log = new List<string>() }));
+            log.GetStringBuilder().Clear();
+            Assert.Contains("main aborted by the execution controller", Assert.ThrowsAny<IloException>(() => stopped.Main()).Message);
+            Assert.Equal("generating\n", log.ToString().Replace("\r", ""));
+            Assert.True(stopped.isGenerated());
             f.End();
+        }
+
+        class AbortOnLoad : Progress
+        {
+            public OplExecutionController Controller;
+            public override void notifyEnterSection(OplProfilerI.Section section, string qualifier, double time)
+            {
+                if (section == OplProfilerI.Section.SECTION_LOAD_MODEL)
+                    Controller.abort();
+            }
         }
 
         class Tuner : OplTuningCallbackWrapper

@@ -223,9 +223,12 @@ namespace IlogTests
         class ItemsSource : CustomOplDataSource
         {
             public bool Unended;
+            public System.Exception Thrown;
             public ItemsSource(OplFactory f) : base(f) { }
             public override void CustomRead()
             {
+                if (Thrown != null)
+                    throw Thrown;
                 OplDataHandler h = DataHandler;
                 h.StartElement("items");
                 h.StartSet();
@@ -274,6 +277,10 @@ namespace IlogTests
             // an element left open is an error of the source, raised once its read returns
             var e = Assert.ThrowsAny<IloException>(() => Run(f, "items.mod", new ItemsSource(f) { Unended = true }, out cp));
             Assert.Contains("'limit' is not closed", e.Message);
+            // an exception of CustomRead ends Generate and reaches its caller; the program goes on
+            var offline = new InvalidOperationException("offline");
+            Assert.Same(offline, Assert.Throws<InvalidOperationException>(() => Run(f, "items.mod", new ItemsSource(f) { Thrown = offline }, out cp)));
+            Assert.Equal(Solution(fromDat), Solution(Run(f, "items.mod", new ItemsSource(f), out cp)));
             f.End();
         }
 

@@ -291,13 +291,12 @@ namespace ILOG.OPL {
         /// </summary>
         /// <param name="filename"> an OPL model file.
         /// </param>
-        /// <param name="compiled"> flag that tells whether the OPL model file was compiled or not. This value has no effect
-        /// and is no more used.
+        /// <param name="compiled"> flag that tells whether the OPL model file was compiled or not.
         /// </param>
         /// <returns>An instance of an <code>OplModelSource</code>.</returns>
         [Obsolete()]
         public virtual OplModelSource CreateOplModelSource(String filename, bool compiled) {
-            return new OplModelSource(_env, filename);
+            return new OplModelSource(_env, filename, compiled);
         }
 
         /// <summary>
@@ -336,13 +335,12 @@ namespace ILOG.OPL {
         /// </param>
         /// <param name="modelName">a name for this OPL model string (like its file name).
         /// </param>
-        /// <param name="compiled"> flag that tells whether the OPL model is compiled or not. This value has no effect
-        /// and is no more used.
+        /// <param name="compiled"> flag that tells whether the OPL model is compiled or not.
         /// </param>
         /// <returns>An instance of an <code>OplModelSource</code>.</returns>
         [Obsolete()]
         public virtual OplModelSource CreateOplModelSourceFromString(String modelText, String modelName, bool compiled) {
-            return new OplModelSource(_env, makeInputStream(modelText), modelName);
+            return new OplModelSource(_env, makeInputStream(modelText), modelName, compiled);
         }
 
         /// <summary>

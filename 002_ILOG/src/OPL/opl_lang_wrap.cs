@@ -19,6 +19,9 @@ public class opl_lang_wrap {
   // returns through this converter; touch() runs it.
   static opl_lang_wrap() {
     ILOG.Concert.Cppimpl.concert_wrap.setConverter(new ILOG.Opl_Core.Cppimpl.IloOplConverterUtils());
+    try {
+      opl_lang_wrapPINVOKE.registerCallOplPendingException(callOplPendingException);
+    } catch (Exception) {}
   }
 
   public static string OplGetVersion() {
@@ -31,18 +34,34 @@ public class opl_lang_wrap {
     return ((GCHandle)new IntPtr(objectPtr)).Target;
   }
 
+  // An exception of a managed override may not cross into native code (on Linux the runtime would end
+  // the process): the directors park it, native code asks whether one is parked and ends the operation
+  // under way, and the check after the native call that reached the override throws it.
+  private static opl_lang_wrapPINVOKE.CallOplPendingException callOplPendingException = () => opl_lang_wrapPINVOKE.SWIGPendingException.Pending ? 1 : 0;
+
+  private static int run(Action call) {
+    return run(() => { call(); return 0; }, 0);
+  }
+
+  private static T run<T>(Func<T> call, T failed) {
+    try {
+      return call();
+    } catch (Exception e) {
+      if (!opl_lang_wrapPINVOKE.SWIGPendingException.Pending) opl_lang_wrapPINVOKE.SWIGPendingException.Set(e);
+      return failed;
+    }
+  }
+
   // Callbacks for OplDataSourceWrapper
   private static opl_lang_wrapPINVOKE.CallOplDataSourceWrapper_read callOplDataSourceWrapper_read;
   private static opl_lang_wrapPINVOKE.CallOplDataSourceWrapper_free callOplDataSourceWrapper_free;
 
   private static int doCallOplDataSourceWrapper_read(long objectPtr) {
-    ((OplDataSourceWrapper)target(objectPtr)).read();
-    return 0;
+    return run(() => ((OplDataSourceWrapper)target(objectPtr)).read());
   }
 
   private static int doCallOplDataSourceWrapper_free(long objectPtr) {
-    ((OplDataSourceWrapper)target(objectPtr)).free();
-    return 0;
+    return run(() => ((OplDataSourceWrapper)target(objectPtr)).free());
   }
 
   public static InitDirector_OplDataSourceWrapper initDirector_OplDataSourceWrapper = new InitDirector_OplDataSourceWrapper();
@@ -65,17 +84,15 @@ public class opl_lang_wrap {
   private static opl_lang_wrapPINVOKE.CallOplResultPublisherWrapper_free callOplResultPublisherWrapper_free;
 
   private static int doCallOplResultPublisherWrapper_publish(long objectPtr) {
-    ((OplResultPublisherWrapper)target(objectPtr)).publish();
-    return 0;
+    return run(() => ((OplResultPublisherWrapper)target(objectPtr)).publish());
   }
 
   private static string doCallOplResultPublisherWrapper_getResultPublisherName(long objectPtr) {
-    return ((OplResultPublisherWrapper)target(objectPtr)).getResultPublisherName();
+    return run(() => ((OplResultPublisherWrapper)target(objectPtr)).getResultPublisherName(), null);
   }
 
   private static int doCallOplResultPublisherWrapper_free(long objectPtr) {
-    ((OplResultPublisherWrapper)target(objectPtr)).free();
-    return 0;
+    return run(() => ((OplResultPublisherWrapper)target(objectPtr)).free());
   }
 
   public static InitDirector_OplResultPublisherWrapper initDirector_OplResultPublisherWrapper = new InitDirector_OplResultPublisherWrapper();
@@ -98,8 +115,7 @@ public class opl_lang_wrap {
   private static opl_lang_wrapPINVOKE.CallOplLabelCallbackWrapper_main callOplLabelCallbackWrapper_main;
 
   private static int doCallOplLabelCallbackWrapper_main(long objectPtr, string label) {
-    ((OplLabelCallbackWrapper)target(objectPtr)).main(label);
-    return 0;
+    return run(() => ((OplLabelCallbackWrapper)target(objectPtr)).main(label));
   }
 
   public static InitDirector_OplLabelCallbackWrapper initDirector_OplLabelCallbackWrapper = new InitDirector_OplLabelCallbackWrapper();
@@ -119,11 +135,11 @@ public class opl_lang_wrap {
   private static opl_lang_wrapPINVOKE.CallOplResourceResolverWrapper_resolvePath callOplResourceResolverWrapper_resolvePath;
 
   private static IntPtr doCallOplResourceResolverWrapper_doResolveStream(long objectPtr, string basePath, string name) {
-    return ILOG.Concert.Cppimpl.istream.getCPtr(((OplResourceResolverWrapper)target(objectPtr)).doResolveStream(basePath, name));
+    return run(() => ILOG.Concert.Cppimpl.istream.getCPtr(((OplResourceResolverWrapper)target(objectPtr)).doResolveStream(basePath, name)), IntPtr.Zero);
   }
 
   private static string doCallOplResourceResolverWrapper_resolvePath(long objectPtr, string basePath, string name) {
-    return ((OplResourceResolverWrapper)target(objectPtr)).resolvePath(basePath, name);
+    return run(() => ((OplResourceResolverWrapper)target(objectPtr)).resolvePath(basePath, name), null);
   }
 
   public static InitDirector_OplResourceResolverWrapper initDirector_OplResourceResolverWrapper = new InitDirector_OplResourceResolverWrapper();
@@ -148,26 +164,23 @@ public class opl_lang_wrap {
   private static opl_lang_wrapPINVOKE.CallOplDecisionExprSolutionCallbackWrapper_endDecisionExpr callOplDecisionExprSolutionCallbackWrapper_endDecisionExpr;
 
   private static int doCallOplDecisionExprSolutionCallbackWrapper_startDecisionExpr(long objectPtr, string dexprName, double value) {
-    return ((OplDecisionExprSolutionCallbackWrapper)target(objectPtr)).startDecisionExpr(dexprName, value) ? 1 : 0;
+    return run(() => ((OplDecisionExprSolutionCallbackWrapper)target(objectPtr)).startDecisionExpr(dexprName, value) ? 1 : 0, 0);
   }
 
   private static int doCallOplDecisionExprSolutionCallbackWrapper_startSum(long objectPtr, double value) {
-    return ((OplDecisionExprSolutionCallbackWrapper)target(objectPtr)).startSum(value) ? 1 : 0;
+    return run(() => ((OplDecisionExprSolutionCallbackWrapper)target(objectPtr)).startSum(value) ? 1 : 0, 0);
   }
 
   private static int doCallOplDecisionExprSolutionCallbackWrapper_addTerm(long objectPtr, double value) {
-    ((OplDecisionExprSolutionCallbackWrapper)target(objectPtr)).addTerm(value);
-    return 0;
+    return run(() => ((OplDecisionExprSolutionCallbackWrapper)target(objectPtr)).addTerm(value));
   }
 
   private static int doCallOplDecisionExprSolutionCallbackWrapper_endSum(long objectPtr) {
-    ((OplDecisionExprSolutionCallbackWrapper)target(objectPtr)).endSum();
-    return 0;
+    return run(() => ((OplDecisionExprSolutionCallbackWrapper)target(objectPtr)).endSum());
   }
 
   private static int doCallOplDecisionExprSolutionCallbackWrapper_endDecisionExpr(long objectPtr, string dexprName) {
-    ((OplDecisionExprSolutionCallbackWrapper)target(objectPtr)).endDecisionExpr(dexprName);
-    return 0;
+    return run(() => ((OplDecisionExprSolutionCallbackWrapper)target(objectPtr)).endDecisionExpr(dexprName));
   }
 
   public static InitDirector_OplDecisionExprSolutionCallbackWrapper initDirector_OplDecisionExprSolutionCallbackWrapper = new InitDirector_OplDecisionExprSolutionCallbackWrapper();
@@ -199,32 +212,27 @@ public class opl_lang_wrap {
   private static opl_lang_wrapPINVOKE.CallOplCustomDataHandlerWrapper_free callOplCustomDataHandlerWrapper_free;
 
   private static int doCallOplCustomDataHandlerWrapper_handleConnection(long objectPtr, string connId, string subId, string spec) {
-    ((OplCustomDataHandlerWrapper)target(objectPtr)).handleConnection(connId, subId, spec);
-    return 0;
+    return run(() => ((OplCustomDataHandlerWrapper)target(objectPtr)).handleConnection(connId, subId, spec));
   }
 
   private static int doCallOplCustomDataHandlerWrapper_handleReadElement(long objectPtr, string connId, string subId, string spec) {
-    ((OplCustomDataHandlerWrapper)target(objectPtr)).handleReadElement(connId, subId, spec);
-    return 0;
+    return run(() => ((OplCustomDataHandlerWrapper)target(objectPtr)).handleReadElement(connId, subId, spec));
   }
 
   private static int doCallOplCustomDataHandlerWrapper_handlePublishElement(long objectPtr, string connId, string subId, string spec) {
-    ((OplCustomDataHandlerWrapper)target(objectPtr)).handlePublishElement(connId, subId, spec);
-    return 0;
+    return run(() => ((OplCustomDataHandlerWrapper)target(objectPtr)).handlePublishElement(connId, subId, spec));
   }
 
   private static bool doCallOplCustomDataHandlerWrapper_handleInvoke(long objectPtr, string name, string funcname) {
-    return ((OplCustomDataHandlerWrapper)target(objectPtr)).handleInvoke(name, funcname);
+    return run(() => ((OplCustomDataHandlerWrapper)target(objectPtr)).handleInvoke(name, funcname), false);
   }
 
   private static int doCallOplCustomDataHandlerWrapper_closeConnections(long objectPtr) {
-    ((OplCustomDataHandlerWrapper)target(objectPtr)).closeConnections();
-    return 0;
+    return run(() => ((OplCustomDataHandlerWrapper)target(objectPtr)).closeConnections());
   }
 
   private static int doCallOplCustomDataHandlerWrapper_free(long objectPtr) {
-    ((OplCustomDataHandlerWrapper)target(objectPtr)).free();
-    return 0;
+    return run(() => ((OplCustomDataHandlerWrapper)target(objectPtr)).free());
   }
 
   public static InitDirector_OplCustomDataHandlerWrapper initDirector_OplCustomDataHandlerWrapper = new InitDirector_OplCustomDataHandlerWrapper();
@@ -256,19 +264,19 @@ public class opl_lang_wrap {
   private static opl_lang_wrapPINVOKE.CallOplErrorHandlerWrapper_ok callOplErrorHandlerWrapper_ok;
 
   private static int doCallOplErrorHandlerWrapper_handleFatal(long objectPtr, IntPtr message, IntPtr location) {
-    return ((OplErrorHandlerWrapper)target(objectPtr)).handleFatal(new OplMessage(message, false), new OplLocation(location, false)) ? 1 : 0;
+    return run(() => ((OplErrorHandlerWrapper)target(objectPtr)).handleFatal(new OplMessage(message, false), new OplLocation(location, false)) ? 1 : 0, 0);
   }
 
   private static int doCallOplErrorHandlerWrapper_handleError(long objectPtr, IntPtr message, IntPtr location) {
-    return ((OplErrorHandlerWrapper)target(objectPtr)).handleError(new OplMessage(message, false), new OplLocation(location, false)) ? 1 : 0;
+    return run(() => ((OplErrorHandlerWrapper)target(objectPtr)).handleError(new OplMessage(message, false), new OplLocation(location, false)) ? 1 : 0, 0);
   }
 
   private static int doCallOplErrorHandlerWrapper_handleWarning(long objectPtr, IntPtr message, IntPtr location) {
-    return ((OplErrorHandlerWrapper)target(objectPtr)).handleWarning(new OplMessage(message, false), new OplLocation(location, false)) ? 1 : 0;
+    return run(() => ((OplErrorHandlerWrapper)target(objectPtr)).handleWarning(new OplMessage(message, false), new OplLocation(location, false)) ? 1 : 0, 0);
   }
 
   private static int doCallOplErrorHandlerWrapper_ok(long objectPtr) {
-    return ((OplErrorHandlerWrapper)target(objectPtr)).ok() ? 1 : 0;
+    return run(() => ((OplErrorHandlerWrapper)target(objectPtr)).ok() ? 1 : 0, 0);
   }
 
   public static InitDirector_OplErrorHandlerWrapper initDirector_OplErrorHandlerWrapper = new InitDirector_OplErrorHandlerWrapper();
@@ -296,23 +304,19 @@ public class opl_lang_wrap {
   private static opl_lang_wrapPINVOKE.CallOplTuningCallbackWrapper_notify callOplTuningCallbackWrapper_notifyEnd;
 
   private static int doCallOplTuningCallbackWrapper_notifyGenerate(long objectPtr, IntPtr opl, string name) {
-    ((OplTuningCallbackWrapper)target(objectPtr)).notifyGenerate(new OplModel(opl, false), name);
-    return 0;
+    return run(() => ((OplTuningCallbackWrapper)target(objectPtr)).notifyGenerate(new OplModel(opl, false), name));
   }
 
   private static int doCallOplTuningCallbackWrapper_notifyStart(long objectPtr, IntPtr selvato) {
-    ((OplTuningCallbackWrapper)target(objectPtr)).notifyStart(new ILOG.SELVATO.Cppimpl.IloSelvato(selvato, false));
-    return 0;
+    return run(() => ((OplTuningCallbackWrapper)target(objectPtr)).notifyStart(new ILOG.SELVATO.Cppimpl.IloSelvato(selvato, false)));
   }
 
   private static int doCallOplTuningCallbackWrapper_notifyProgress(long objectPtr) {
-    ((OplTuningCallbackWrapper)target(objectPtr)).notifyProgress();
-    return 0;
+    return run(() => ((OplTuningCallbackWrapper)target(objectPtr)).notifyProgress());
   }
 
   private static int doCallOplTuningCallbackWrapper_notifyEnd(long objectPtr, IntPtr selvato) {
-    ((OplTuningCallbackWrapper)target(objectPtr)).notifyEnd(new ILOG.SELVATO.Cppimpl.IloSelvato(selvato, false));
-    return 0;
+    return run(() => ((OplTuningCallbackWrapper)target(objectPtr)).notifyEnd(new ILOG.SELVATO.Cppimpl.IloSelvato(selvato, false)));
   }
 
   public static InitDirector_OplTuningCallbackWrapper initDirector_OplTuningCallbackWrapper = new InitDirector_OplTuningCallbackWrapper();
@@ -342,28 +346,23 @@ public class opl_lang_wrap {
   private static opl_lang_wrapPINVOKE.CallOplProgressListenerI_notifySection callOplProgressListenerI_notifyExitSection;
 
   private static int doCallOplPostProcessListenerI_startPostProcess(long objectPtr) {
-    ((OplPostProcessListenerI)target(objectPtr)).startPostProcess();
-    return 0;
+    return run(() => ((OplPostProcessListenerI)target(objectPtr)).startPostProcess());
   }
 
   private static int doCallOplRunseedProgressI_run(long objectPtr, int nb) {
-    ((OplRunseedProgressI)target(objectPtr)).run(nb);
-    return 0;
+    return run(() => ((OplRunseedProgressI)target(objectPtr)).run(nb));
   }
 
   private static int doCallOplDisposeListenerI_dispose(long objectPtr, IntPtr opl) {
-    ((OplDisposeListenerI)target(objectPtr)).dispose(new OplModel(opl, false));
-    return 0;
+    return run(() => ((OplDisposeListenerI)target(objectPtr)).dispose(new OplModel(opl, false)));
   }
 
   private static int doCallOplProgressListenerI_notifyEnterSection(long objectPtr, int section, string qualifier, double time) {
-    ((OplProgressListenerI)target(objectPtr)).notifyEnterSection(OplProfilerI.Section.swigToEnum(section), qualifier, time);
-    return 0;
+    return run(() => ((OplProgressListenerI)target(objectPtr)).notifyEnterSection(OplProfilerI.Section.swigToEnum(section), qualifier, time));
   }
 
   private static int doCallOplProgressListenerI_notifyExitSection(long objectPtr, int section, string qualifier, double time) {
-    ((OplProgressListenerI)target(objectPtr)).notifyExitSection(OplProfilerI.Section.swigToEnum(section), qualifier, time);
-    return 0;
+    return run(() => ((OplProgressListenerI)target(objectPtr)).notifyExitSection(OplProfilerI.Section.swigToEnum(section), qualifier, time));
   }
 
   public static InitDirector_OplListeners initDirector_OplListeners = new InitDirector_OplListeners();

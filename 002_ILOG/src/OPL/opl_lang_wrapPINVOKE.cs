@@ -43,6 +43,7 @@ class opl_lang_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
   public delegate int CallOplRunseedProgressI_run(long objectPtr, int nb);
   public delegate int CallOplDisposeListenerI_dispose(long objectPtr, System.IntPtr opl);
   public delegate int CallOplProgressListenerI_notifySection(long objectPtr, int section, string qualifier, double time);
+  public delegate int CallOplPendingException();
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplConflictIterator_Attach__SWIG_0")]
   public static extern void OplConflictIterator_Attach__SWIG_0(System.IntPtr jarg1, System.IntPtr jarg2, System.IntPtr jarg3);
@@ -3065,6 +3066,12 @@ class opl_lang_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_new_OplModelSource__SWIG_1")]
   public static extern System.IntPtr new_OplModelSource__SWIG_1(System.IntPtr jarg1, System.IntPtr jarg2, string jarg3);
 
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_new_OplModelSource__SWIG_2")]
+  public static extern System.IntPtr new_OplModelSource__SWIG_2(System.IntPtr jarg1, string jarg2, bool jarg3);
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_new_OplModelSource__SWIG_3")]
+  public static extern System.IntPtr new_OplModelSource__SWIG_3(System.IntPtr jarg1, System.IntPtr jarg2, string jarg3, bool jarg4);
+
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_new_OplModel__SWIG_0")]
   public static extern System.IntPtr new_OplModel__SWIG_0(System.IntPtr jarg1, System.IntPtr jarg2);
 
@@ -3223,6 +3230,9 @@ class opl_lang_wrapPINVOKE : ILOG.Concert.Cppimpl.concert_wrapPINVOKE {
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_OplGetVersion")]
   public static extern string OplGetVersion();
+
+  [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplPendingException")]
+  public static extern void registerCallOplPendingException(CallOplPendingException jarg1);
 
   [DllImport(ILOG.Util.IloNativeLoader.NATIVE_DLL_NAME, EntryPoint="CSharp_registerCallOplDataSourceWrapper_read")]
   public static extern void registerCallOplDataSourceWrapper_read(CallOplDataSourceWrapper_read jarg1);

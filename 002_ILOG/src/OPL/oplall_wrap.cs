@@ -241,6 +241,14 @@ public class OplModelSource : IDisposable {
     if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
   }
 
+  internal OplModelSource(IloEnv env, string filename, bool compiled) : this(opl_lang_wrapPINVOKE.new_OplModelSource__SWIG_2(IloEnv.getCPtr(env), filename, compiled), true) {
+    if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  internal OplModelSource(IloEnv env, istream ins, string name, bool compiled) : this(opl_lang_wrapPINVOKE.new_OplModelSource__SWIG_3(IloEnv.getCPtr(env), istream.getCPtr(ins), name, compiled), true) {
+    if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public string getName() {
     string ret = opl_lang_wrapPINVOKE.OplModelSource_getName(swigCPtr);
     if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();

@@ -12,5 +12,6 @@ maximize cost + sum(i in R) z[i];
 subject to {
   total: x + y <= 4;
   x >= 1;
+  diff: x != y;
   forall(i in R) lim: z[i] <= limit[i];
 }
