@@ -428,8 +428,8 @@ API Bool CSharp_IloDataCollection_isIntSet(P c) { return N(c)->op == INTSET; }
 API Bool CSharp_IloDataCollection_isNumRange(P c) { return N(c)->op == NUMRANGE; }
 API Bool CSharp_IloDataCollection_isNumSet(P c) { return N(c)->op == NUMSET; }
 API Bool CSharp_IloDataCollection_isTupleSet(P c) { return N(c)->op == TUPLESET; }
-API Bool CSharp_IloDataCollection_isSymbolSet(P c) { return false; }
-API Bool CSharp_IloDataCollection_isAnySet(P c) { return N(c)->op == INTSET || N(c)->op == NUMSET || N(c)->op == TUPLESET; }
+API Bool CSharp_IloDataCollection_isSymbolSet(P c) { return N(c)->op == ANYSET; }
+API Bool CSharp_IloDataCollection_isAnySet(P c) { return N(c)->op == INTSET || N(c)->op == NUMSET || N(c)->op == TUPLESET || N(c)->op == ANYSET; }
 API char* CSharp_IloDataCollection_getName(P c) { return N(c)->name.empty() ? nullptr : dupstr(N(c)->name); }
 // The stand-in keeps no data columns: no collection is one.
 API Bool CSharp_IloDataCollection_isIntDataColumn(P c) { return false; }
@@ -447,6 +447,8 @@ API P CSharp_IloCollectionHelper_asIntRange(P c) { return as(c, N(c)->op == INTR
 API P CSharp_IloCollectionHelper_asIntSet(P c) { return as(c, N(c)->op == INTSET, "an int set"); }
 API P CSharp_IloCollectionHelper_asNumSet(P c) { return as(c, N(c)->op == NUMSET, "a num set"); }
 API P CSharp_IloCollectionHelper_asAnySet(P c) { return as(c, N(c)->op == ANYSET || N(c)->op == TUPLESET, "a set of symbols or tuples"); }
+API P CSharp_IloAdvCollectionHelper_asSymbolSet(P c) { return as(c, N(c)->op == ANYSET, "a set of symbols"); }
+API P CSharp_IloAdvCollectionHelper_asTupleSet(P c) { return as(c, N(c)->op == TUPLESET, "a set of tuples"); }
 UPCAST(IloAnySet)
 NODELETE(IloAnySet)
 

@@ -134,6 +134,7 @@ namespace IlogTests
             ISymbolSet n = opl.GetElement("N").AsSymbolSet();
             Assert.Equal(new[] { "a", "b" }, new[] { n.GetValue(0), n.GetValue(1) });
             Assert.True(n.Contains("b") && !n.Contains("c"));
+            Assert.True(((ISymbolSet)opl.GetElement("N").AsDiscreteDataCollection()).Contains("a"));
             IIntMap a = (IIntMap)opl.GetElement("a").AsMap();
             Assert.Equal(new[] { 5, 9, 5, 1 }, new[] { a.Get(2), a.Get(6), a.Size, a.NbDim });
             // the tuple set's schema names its columns; MakeLast, MakeNext and GetIndex walk it; fields by column number

@@ -12,6 +12,9 @@ public class IloOplConverterUtils : ILOG.Concert.Cppimpl.IloConverterUtils {
     else retval = base.createIloDataIteratorWrapper(ptr);
     return retval;
   }
+  public override c.IloDiscreteDataCollection createIloDiscreteDataCollectionWrapper(global::System.IntPtr ptr) {
+    return opl_core_wrap.createIloDiscreteDataCollectionWrapper(ptr);
+  }
 }
 
 /// <summary>
