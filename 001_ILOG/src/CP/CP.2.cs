@@ -443,7 +443,7 @@ namespace ILOG.CP
 
         public virtual IIntSet IntSet(int min, int max)
         {
-            IloIntSet set = new IloIntSet();
+            IloIntSet set = new IloIntSet(getEnvImpl());
             for (int v = min; v <= max; v++)
                 set.Add(v);
             return set;
