@@ -628,7 +628,12 @@ namespace ILOG.CP
 		public virtual ILOG.Concert.IConstraint AllDiff(IIntExpr[] exps)
 		{
 			if (exps.Length != 0 && exps is INumVar[])
-			  return new IloAllDiff(getEnvImpl(), IloConcertUtils.ToCppIloIntVarArray(getEnvImpl(), (INumVar[])exps, 0, exps.Length));
+			{
+			  IloIntVarArray wvars = IloConcertUtils.ToCppIloIntVarArray(getEnvImpl(), (INumVar[])exps, 0, exps.Length);
+			  IloAllDiff cv = new IloAllDiff(getEnvImpl(), wvars);
+			  wvars.End();
+			  return cv;
+			}
 			IloIntExprArray wexps = IloConcertUtils.ToCppIloIntExprArray(getEnvImpl(), exps);
 			IloAllDiff c = new IloAllDiff(getEnvImpl(), wexps);
 			wexps.End();
@@ -646,7 +651,12 @@ namespace ILOG.CP
 		public virtual ILOG.Concert.IConstraint AllMinDistance(IIntExpr[] exps, int k)
 		{
 			if (exps.Length != 0 && exps is INumVar[])
-			  return new IloAllMinDistance(getEnvImpl(), IloConcertUtils.ToCppIloIntVarArray(getEnvImpl(), (INumVar[])exps, 0, exps.Length), k);
+			{
+			  IloIntVarArray wvars = IloConcertUtils.ToCppIloIntVarArray(getEnvImpl(), (INumVar[])exps, 0, exps.Length);
+			  IloAllMinDistance cv = new IloAllMinDistance(getEnvImpl(), wvars, k);
+			  wvars.End();
+			  return cv;
+			}
 			IloIntExprArray exps2 = IloConcertUtils.ToCppIloIntExprArray(getEnvImpl(), exps);
 			IloAllMinDistance c = new IloAllMinDistance(getEnvImpl(), exps2, k);
 			exps2.End();
@@ -1012,7 +1022,9 @@ namespace ILOG.CP
 			IloIntVarArray wwhere = null;
 			if (load.Length != 0 && load is IIntVar[]) wload = IloConcertUtils.ToCppIloIntVarArray(getEnvImpl(), (INumVar[])load);
 			if (where.Length != 0 && where is IIntVar[]) wwhere = IloConcertUtils.ToCppIloIntVarArray(getEnvImpl(), (INumVar[])where);
-			IloPack p = new IloPack(getEnvImpl(), wload, wwhere, IloConcertUtils.ToCppIloIntArray(getEnvImpl(), weight));
+			IloIntArray wg = IloConcertUtils.ToCppIloIntArray(getEnvImpl(), weight);
+			IloPack p = new IloPack(getEnvImpl(), wload, wwhere, wg);
+			wg.End();
 			if (load.Length != 0 && load is IIntVar[]) wload.End();
 			if (where.Length != 0 && where is IIntVar[]) wwhere.End();
 			return p;
