@@ -389,7 +389,7 @@ namespace ILOG.Concert.Cppimpl {
         }
 
         public void Add(int more, IloIntExprArg x) {
-            base.Add(x);
+            base.add(more, IloConcertUtils.ToCppIloIntExpr(x));
         }
 
         /// <summary>
