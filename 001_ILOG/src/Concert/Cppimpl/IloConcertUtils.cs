@@ -15,29 +15,24 @@ namespace ILOG.Concert.Cppimpl
 	    public ExtractableArrayIterator(IloExtractableArray array)
 	    {
 	      this._array = array;
-	      this._index = 0;
+	      this._index = -1;
 	    }
 	    protected abstract object getValueAt(IloExtractableArray array, int i);
 	    private IloExtractableArray _array;
 	    private int _index;
-	    private bool _nextDone = true;
 	    public object Current
 	    {
 	      get
 	      {
-		if (!MoveNext())
+		if (_index < 0 || _index >= _array.getSize())
 		  throw new Exception("No such element !");
-		_nextDone = false;
 		return getValueAt(_array, _index);
 	      }
 	    }
 	    public bool MoveNext()
 	    {
-	      if (_nextDone)
-	      {
+	      if (_index < _array.getSize())
 		_index++;
-		_nextDone = true;
-	      }
 	      return _index < _array.getSize();
 	    }
 
