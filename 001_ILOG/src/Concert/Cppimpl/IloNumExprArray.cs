@@ -82,7 +82,7 @@ public class IloNumExprArray : IloExtractableArray,INumExprArray {
   }
 
   public void Add(int more, IloNumExprArg x) {
-    base.Add(x);
+    for (int i = 0; i < more; i++) base.Add(x);
   }
 
   public int Size {
