@@ -92,20 +92,22 @@ namespace ILOG.Concert
       {
         get
         {
-          if (!MoveNext())
+          if (!ok())
           {
             throw new Exception("No such element !");
           }
-          _nextDone = false;
           return getCurrent();
         }
       }
 
       public bool MoveNext()
       {
-        if (!_nextDone)
+        if (_nextDone)
         {
-          _nextDone = true;
+          _nextDone = false;
+        }
+        else if (ok())
+        {
           operator_next();
         }
         return ok();
@@ -167,7 +169,7 @@ namespace ILOG.Concert
       {
         Remove(obj[i]);
       }
-      return null;
+      return obj;
     }
     public override string ToString()
     {
