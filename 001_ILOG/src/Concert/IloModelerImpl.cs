@@ -776,7 +776,7 @@ namespace ILOG.Concert {
     }
 
     public virtual INumExpr ScalProd(INumVar[] vars1, INumVar[] vars2, int start, int num) {
-      if (IloConcertUtils.isIntVarArray(vars1))
+      if (IloConcertUtils.isIntVarArray(vars1) && IloConcertUtils.isIntVarArray(vars2))
         return new IloNumExpr(
           concert_wrap.IloScalProd(IloConcertUtils.ToCppIloIntVarArray(getEnvImpl(), (IIntVar[])vars1, start, num),
                                    IloConcertUtils.ToCppIloIntVarArray(getEnvImpl(), (IIntVar[])vars2, start, num)));
