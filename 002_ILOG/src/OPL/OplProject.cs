@@ -39,13 +39,17 @@ namespace ILOG.OPL {
       public bool tuneParam(Selvato.ParameterSet fixedSet, Selvato.ParameterSet resultSet, ILOG.Concert.IStringArray runConfigNames) {
     ILOG.SELVATO.Cppimpl.IloSelvato__ParameterSet fixedSet_internal = Selvato.ToCppParameterSet(fixedSet);
     ILOG.SELVATO.Cppimpl.IloSelvato__ParameterSet resultSet_internal = Selvato.ToCppParameterSet(resultSet);
-    return opl_lang_wrapPINVOKE.OplProject_tuneParam__SWIG_0(swigCPtr, ILOG.SELVATO.Cppimpl.IloSelvato__ParameterSet.getCPtr(fixedSet_internal), ILOG.SELVATO.Cppimpl.IloSelvato__ParameterSet.getCPtr(resultSet_internal), ILOG.Opl_Core.Cppimpl.IloStringArray.getCPtr((ILOG.Opl_Core.Cppimpl.IloStringArray)runConfigNames));
+    bool ret = opl_lang_wrapPINVOKE.OplProject_tuneParam__SWIG_0(swigCPtr, ILOG.SELVATO.Cppimpl.IloSelvato__ParameterSet.getCPtr(fixedSet_internal), ILOG.SELVATO.Cppimpl.IloSelvato__ParameterSet.getCPtr(resultSet_internal), ILOG.Opl_Core.Cppimpl.IloStringArray.getCPtr((ILOG.Opl_Core.Cppimpl.IloStringArray)runConfigNames));
+    if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public bool tuneParam(Selvato.ParameterSet fixedSet, Selvato.ParameterSet resultSet, ILOG.Concert.IStringArray runConfigNames, OplSettings settings) {
     ILOG.SELVATO.Cppimpl.IloSelvato__ParameterSet fixedSet_internal = Selvato.ToCppParameterSet(fixedSet);
     ILOG.SELVATO.Cppimpl.IloSelvato__ParameterSet resultSet_internal = Selvato.ToCppParameterSet(resultSet);
-    return opl_lang_wrapPINVOKE.OplProject_tuneParam__SWIG_1(swigCPtr, ILOG.SELVATO.Cppimpl.IloSelvato__ParameterSet.getCPtr(fixedSet_internal), ILOG.SELVATO.Cppimpl.IloSelvato__ParameterSet.getCPtr(resultSet_internal), ILOG.Opl_Core.Cppimpl.IloStringArray.getCPtr((ILOG.Opl_Core.Cppimpl.IloStringArray)runConfigNames), OplSettings.getCPtr(settings));
+    bool ret = opl_lang_wrapPINVOKE.OplProject_tuneParam__SWIG_1(swigCPtr, ILOG.SELVATO.Cppimpl.IloSelvato__ParameterSet.getCPtr(fixedSet_internal), ILOG.SELVATO.Cppimpl.IloSelvato__ParameterSet.getCPtr(resultSet_internal), ILOG.Opl_Core.Cppimpl.IloStringArray.getCPtr((ILOG.Opl_Core.Cppimpl.IloStringArray)runConfigNames), OplSettings.getCPtr(settings));
+    if (opl_lang_wrapPINVOKE.SWIGPendingException.Pending) throw opl_lang_wrapPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
     internal ILOG.Concert.Cppimpl.IloEnv getEnv() {
