@@ -568,7 +568,8 @@ namespace ILOG.OPL
     public virtual Quality GetQuality (QualityType which) {
       IloNumVar vio = new IloNumVar();
       IloConstraint worst = new IloConstraint();
-      return new Quality(which, vio.getCppImpl() != null ? vio : null,worst.getCppImpl() != null ? worst : null,_selvatoImpl.getQuality(IloSelvato.Quality.swigToEnum(which.GetValue()), vio, worst));
+      var q = _selvatoImpl.getQuality(IloSelvato.Quality.swigToEnum(which.GetValue()), vio, worst);
+      return new Quality(which, vio.getCppImpl() != null ? vio : null,worst.getCppImpl() != null ? worst : null,q);
     }
     /// <summary>
     /// Gets the specified measure of solution quality for the desired solution.
