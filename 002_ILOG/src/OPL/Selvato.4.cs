@@ -870,7 +870,10 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
           /// <returns>A clone of the goal</returns>
           [EditorBrowsable(EditorBrowsableState.Never)]
           public virtual Object Clone() {
-            return MemberwiseClone();
+            Goal doppel = (Goal) MemberwiseClone();
+            doppel._goalImpl = null;
+            doppel._goalHandle = null;
+            return doppel;
           }
           /// <summary>Deletes the native goal handle.</summary>
           protected internal virtual void deleteCppimpl() {
