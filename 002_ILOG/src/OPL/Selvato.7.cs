@@ -189,8 +189,8 @@ namespace ILOG.OPL {
 
 		protected internal virtual void  SetStart(double[] x, ILOG.Concert.INumVar[] var, int xstart, int xnum, double[] pi, ILOG.Concert.IRange[] rng, int cstart, int cnum)
 		{
-			ILOG.Concert.Cppimpl.IloNumArray cppx = ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloNumArray(getEnvImpl(), x);
-			ILOG.Concert.Cppimpl.IloNumArray cpppi = ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloNumArray(getEnvImpl(), pi);
+			ILOG.Concert.Cppimpl.IloNumArray cppx = ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloNumArray(getEnvImpl(), x, xstart, xnum);
+			ILOG.Concert.Cppimpl.IloNumArray cpppi = ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloNumArray(getEnvImpl(), pi, cstart, cnum);
 			ILOG.Concert.Cppimpl.IloRangeArray cpprng = ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloRangeArray(getEnvImpl(), rng, cstart, cnum);
 
 			if (ILOG.Concert.Cppimpl.IloConcertUtils.isIntVarArray(var))
