@@ -109,6 +109,9 @@ API P CSharp_IloTupleSet_makeTuple_cpp(P s, int i) {
 NODELETE(IloTuple)
 API void CSharp_IloTuple_end(P t) {}
 API void CSharp_IloTuple_setIndex(P t, int i) { T(t)->index = i; }
+// Tuples are equal when they hold equal values; the hash follows the values' text.
+API Bool CSharp_IloTupleCompFunction(P a, P b) { return a && b && T(a)->value() == T(b)->value(); }
+API int CSharp_IloTupleHashCodeFunction(P t) { return (int)std::hash<std::string>()(showVal(T(t)->value())); }
 // A field of a tuple by column name, of the kind asked for.
 static OVal field(P p, const char* col, bool str) {
   OVal t = T(p)->value();

@@ -109,7 +109,9 @@ public class IloTuple : global::ILOG.Concert.ITuple {
   public int Index { get { return getIndex(); } set { setIndex(value); } }
 
   public override bool Equals(object other) {
-    return opl_core_wrap.IloTupleCompFunction(this, (IloTuple) other);
+    IloTuple otherTuple = other as IloTuple;
+    if (other != null && otherTuple == null) return false;
+    return opl_core_wrap.IloTupleCompFunction(this, otherTuple);
   }
 
   public override int GetHashCode() {

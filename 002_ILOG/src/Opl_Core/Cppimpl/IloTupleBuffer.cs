@@ -30,7 +30,11 @@ public class IloTupleBuffer : IloTuple, ITupleBuffer, ITuple {
     base.Dispose();
   }
 
-  public override bool Equals(object other) { return opl_core_wrap.IloTupleCompFunction(this, (IloTuple)other); }
+  public override bool Equals(object other) {
+    IloTuple otherTuple = other as IloTuple;
+    if (other != null && otherTuple == null) return false;
+    return opl_core_wrap.IloTupleCompFunction(this, otherTuple);
+  }
 
   public override int GetHashCode() { return opl_core_wrap.IloTupleHashCodeFunction(this); }
 
