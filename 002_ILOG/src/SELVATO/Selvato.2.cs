@@ -71,12 +71,12 @@ namespace ILOG.SELVATO
         }
 
         /// <summary>
-        /// The variables come from matrix.NumVars, and the whole of that array, from 0 to a.Length,
-        /// goes to the INumVar[] overload.
+        /// The variables come from matrix.NumVars, and the slice of that array given by start and
+        /// num goes to the INumVar[] overload.
         /// </summary>
         public virtual void GetBoundSA(double[] lblower, double[] lbupper, double[] ublower, double[] ubupper, ILPMatrix matrix, int start, int num) {
             INumVar[] a = matrix.NumVars;
-            GetBoundSA(lblower, lbupper, ublower, ubupper, a, 0, a.Length);
+            GetBoundSA(lblower, lbupper, ublower, ubupper, a, start, num);
         }
 
         /// <summary>
