@@ -377,7 +377,7 @@ namespace ILOG.OPL
 		}
 		public virtual INumExpr PiecewiseLinear(INumExpr expr, double[] points, int startPoints, int num, double[] slopes, int startSlopes, double a, double fa)
 		{
-			return concert_wrap.IloPiecewiseLinear(IloConcertUtils.ToCppIloNumExpr(expr), IloConcertUtils.ToCppIloNumArray(this.getEnvImpl(), points, startPoints, num), IloConcertUtils.ToCppIloNumArray(this.getEnvImpl(), slopes, startSlopes, slopes.Length), a, fa);
+			return concert_wrap.IloPiecewiseLinear(IloConcertUtils.ToCppIloNumExpr(expr), IloConcertUtils.ToCppIloNumArray(this.getEnvImpl(), points, startPoints, num), IloConcertUtils.ToCppIloNumArray(this.getEnvImpl(), slopes, startSlopes, num + 1), a, fa);
 		}
 		public virtual bool Populate()
 		{
