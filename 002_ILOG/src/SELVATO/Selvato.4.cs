@@ -92,15 +92,16 @@ namespace ILOG.SELVATO {
 
         public bool Solve(Goal goal)
         {
+            bool result = false;
             try 
             {
-                getExtractedSelvatoImpl().solve(goal.getCppHandle(this));
+                result = getExtractedSelvatoImpl().solve(goal.getCppHandle(this));
             } 
             catch (Selvato.CallbackRethrowException e) 
             {
                 e.rethrowException();
             }
-            return false;
+            return result;
         }
 
         public virtual bool SolveFixed()
