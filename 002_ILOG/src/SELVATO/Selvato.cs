@@ -128,8 +128,8 @@ namespace ILOG.SELVATO {
 
     public virtual IConstraint AddUserCut(IConstraint cut) {
        int size = 1;
-       IRange[] cuts = new IRange[size];
-       cuts[0] = (IRange) cut;
+       IConstraint[] cuts = new IConstraint[size];
+       cuts[0] = cut;
        AddUserCuts(cuts, 0, 1);
        return cut;
     }
@@ -221,8 +221,8 @@ namespace ILOG.SELVATO {
    public override void ClearModel() {
       _selvatoImpl.clearModel();
       if (_LPMatrixList != null) {
-         IloLPMatrixImpl curMatrix = (IloLPMatrixImpl)_LPMatrixList[0];
-	 curMatrix.End();
+         foreach (IloLPMatrixImpl curMatrix in _LPMatrixList.ToArray())
+	    curMatrix.End();
          _LPMatrixList.Clear();
       }
       base.ClearModel();
