@@ -633,8 +633,8 @@ public partial class Selvato : IloModelerAdvImpl {
          IRange[] rng,
          int cstart,
          int cnum) {
-         IloNumArray start = IloConcertUtils.ToCppIloNumArray(getEnvImpl(), x);
-         IloNumArray dual = IloConcertUtils.ToCppIloNumArray(getEnvImpl(), pi);
+         IloNumArray start = IloConcertUtils.ToCppIloNumArray(getEnvImpl(), x, xstart, xnum);
+         IloNumArray dual = IloConcertUtils.ToCppIloNumArray(getEnvImpl(), pi, cstart, cnum);
          IloRangeArray cons = IloConcertUtils.ToCppIloRangeArray(getEnvImpl(), rng, cstart, cnum);
 
          if (IloConcertUtils.isIntVarArray(var)) {
