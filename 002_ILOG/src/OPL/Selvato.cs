@@ -289,11 +289,11 @@ namespace ILOG.OPL
         /// </summary>
         public virtual ILOG.Concert.IConstraint AddUserCut(ILOG.Concert.IConstraint cut)
         {
-            ILOG.Concert.IRange[] rng = new  ILOG.Concert.IRange[]
+            ILOG.Concert.IConstraint[] rng = new  ILOG.Concert.IConstraint[]
 			{
-				(ILOG.Concert.IRange)cut
+				cut
 			};
-            this.AddUserCuts((ILOG.Concert.IConstraint[])rng, 0, 1);
+            this.AddUserCuts(rng, 0, 1);
             return cut;
         }
 
