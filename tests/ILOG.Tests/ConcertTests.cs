@@ -19,6 +19,13 @@ namespace IlogTests
             foreach (object o in cp)
                 names.Add(((IAddable)o).Name);
             Assert.Equal(new[] { "x", "y" }, names);
+            // the current element stays until the next move; a counting loop ends
+            var e = cp.GetEnumerator();
+            Assert.True(e.MoveNext());
+            Assert.Equal(e.Current, e.Current);
+            int n = 1;
+            while (e.MoveNext() && n < 5) n++;
+            Assert.Equal(2, n);
             Assert.Equal(-3, y.Min);
             Assert.Equal(4, y.Max);
             cp.Remove(x);
@@ -30,6 +37,8 @@ namespace IlogTests
             IConstraint c = cp.Le(cp.Sum(x, cp.Prod(2, y)), 7);
             cp.Add(c);
             Assert.Equal("x + 2*y <= 7", c.ToString());
+            IAddable[] added = { c };
+            Assert.Same(added, cp.Remove(added));
             cp.End();
         }
     }

@@ -264,6 +264,8 @@ namespace IlogTests
             Assert.True(project.tuneParam(new ParameterSet(f.getEnv()), result, Strings(f, "pool", "lp"), null, new OplTuningCallback(tuner)));
             Assert.Equal(new[] { "generate pool False", "generate lp False", "start", "0.17/5", "0.33/4", "0.50/3", "end",
                                  "start", "0.67/2", "0.83/1", "1.00/0", "end" }, tuner.Heard);
+            // an unknown run configuration is refused by the call itself
+            Assert.ThrowsAny<IloException>(() => project.tuneParam(s.GetParameterSet(), s.GetParameterSet(), Strings(f, "nosuch")));
             // tuning needs a model on Selvato; run seeds go to CP's seed parameter
             OplModel cp = Model(f, "cp.mod", "cp.dat");
             Assert.ThrowsAny<IloException>(() => cp.tuneParam(fixedSet, result));

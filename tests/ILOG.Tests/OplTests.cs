@@ -145,6 +145,9 @@ namespace IlogTests
             Assert.Equal("3 z 3.5 @2, 2 y @1", last.GetIntValue(0) + " " + last.GetStringValue(1) + " " + last.GetNumValue(2) + " @" + ts.GetIndex(last) +
                          ", " + second.GetIntValue(0) + " " + second.GetStringValue(1) + " @" + ts.GetIndex(second));
             Assert.ThrowsAny<IloException>(() => ts.MakeNext(last));
+            ITuple again = ts.MakeNext(ts.MakeFirst());
+            Assert.True(second.Equals(again) && second.GetHashCode() == again.GetHashCode());
+            Assert.False(second.Equals(last) || second.Equals("y"));
             f.End();
         }
 

@@ -71,6 +71,10 @@ namespace IlogTests
             Assert.Equal(11, s.ObjValue, 6);
             Assert.Equal(new[] { 3.0, 1.0 }, s.GetValues(m), (a, b) => Math.Abs(a - b) < 1e-6);
             Assert.Equal(5, s.NNZs);
+            var rows = ((ILOG.SELVATO.IloLPMatrixImpl)m).RangeEnumerator();
+            var ubs = new System.Collections.Generic.List<double>();
+            while (ubs.Count < 4 && rows.MoveNext()) ubs.Add(((IRange)rows.Current).UB);
+            Assert.Equal(new[] { 4.0, 6.0, 3.0 }, ubs);
 
             // Without x<=3: x=4, y=0, obj 12.
             m.RemoveRow(2);
