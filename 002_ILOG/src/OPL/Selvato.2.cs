@@ -580,7 +580,8 @@ namespace ILOG.OPL
     public virtual Quality GetQuality (QualityType which, int soln) {
       IloNumVar vio = new IloNumVar();
       IloConstraint worst = new IloConstraint();
-      return new Quality(which, vio.getCppImpl() != null ? vio : null,worst.getCppImpl() != null ? worst : null,_selvatoImpl.getQuality(IloSelvato.Quality.swigToEnum(which.GetValue()), soln, vio, worst));
+      var q = _selvatoImpl.getQuality(IloSelvato.Quality.swigToEnum(which.GetValue()), soln, vio, worst);
+      return new Quality(which, vio.getCppImpl() != null ? vio : null,worst.getCppImpl() != null ? worst : null,q);
     }
 
     /// <summary>
