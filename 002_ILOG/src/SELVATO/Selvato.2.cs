@@ -534,7 +534,8 @@ namespace ILOG.SELVATO
         public virtual Quality GetQuality(QualityType which) {
             IloNumVar a = new IloNumVar();
             IloConstraint b = new IloConstraint();
-            return new Quality(which, (a.getCppImpl() != null ? a : null), (b.getCppImpl() != null ? b : null), _selvatoImpl.getQuality(ILOG.SELVATO.Cppimpl.IloSelvato.Quality.swigToEnum(which.GetValue()), a, b));
+            double q = _selvatoImpl.getQuality(ILOG.SELVATO.Cppimpl.IloSelvato.Quality.swigToEnum(which.GetValue()), a, b);
+            return new Quality(which, (a.getCppImpl() != null ? a : null), (b.getCppImpl() != null ? b : null), q);
         }
 
         /// <summary>
@@ -543,7 +544,8 @@ namespace ILOG.SELVATO
         public virtual Quality GetQuality(QualityType which, int soln) {
             IloNumVar a = new IloNumVar();
             IloConstraint b = new IloConstraint();
-            return new Quality(which, (a.getCppImpl() != null ? a : null), (b.getCppImpl() != null ? b : null), _selvatoImpl.getQuality(ILOG.SELVATO.Cppimpl.IloSelvato.Quality.swigToEnum(which.GetValue()), soln, a, b));
+            double q = _selvatoImpl.getQuality(ILOG.SELVATO.Cppimpl.IloSelvato.Quality.swigToEnum(which.GetValue()), soln, a, b);
+            return new Quality(which, (a.getCppImpl() != null ? a : null), (b.getCppImpl() != null ? b : null), q);
         }
 
         public virtual IEnumerator GetRangeEnumerator() {

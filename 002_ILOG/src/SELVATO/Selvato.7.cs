@@ -437,7 +437,10 @@ namespace ILOG.SELVATO
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public virtual object Clone()
 			{
-				return MemberwiseClone();
+				Goal doppel = (Goal)MemberwiseClone();
+				doppel._goalImpl = null;
+				doppel._goalHandle = null;
+				return doppel;
 			}
 
 			protected internal virtual void deleteCppImpl()
