@@ -5,7 +5,7 @@
 set -euo pipefail
 out="${1:?usage: build.sh OUTDIR}"
 here="$(cd "$(dirname "$0")" && pwd)"
-name=$(sed -n 's/.*NATIVE_DLL_NAME *= *"\([^"]*\)".*/\1/p' "$here/../../001_ILOG/src/Util/IloNativeLoader.cs")
+name=$(sed -n 's/.*NATIVE_DLL_NAME *= *"\([^"]*\)".*/\1/p' "$here/../../src/Util/IloNativeLoader.cs")
 mkdir -p "$out"
 lib="$out/lib$name.so"
 # Rebuild only when a source is newer than the library.
