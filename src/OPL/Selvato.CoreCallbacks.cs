@@ -273,7 +273,7 @@ namespace ILOG.OPL
 					return base.ToString();
 				}
 				protected internal readonly Selvato _selvato1;
-				public BranchCallbackCppimpl(BranchCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, Selvato selvato1):base(dummy0)
+				public BranchCallbackCppimpl(BranchCallback _this, ILOG.Concert.Cppimpl.IloEnv env, Selvato selvato1):base(env)
 				{
 					this._this = _this;
 					this._selvato1 = selvato1;
@@ -381,8 +381,8 @@ namespace ILOG.OPL
 					return base.ToString();
 				}
 				protected internal readonly Selvato  _selvato1;
-				public ContinuousCallbackCppimpl(ContinuousCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, Selvato selvato1)
-                    : base(dummy0)
+				public ContinuousCallbackCppimpl(ContinuousCallback _this, ILOG.Concert.Cppimpl.IloEnv env, Selvato selvato1)
+                    : base(env)
 				{
 					this._this = _this;
 					this._selvato1 = selvato1;

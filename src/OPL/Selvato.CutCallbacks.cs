@@ -291,8 +291,8 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
         protected internal readonly Selvato _selvato1;
         private CrossoverCallback _this = null;
 
-        public CrossoverCallbackCppimpl(CrossoverCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, ILOG.OPL.Selvato selvato1): 
-                base(dummy0) {
+        public CrossoverCallbackCppimpl(CrossoverCallback _this, ILOG.Concert.Cppimpl.IloEnv env, ILOG.OPL.Selvato selvato1): 
+                base(env) {
           this._this = _this;
           _selvato1 = selvato1;
         }
@@ -350,8 +350,8 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
         protected internal readonly Selvato _selvato1;
         private DisjunctiveCutCallback _this = null;
 
-        public DisjunctiveCutCallbackCppimpl(DisjunctiveCutCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, ILOG.OPL.Selvato selvato1): 
-                base(dummy0) {
+        public DisjunctiveCutCallbackCppimpl(DisjunctiveCutCallback _this, ILOG.Concert.Cppimpl.IloEnv env, ILOG.OPL.Selvato selvato1): 
+                base(env) {
           this._this = _this;
           _selvato1 = selvato1;
         }
@@ -392,8 +392,8 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
         protected internal readonly Selvato _selvato1;
         private DisjunctiveCutInfoCallback _this = null;
 
-        public DisjunctiveCutInfoCallbackCppimpl(DisjunctiveCutInfoCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, ILOG.OPL.Selvato selvato1): 
-                base(dummy0) {
+        public DisjunctiveCutInfoCallbackCppimpl(DisjunctiveCutInfoCallback _this, ILOG.Concert.Cppimpl.IloEnv env, ILOG.OPL.Selvato selvato1): 
+                base(env) {
           this._this = _this;
           _selvato1 = selvato1;
         }
@@ -705,8 +705,8 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
             protected internal readonly ILOG.OPL.Selvato _selvato1;
             private FlowMIRCutCallback _this = null;
 
-            public FlowMIRCutCallbackImpl(FlowMIRCutCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, ILOG.OPL.Selvato selvato1): 
-                    base(dummy0) {
+            public FlowMIRCutCallbackImpl(FlowMIRCutCallback _this, ILOG.Concert.Cppimpl.IloEnv env, ILOG.OPL.Selvato selvato1): 
+                    base(env) {
               this._this = _this;
               _selvato1 = selvato1;
             }
@@ -749,8 +749,8 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
         protected internal readonly Selvato _selvato1;
         private FlowMIRCutInfoCallback _this = null;
 
-        public FlowMIRCutInfoCallbackImpl(FlowMIRCutInfoCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, ILOG.OPL.Selvato selvato1): 
-                base(dummy0) {
+        public FlowMIRCutInfoCallbackImpl(FlowMIRCutInfoCallback _this, ILOG.Concert.Cppimpl.IloEnv env, ILOG.OPL.Selvato selvato1): 
+                base(env) {
           this._this = _this;
           _selvato1 = selvato1;
         }
@@ -791,8 +791,8 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
             protected internal readonly ILOG.OPL.Selvato _selvato1;
             private FractionalCutCallback _this = null;
 
-            public FractionalCutCallbackCppimpl(FractionalCutCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, ILOG.OPL.Selvato selvato1): 
-                    base(dummy0) {
+            public FractionalCutCallbackCppimpl(FractionalCutCallback _this, ILOG.Concert.Cppimpl.IloEnv env, ILOG.OPL.Selvato selvato1): 
+                    base(env) {
               this._this = _this;
               _selvato1 = selvato1;
             }
@@ -835,8 +835,8 @@ public partial class Selvato: IloModelerAdvImpl, IMPModeler {
         protected internal readonly Selvato _selvato1;
         private FractionalCutInfoCallback _this = null;
 
-        public FractionalCutInfoCallbackCppimpl(FractionalCutInfoCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, ILOG.OPL.Selvato selvato1): 
-                base(dummy0) {
+        public FractionalCutInfoCallbackCppimpl(FractionalCutInfoCallback _this, ILOG.Concert.Cppimpl.IloEnv env, ILOG.OPL.Selvato selvato1): 
+                base(env) {
           this._this = _this;
           _selvato1 = selvato1;
         }

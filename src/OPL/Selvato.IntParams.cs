@@ -129,7 +129,7 @@ namespace ILOG.OPL {
 
 			private Selvato.SimplexCallback _this;
 			protected internal readonly Selvato _selvato1;
-			public SimplexCallbackCppimpl(Selvato.SimplexCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, Selvato selvato1) : base(dummy0)
+			public SimplexCallbackCppimpl(Selvato.SimplexCallback _this, ILOG.Concert.Cppimpl.IloEnv env, Selvato selvato1) : base(env)
 			{
 				this._this = _this;
 				this._selvato1 = selvato1;
@@ -242,7 +242,7 @@ namespace ILOG.OPL {
 
 			private Selvato.SolveCallback _this;
 			protected internal readonly Selvato _selvato1;
-			public SolveCallbackCppimpl(Selvato.SolveCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, Selvato selvato1) : base(dummy0)
+			public SolveCallbackCppimpl(Selvato.SolveCallback _this, ILOG.Concert.Cppimpl.IloEnv env, Selvato selvato1) : base(env)
 			{
 				this._this = _this;
 				this._selvato1 = selvato1;
@@ -373,7 +373,7 @@ namespace ILOG.OPL {
         private UserCutCallback _this;
         protected readonly internal Selvato _selvato1;
 
-        public UserCutCallbackCppimpl(UserCutCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, Selvato selvato1) : base(dummy0)
+        public UserCutCallbackCppimpl(UserCutCallback _this, ILOG.Concert.Cppimpl.IloEnv env, Selvato selvato1) : base(env)
         {
           this._this = _this;
 					this._selvato1 = selvato1;

@@ -29,7 +29,7 @@ namespace ILOG.OPL
             protected internal readonly ILOG.OPL.Selvato _selvato1;
             private HeuristicCallback _this;
 
-            public HeuristicCallbackCppimpl(HeuristicCallback _this, IloEnv dummy0, ILOG.OPL.Selvato selvato1) : base(dummy0)
+            public HeuristicCallbackCppimpl(HeuristicCallback _this, IloEnv env, ILOG.OPL.Selvato selvato1) : base(env)
             {
                 this._this = _this;
                 _selvato1 = selvato1;
@@ -254,7 +254,7 @@ namespace ILOG.OPL
             protected internal readonly ILOG.OPL.Selvato _selvato1;
             private IncumbentCallback _this;
 
-            public IncumbentCallbackCppimpl(IncumbentCallback _this, IloEnv dummy0, ILOG.OPL.Selvato selvato1) : base(dummy0)
+            public IncumbentCallbackCppimpl(IncumbentCallback _this, IloEnv env, ILOG.OPL.Selvato selvato1) : base(env)
             {
                 this._this = _this;
                 _selvato1 = selvato1;
@@ -514,7 +514,7 @@ namespace ILOG.OPL
             protected internal readonly ILOG.OPL.Selvato _selvato1;
             private LazyConstraintCallback _this;
 
-            public LazyConstraintCallbackCppimpl(LazyConstraintCallback _this, IloEnv dummy0, ILOG.OPL.Selvato selvato1) : base(dummy0)
+            public LazyConstraintCallbackCppimpl(LazyConstraintCallback _this, IloEnv env, ILOG.OPL.Selvato selvato1) : base(env)
             {
                 this._this = _this;
                 _selvato1 = selvato1;
@@ -566,7 +566,7 @@ namespace ILOG.OPL
             protected internal readonly ILOG.OPL.Selvato _selvato1;
             private MIPCallback _this;
 
-            public MIPCallbackCppimpl(MIPCallback _this, IloEnv dummy0, ILOG.OPL.Selvato selvato1) : base(dummy0)
+            public MIPCallbackCppimpl(MIPCallback _this, IloEnv env, ILOG.OPL.Selvato selvato1) : base(env)
             {
                 this._this = _this;
                 _selvato1 = selvato1;

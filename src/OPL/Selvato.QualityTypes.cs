@@ -14,7 +14,7 @@ namespace ILOG.OPL
 			{
 				private MIPInfoCallback _this;
 				protected internal readonly Selvato _selvato1;
-				public MIPInfoCallbackCppimpl(MIPInfoCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, Selvato selvato1) : base(dummy0)
+				public MIPInfoCallbackCppimpl(MIPInfoCallback _this, ILOG.Concert.Cppimpl.IloEnv env, Selvato selvato1) : base(env)
 				{
 					this._this = _this;
 					this._selvato1 = selvato1;
@@ -73,7 +73,7 @@ namespace ILOG.OPL
 			{
 				private NetworkCallback _this;
 				protected internal readonly Selvato _selvato1;
-				public NetworkCallbackCppimpl(NetworkCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, Selvato selvato1) : base(dummy0)
+				public NetworkCallbackCppimpl(NetworkCallback _this, ILOG.Concert.Cppimpl.IloEnv env, Selvato selvato1) : base(env)
 				{
 					this._this = _this;
 					this._selvato1 = selvato1;
@@ -126,7 +126,7 @@ namespace ILOG.OPL
 			{
 				private NodeCallback _this;
 				protected internal readonly Selvato _selvato1;
-				public NodeCallbackCppimpl(NodeCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, Selvato selvato1) : base(dummy0)
+				public NodeCallbackCppimpl(NodeCallback _this, ILOG.Concert.Cppimpl.IloEnv env, Selvato selvato1) : base(env)
 				{
 					this._this = _this;
 					this._selvato1 = selvato1;
@@ -441,7 +441,7 @@ namespace ILOG.OPL
 			{
 				private ProbingCallback _this;
 				protected internal readonly Selvato _selvato1;
-				public ProbingCallbackCppimpl(ProbingCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, Selvato selvato1) : base(dummy0)
+				public ProbingCallbackCppimpl(ProbingCallback _this, ILOG.Concert.Cppimpl.IloEnv env, Selvato selvato1) : base(env)
 				{
 					this._this = _this;
 					this._selvato1 = selvato1;
@@ -486,7 +486,7 @@ namespace ILOG.OPL
 			{
 				private ProbingInfoCallback _this;
 				protected internal readonly Selvato _selvato1;
-				public ProbingInfoCallbackCppimpl(ProbingInfoCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, Selvato selvato1) : base(dummy0)
+				public ProbingInfoCallbackCppimpl(ProbingInfoCallback _this, ILOG.Concert.Cppimpl.IloEnv env, Selvato selvato1) : base(env)
 				{
 					this._this = _this;
 					this._selvato1 = selvato1;

@@ -394,8 +394,8 @@ namespace ILOG.SELVATO {
 
     public class SOS1EnumeratorImpl :
       IloConcertUtils.ExtractableArrayIterator {
-      public SOS1EnumeratorImpl(IloLPMatrixImpl _this, ILOG.Concert.Cppimpl.IloExtractableArray dummy0)
-        : base(dummy0) {
+      public SOS1EnumeratorImpl(IloLPMatrixImpl _this, ILOG.Concert.Cppimpl.IloExtractableArray array)
+        : base(array) {
         _outerInstance = _this;
       }
       protected override object getValueAt(IloExtractableArray array, int i) {
@@ -408,8 +408,8 @@ namespace ILOG.SELVATO {
     }
     public class SOS2EnumeratorImpl :
       IloConcertUtils.ExtractableArrayIterator {
-      public SOS2EnumeratorImpl(IloLPMatrixImpl _this, ILOG.Concert.Cppimpl.IloExtractableArray dummy0)
-        : base(dummy0) {
+      public SOS2EnumeratorImpl(IloLPMatrixImpl _this, ILOG.Concert.Cppimpl.IloExtractableArray array)
+        : base(array) {
         _outerInstance = _this;
       }
       protected override object getValueAt(IloExtractableArray array, int i) {
@@ -422,8 +422,8 @@ namespace ILOG.SELVATO {
     }
     public class RangeEnumeratorImpl :
       IloConcertUtils.ExtractableArrayIterator {
-      public RangeEnumeratorImpl(IloLPMatrixImpl _this, ILOG.Concert.Cppimpl.IloExtractableArray dummy0)
-        : base(dummy0) {
+      public RangeEnumeratorImpl(IloLPMatrixImpl _this, ILOG.Concert.Cppimpl.IloExtractableArray array)
+        : base(array) {
         _outerInstance = _this;
       }
       protected override object getValueAt(IloExtractableArray array, int i) {
