@@ -5,19 +5,19 @@ public partial class Selvato : ILOG.Concert.IloModelerAdvImpl,
 ILOG.Concert.IMPModeler, ILOG.Concert.IModeler, ILOG.Concert.IModel, ILOG.Concert.IAddable, ILOG.Concert.ICopyable, ILOG.Concert.IModelerAdv {
 
 public virtual void SetPriorities(ILOG.Concert.INumVar [] var, int [] pri, int start, int num) {
-        ILOG.Concert.Cppimpl.IloNumArray _wrap3 = ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloNumArray(getEnvImpl(), pri, start, num);
+        ILOG.Concert.Cppimpl.IloNumArray cppPri = ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloNumArray(getEnvImpl(), pri, start, num);
         if ( ILOG.Concert.Cppimpl.IloConcertUtils.isIntVarArray(var) )
-            getExtractedSelvatoImpl().setPriorities(ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloIntVarArray(getEnvImpl(), var, start, num), _wrap3);
+            getExtractedSelvatoImpl().setPriorities(ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloIntVarArray(getEnvImpl(), var, start, num), cppPri);
          else
-            getExtractedSelvatoImpl().setPriorities(ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloNumVarArray(getEnvImpl(), var, start, num), _wrap3);
+            getExtractedSelvatoImpl().setPriorities(ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloNumVarArray(getEnvImpl(), var, start, num), cppPri);
 }
 
 public virtual void SetPriority(ILOG.Concert.INumVar var, int pri) { _selvatoImpl.setPriority(ILOG.Concert.Cppimpl.IloConcertUtils.ToCppIloNumVar(var), pri); }
 
 public virtual void SetStart(double [] x, double [] dj, ILOG.Concert.INumVar [] var, double [] slack, double [] pi, ILOG.Concert.IRange [] rng) {
-    int _wrap22 = ((var == null) ? 0 : var.Length);
-    int _wrap23 = ((rng == null) ? 0 : rng.Length);
-    SetStart(x, dj, var, 0, _wrap22, slack, pi, rng, 0, _wrap23);
+    int vnum = ((var == null) ? 0 : var.Length);
+    int rnum = ((rng == null) ? 0 : rng.Length);
+    SetStart(x, dj, var, 0, vnum, slack, pi, rng, 0, rnum);
      }
 
 public virtual void SetStart(double [] x, double [] dj, ILOG.Concert.INumVar [] var, int vstart, int vnum, double [] slack, double [] pi, ILOG.Concert.IRange [] rng, int rstart, int rnum) {
@@ -37,23 +37,23 @@ public Selvato.Goal SolutionGoal(ILOG.Concert.INumVar [] vars, double [] vals) {
 }
 
 public virtual bool Solve() {
-    bool _wrap17 = false;
+    bool result = false;
     try {
-        _wrap17 = getExtractedSelvatoImpl().solve();
-        } catch ( Selvato.CallbackRethrowException _wrap18 ) {
-        _wrap18.rethrowException();
+        result = getExtractedSelvatoImpl().solve();
+        } catch ( Selvato.CallbackRethrowException e ) {
+        e.rethrowException();
         }
-    return _wrap17;
+    return result;
      }
 
 public bool Solve(Selvato.Goal goal) {
-    bool _wrap19 = false;
+    bool result = false;
     try {
-        _wrap19 = getExtractedSelvatoImpl().solve(goal.getCppHandle(this));
-        } catch ( Selvato.CallbackRethrowException _wrap20 ) {
-        _wrap20.rethrowException();
+        result = getExtractedSelvatoImpl().solve(goal.getCppHandle(this));
+        } catch ( Selvato.CallbackRethrowException e ) {
+        e.rethrowException();
         }
-    return _wrap19;
+    return result;
 }
 
 
@@ -61,8 +61,8 @@ public virtual bool SolveFixed() {
     bool _wrapFixed = false;
     try {
         _wrapFixed = getExtractedSelvatoImpl().solveFixed();
-        } catch ( Selvato.CallbackRethrowException _wrap14 ) {
-        _wrap14.rethrowException();
+        } catch ( Selvato.CallbackRethrowException e ) {
+        e.rethrowException();
         }
     return _wrapFixed;
 }
@@ -71,8 +71,8 @@ public virtual bool SolveFixed(int soln) {
     bool _wrapFixed = false;
     try {
         _wrapFixed = getExtractedSelvatoImpl().solveFixed(soln);
-        } catch ( Selvato.CallbackRethrowException _wrap15 ) {
-        _wrap15.rethrowException();
+        } catch ( Selvato.CallbackRethrowException e ) {
+        e.rethrowException();
         }
     return _wrapFixed;
 }
@@ -100,10 +100,10 @@ public virtual ILOG.Concert.ISOS1 SOS1(ILOG.Concert.INumVar [] var, double [] va
 
 [System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never) ]
 public virtual System.Collections.IEnumerator SOS1Enumerator() {
-    System.Collections.IEnumerator _wrap24 = new Selvato.IloSOS1FilterEnumerator(new ILOG.Concert.IloModelImpl.ModelEnumerator(getModelImpl()));
+    System.Collections.IEnumerator modelSOS = new Selvato.IloSOS1FilterEnumerator(new ILOG.Concert.IloModelImpl.ModelEnumerator(getModelImpl()));
     if ( hasMatrix() )
-        return new Selvato.ConcatenateEnumerator(_wrap24, getMatrix().SOS1Enumerator());
-    return _wrap24;
+        return new Selvato.ConcatenateEnumerator(modelSOS, getMatrix().SOS1Enumerator());
+    return modelSOS;
     }
 
 public virtual ILOG.Concert.ISOS2 SOS2(ILOG.Concert.INumVar [] var, double [] val) {
@@ -124,10 +124,10 @@ public virtual ILOG.Concert.ISOS2 SOS2(ILOG.Concert.INumVar [] var, double [] va
 
 [System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never) ]
 public virtual System.Collections.IEnumerator SOS2Enumerator() {
-    System.Collections.IEnumerator _wrap26 = new Selvato.IloSOS2FilterEnumerator(new ILOG.Concert.IloModelImpl.ModelEnumerator(getModelImpl()));
+    System.Collections.IEnumerator modelSOS = new Selvato.IloSOS2FilterEnumerator(new ILOG.Concert.IloModelImpl.ModelEnumerator(getModelImpl()));
     if ( hasMatrix() )
-        return new Selvato.ConcatenateEnumerator(_wrap26, getMatrix().SOS2Enumerator());
-    return _wrap26;
+        return new Selvato.ConcatenateEnumerator(modelSOS, getMatrix().SOS2Enumerator());
+    return modelSOS;
     }
 
 private static ILOG.SELVATO.Cppimpl.IloSelvato.BasisStatus ToCppBasisStatus(Selvato.BasisStatus vi) {
@@ -135,10 +135,10 @@ private static ILOG.SELVATO.Cppimpl.IloSelvato.BasisStatus ToCppBasisStatus(Selv
 }
 
 private static ILOG.SELVATO.Cppimpl.IloSelvato__BasisStatusArray ToCppBasisStatusArray(ILOG.Concert.Cppimpl.IloEnv env, Selvato.BasisStatus [] vi, int start, int num) {
-    ILOG.SELVATO.Cppimpl.IloSelvato__BasisStatusArray _wrap31 = new ILOG.SELVATO.Cppimpl.IloSelvato__BasisStatusArray(env, 0);
+    ILOG.SELVATO.Cppimpl.IloSelvato__BasisStatusArray cppArray = new ILOG.SELVATO.Cppimpl.IloSelvato__BasisStatusArray(env, 0);
     for ( int i = start;i < start + num;i++ )
-        _wrap31.add_BasisStatusArray(ToCppBasisStatus(vi[i]));
-    return _wrap31;
+        cppArray.add_BasisStatusArray(ToCppBasisStatus(vi[i]));
+    return cppArray;
 }
 
 private static ILOG.SELVATO.Cppimpl.IloSelvato.BranchDirection ToCppBranchDirection(Selvato.BranchDirection vi) {
@@ -146,10 +146,10 @@ private static ILOG.SELVATO.Cppimpl.IloSelvato.BranchDirection ToCppBranchDirect
 }
 
 private static ILOG.SELVATO.Cppimpl.IloSelvato__BranchDirectionArray ToCppBranchDirectionArray(ILOG.Concert.Cppimpl.IloEnv env, Selvato.BranchDirection [] vi, int start, int num) {
-    ILOG.SELVATO.Cppimpl.IloSelvato__BranchDirectionArray _wrap33 = new ILOG.SELVATO.Cppimpl.IloSelvato__BranchDirectionArray(env, 0);
+    ILOG.SELVATO.Cppimpl.IloSelvato__BranchDirectionArray cppArray = new ILOG.SELVATO.Cppimpl.IloSelvato__BranchDirectionArray(env, 0);
     for ( int i = start;i < start + num;i++ )
-        _wrap33.add_BranchDirectionArray(ToCppBranchDirection(vi[i]));
-    return _wrap33;
+        cppArray.add_BranchDirectionArray(ToCppBranchDirection(vi[i]));
+    return cppArray;
 }
 
 private static ILOG.SELVATO.Cppimpl.NodeId ToCppNodeId(Selvato.NodeId vi) {
@@ -163,10 +163,10 @@ public static ILOG.SELVATO.Cppimpl.IloSelvato__ParameterSet ToCppParameterSet(Se
 public override string ToString() { return base.ToString(); }
 
 private static Selvato.BasisStatus[] ToWrBasisStatusArray(ILOG.SELVATO.Cppimpl.IloSelvato__BasisStatusArray vi) {
-    Selvato.BasisStatus[] _wrap32 = new Selvato.BasisStatus[vi.getSize()];
+    Selvato.BasisStatus[] result = new Selvato.BasisStatus[vi.getSize()];
     for ( int i = 0;i < vi.getSize();i++ )
-        _wrap32[i] = new Selvato.BasisStatus((int)vi.operator_get_BasisStatusArray(i).mySwigValue());
-    return _wrap32;
+        result[i] = new Selvato.BasisStatus((int)vi.operator_get_BasisStatusArray(i).mySwigValue());
+    return result;
 }
 
 private static Selvato.BranchDirection ToWrBranchDirection(ILOG.SELVATO.Cppimpl.IloSelvato.BranchDirection vi) {
@@ -174,10 +174,10 @@ private static Selvato.BranchDirection ToWrBranchDirection(ILOG.SELVATO.Cppimpl.
 }
 
 private static Selvato.BranchDirection[] ToWrBranchDirectionArray(ILOG.SELVATO.Cppimpl.IloSelvato__BranchDirectionArray vi) {
-    Selvato.BranchDirection[] _wrap34 = new Selvato.BranchDirection[vi.getSize()];
+    Selvato.BranchDirection[] result = new Selvato.BranchDirection[vi.getSize()];
     for ( int i = 0;i < vi.getSize();i++ )
-        _wrap34[i] = ToWrBranchDirection(vi.operator_get_BranchDirectionArray(i));
-    return _wrap34;
+        result[i] = ToWrBranchDirection(vi.operator_get_BranchDirectionArray(i));
+    return result;
 }
 
 private static Selvato.BranchType ToWrBranchType(int v) {
@@ -194,10 +194,10 @@ private static Selvato.BranchType ToWrBranchType(int v) {
 }
 
 private static Selvato.ConflictStatus[] ToWrConflictStatusArray(ILOG.SELVATO.Cppimpl.IloSelvato__ConflictStatusArray vi) {
-    Selvato.ConflictStatus[] _wrap36 = new Selvato.ConflictStatus[vi.getSize()];
+    Selvato.ConflictStatus[] result = new Selvato.ConflictStatus[vi.getSize()];
     for ( int i = 0;i < vi.getSize();i++ )
-        _wrap36[i] = new Selvato.ConflictStatus(vi.operator_get_ConflictStatusArray(i).mySwigValue());
-    return _wrap36;
+        result[i] = new Selvato.ConflictStatus(vi.operator_get_ConflictStatusArray(i).mySwigValue());
+    return result;
 }
 
 private static Selvato.IntegerFeasibilityStatus ToWrIntegerFeasibility(ILOG.SELVATO.Cppimpl.IloSelvato__ControlCallbackI.IntegerFeasibility vi) {
@@ -209,17 +209,17 @@ private static Selvato.IntegerFeasibilityStatus ToWrIntegerFeasibility(ILOG.SELV
 }
 
 private static Selvato.IntegerFeasibilityStatus[] ToWrIntegerFeasibilityArray(ILOG.SELVATO.Cppimpl.IloSelvato__ControlCallbackI__IntegerFeasibilityArray vi) {
-    Selvato.IntegerFeasibilityStatus[] _wrap40 = new Selvato.IntegerFeasibilityStatus[vi.getSize()];
+    Selvato.IntegerFeasibilityStatus[] result = new Selvato.IntegerFeasibilityStatus[vi.getSize()];
     for ( int i = 0;i < vi.getSize();i++ )
-        _wrap40[i] = ToWrIntegerFeasibility(vi.operator_get_IntegerFeasibility(i));
-    return _wrap40;
+        result[i] = ToWrIntegerFeasibility(vi.operator_get_IntegerFeasibility(i));
+    return result;
 }
 
 private static Selvato.IntegerFeasibilityStatus[] ToWrIntegerFeasibilityArray(ILOG.SELVATO.Cppimpl.IloSelvato__GoalI__IntegerFeasibilityArray vi) {
-    Selvato.IntegerFeasibilityStatus[] _wrap41 = new Selvato.IntegerFeasibilityStatus[vi.getSize()];
+    Selvato.IntegerFeasibilityStatus[] result = new Selvato.IntegerFeasibilityStatus[vi.getSize()];
     for ( int i = 0;i < vi.getSize();i++ )
-        _wrap41[i] = ToWrIntegerFeasibility(vi.operator_get_IntegerFeasibility(i));
-    return _wrap41;
+        result[i] = ToWrIntegerFeasibility(vi.operator_get_IntegerFeasibility(i));
+    return result;
 }
 
 private static Selvato.NodeId ToWrNodeId(ILOG.SELVATO.Cppimpl.NodeId vi) {
@@ -526,7 +526,7 @@ public class BarrierCallbackCppimpl : ILOG.SELVATO.Cppimpl.BarrierCallbackWrappe
 	protected internal readonly Selvato _selvato1;
     private BarrierCallback _this;
 
-    public BarrierCallbackCppimpl(BarrierCallback _this, ILOG.Concert.Cppimpl.IloEnv dummy0, Selvato selvato1) : base(dummy0) { this._this = _this; _selvato1 = selvato1;}
+    public BarrierCallbackCppimpl(BarrierCallback _this, ILOG.Concert.Cppimpl.IloEnv env, Selvato selvato1) : base(env) { this._this = _this; _selvato1 = selvato1;}
 
     public override void callbackImpl() {
       try {
@@ -573,18 +573,16 @@ protected internal override ILOG.SELVATO.Cppimpl.IloSelvato__CallbackI createCpp
     }
 
 protected internal virtual double [] GetBranches(ILOG.Concert.INumVar[][] vars, double[][] bounds, Selvato.BranchDirection[][] dirs) {
-    int _wrap3 = GetNbranches();
-    double[] cost = new double[_wrap3];
-    for (int b = 0; b < _wrap3; ++b) {
+    int nbranches = GetNbranches();
+    double[] cost = new double[nbranches];
+    for (int b = 0; b < nbranches; ++b) {
         ILOG.Concert.Cppimpl.IloNumVarArray rngs_IloNumVarArray = new ILOG.Concert.Cppimpl.IloNumVarArray(getEnvImpl(), 0);
         ILOG.Concert.Cppimpl.IloNumArray rngs_IloNumArray = new ILOG.Concert.Cppimpl.IloNumArray(getEnvImpl(), 0);
         ILOG.SELVATO.Cppimpl.IloSelvato__BranchDirectionArray dirs_IloDirectionArray = new ILOG.SELVATO.Cppimpl.IloSelvato__BranchDirectionArray(getEnvImpl(), 0);
-        double[] costArray = (double[]) new double[1];
-        costArray[0] = getImpl().getBranch(rngs_IloNumVarArray, rngs_IloNumArray, dirs_IloDirectionArray, b);
+        cost[b] = getImpl().getBranch(rngs_IloNumVarArray, rngs_IloNumArray, dirs_IloDirectionArray, b);
         vars[b] = ILOG.Concert.Cppimpl.IloConcertUtils.ToWrIloNumVarArray(rngs_IloNumVarArray);
         bounds[b] = ILOG.Concert.Cppimpl.IloConcertUtils.ToWrIloNumArray(rngs_IloNumArray);
         dirs[b] = Selvato.ToWrBranchDirectionArray(dirs_IloDirectionArray);
-        cost[b] = costArray[0];
     }
     return cost;
 }
