@@ -82,7 +82,7 @@ namespace ILOG.CP
 		/// <returns>constructed CP Optimizer modeler</returns>
 		public virtual ILOG.Concert.IModel Model()
 		{
-			return new IloModelImpl(new IloModel(getEnvImpl()));
+			return new IloModelImpl(getModelImpl());
 		}
 		/// <summary>
 		/// <para>

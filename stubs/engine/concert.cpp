@@ -48,7 +48,7 @@ API Bool CSharp_IloExtractable_isTypeConstraint(P p) {
   return (op >= EQ && op < OBJECTIVE) && op != PULSE && op != STEPAT && op != STEPATSTART && op != STEPATEND &&
          op != CUMULSUM && op != CUMULNEG;
 }
-API Bool CSharp_IloExtractable_isTypeIntVar(P p) { return N(p)->op == VAR && N(p)->type == 0; }
+API Bool CSharp_IloExtractable_isTypeIntVar(P p) { return N(p)->op == VAR && (N(p)->type == 0 || N(p)->type == 2); }
 API Bool CSharp_IloExtractable_isTypeBoolVar(P p) { return N(p)->op == VAR && N(p)->type == 2; }
 API Bool CSharp_IloExtractable_isTypeNumVar(P p) { return N(p)->op == VAR; }
 

@@ -33,6 +33,14 @@ namespace IlogTests
             foreach (object o in cp)
                 names.Add(((IAddable)o).Name);
             Assert.Equal(new[] { "y" }, names);
+            // the modeler's model holds its contents; a boolean variable keeps its type
+            cp.Add(cp.BoolVar("b"));
+            names.Clear();
+            object last = null;
+            foreach (object o in cp.Model())
+                names.Add(((IAddable)(last = o)).Name);
+            Assert.Equal(new[] { "y", "b" }, names);
+            Assert.IsType<ILOG.Concert.Cppimpl.IloBoolVar>(last);
             // an extractable prints as its expression
             IConstraint c = cp.Le(cp.Sum(x, cp.Prod(2, y)), 7);
             cp.Add(c);

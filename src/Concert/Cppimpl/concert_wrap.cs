@@ -81,10 +81,10 @@ public static IloExtractable createIloExtractableWrapper(global::System.IntPtr p
     result = new IloSOS2(ptr, true);
   else if (result.isTypeConstraint())
     result = new IloConstraint(ptr, true);
-  else if (result.isTypeIntVar())
-    result = new IloIntVar(ptr, true);
   else if (result.isTypeBoolVar())
     result = new IloBoolVar(ptr, true);
+  else if (result.isTypeIntVar())
+    result = new IloIntVar(ptr, true);
   else if (result.isTypeNumVar())
     result = new IloNumVar(ptr, true);
   else
